@@ -1,0 +1,30 @@
+using System;
+using System.Security.Policy;
+
+namespace Fdt.Hart
+{
+	public sealed class HartIpInfo : HartInfo
+	{
+		/// <summary>
+		/// Hides the base ProtocolId so callers of HartIpInfo get the IP protocol identifier.
+		/// </summary>
+		public static new Guid ProtocolId
+		{
+			get
+			{
+				// Parsed lazily on first read and cached; Guid.Empty doubles as the "not yet
+				// parsed" marker.
+				if (_protocolGUID == Guid.Empty)
+				{
+					_protocolGUID = new Guid(ProtocolIdString);
+				}
+				return _protocolGUID;
+			}
+		}
+
+		public new static BusCategory CreateBusCategory(BusCategory.CategoryType category)
+		{
+			return new BusCategory(ProtocolId, ProtocolName, category);
+		}
+	}
+}

@@ -1,0 +1,20 @@
+namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.DeviceVariable1
+{
+    using System.Windows.Controls;
+
+    public partial class DeviceVariable1Ui : UserControl
+    {
+        #region Constructors and Destructors
+
+        /// <summary>
+        /// Model.Value binds to the DataContext the parent supplies.
+        /// </summary>
+        public DeviceVariable1Ui()
+        {
+            // Throws if either StaticResource key cannot be resolved here.
+            this.InitializeComponent();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Controls;
+using SydaRio.DtmManager.Core.GUI.Controls;
+
+namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi
+{
+    /// <summary>
+    /// Offline-Dienste Viewer
+    /// </summary>
+    public partial class OfflineParameterUi : UserControl
+    {
+        public OfflineParameterUi()
+        {
+            // Loads the XAML; Selector stays null until this runs.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using SydaRio.DtmManager.Gui.ViewModel;
+using Fdt.Interfaces;
+using SydaRio.DtmManager.Gui.Globalization;
+using SydaRio.DtmManager.ParameterExposure;
+
+using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Fdt.Dtm;
+using SydaRio.DtmManager.DtmUiMessages;
+
+namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCondition
+{
+    internal class OutputConditionViewModel : PageViewModel
+    {
+        protected override void CreateControlData()
+        {
+        }
+
+        protected override void CustomInitialize()
+        {
+            RefreshPageSummaryState();
+        }
+
+        public override void PageControlLoaded()
+        {
+            base.PageControlLoaded();
+            RefreshControlData(DataSource.Device);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Windows;
+using System.Windows.Controls;
+
+using Dalsavio.MC0310.Dtm.Gui.Properties;
+using Dalsavio.MC0310.Dtm.Shared;
+using Dalsavio.MC0310.Dtm.Shared.data;
+using Dalsavio.MC0310.Dtm.Shared.data.generated;
+
+using SydaRio.dtmMANAGER3Library.Core;
+using SydaRio.dtmMANAGER3Library.Globalization;
+using Fdt.Interfaces;
+using Fdt.Dtm.CommonComponent.Contract;
+using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
+using Fdt.Exceptions;
+
+namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.Review
+{
+  public partial class ReviewUi : UserControl
+  {
+    #region construction and initialization
+
+    /// <summary>
+    /// initialize the control
+    /// </summary>
+    public ReviewUi()
+    {
+      // generated from ReviewUi.xaml; renaming this class or namespace needs the same change to
+      // x:Class, or this call no longer builds.
+      InitializeComponent();
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,35 @@
+namespace Fdt.Hart
+{
+
+   public sealed class HartFskInfo : HartInfo
+   {
+       #region Constructor
+
+       public static System.Guid ProtocolId
+       {
+           get
+           {
+               // Guid.Empty marks "not yet parsed"; the identifier is parsed from ProtocolIdString
+               // on the first read and cached for later reads.
+               if (_protocolGUID == System.Guid.Empty)
+               {
+                   _protocolGUID = new System.Guid(ProtocolIdString);
+               }
+
+               return _protocolGUID;
+           }
+       }
+
+       public static Fdt.BusCategory CreateBusCategory(BusCategory.CategoryType category)
+       {
+           // Every category built here carries the FSK identifier and protocol name.
+           return new BusCategory(ProtocolId, ProtocolName, category);
+       }
+
+       public HartFskInfo()
+       {
+       }
+
+        #endregion Constructor
+   }
+}

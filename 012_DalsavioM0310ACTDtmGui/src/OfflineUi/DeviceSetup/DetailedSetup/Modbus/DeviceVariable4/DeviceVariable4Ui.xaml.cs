@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using Fdt.Interfaces.OfflineUserInterface;
+
+namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable4
+{
+    /// <summary>
+    ///     DeviceVariable4Ui.xaml 的交互逻辑
+    /// </summary>
+    public partial class DeviceVariable4Ui : UserControl
+    {
+        public DeviceVariable4Ui()
+        {
+            // Loads DeviceVariable4Ui.xaml; the markup declares no children, so the page stays
+            // empty.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using Fdt.Communication.Hart;
+using SydaRio.DtmManager.Globalization;
+using SydaRio.DtmManager.Parameter.ParameterAccess;
+using SydaRio.DtmManager.Parameter.Types;
+using System.Globalization;
+
+namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
+{
+    /// <summary>
+    /// Single-step two-wire zero for sensor 2. It writes 1 to property 17 of
+    /// sensor_2_two_wire_calibrate, then sends 136 with 1 (sensor 1 uses 0). It follows with 138
+    /// with 1 and reads sensor_calibrate_result_code1.
+    /// </summary>
+    class Sensor2TwoWireCalibrateMethod : HartMethodBase
+    {
+        public Sensor2TwoWireCalibrateMethod(string name, SydaRio.DtmManager.FdtIntegration.DeviceModelBase deviceModel, CultureInfo currentUiCulture, IMethodEnvironment methodEnvironment) : base(name, deviceModel, currentUiCulture, methodEnvironment)
+        { }
+
+        public override void DoExecute()
+        {
+            ResourceToken msg2 = new ResourceToken("", "loop_may_be_returned_to_auto");
+            string loopstring = this.DeviceModel.ResourceProvider.TranslateToken(msg2);
+
+            ResourceToken msg1 = new ResourceToken("", "remove_loop_from_auto");
+            string cmdstring = this.DeviceModel.ResourceProvider.TranslateToken(msg1);
+
+            ResourceToken msg3 = new ResourceToken("", "MC_two_wire_zero");
+            string step1_sensor1 = this.DeviceModel.ResourceProvider.TranslateToken(msg3);
+
+            ResourceToken msg4 = new ResourceToken("", "MC_two_wire_zero_Failed");
+            string msg_failed = this.DeviceModel.ResourceProvider.TranslateToken(msg4);
+            ResourceToken msg5 = new ResourceToken("", "MC_two_wire_zero_Succeed");
+            string msg_succeed = this.DeviceModel.ResourceProvider.TranslateToken(msg5);
+
+            IParameter calisParameter = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter("sensor_2_two_wire_calibrate");
+            IParameter resultParameter = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter("sensor_calibrate_result_code1");
+            BuiltInExecutor.RunAcknowledge(cmdstring);
+            BuiltInExecutor.RunAcknowledge(step1_sensor1);
+            calisParameter.SetProperty<uint>(17, 1);
+            HartStatus result = SendCommand(136, 1);
+            // A null CommandStatus becomes 0 and counts as success.
+            int level = (int)(result.CommandStatus ?? 0);
+            if (level != 0)
+            {
+                BuiltInExecutor.RunAcknowledge(msg_failed);
+                BuiltInExecutor.RunAcknowledge(loopstring);
+            }
+            else
+            {
+                // This routine waits 2000 ms, while the sensor 1 two-wire routine waits 1000 ms.
+                System.Threading.Thread.Sleep(2000);
+                // The argument 1 matches the suffix of sensor_calibrate_result_code1.
+                result = SendCommand(138, 1);
+                level = (int)(result.CommandStatus ?? 0);
+                if (level != 0)
+                {
+                    BuiltInExecutor.RunAcknowledge(msg_failed);
+                    BuiltInExecutor.RunAcknowledge(loopstring);
+                }
+                else
+                {
+                    // Only 0 counts as success. Every ending shows the failed or succeed message,
+                    // then the loop message.
+                    UInt32 test = resultParameter.GetProperty<UInt32>(17);
+                    if (test != 0)
+                    {
+                        BuiltInExecutor.RunAcknowledge(msg_failed);
+                        BuiltInExecutor.RunAcknowledge(loopstring);
+                    }
+                    else
+                    {
+
+                        BuiltInExecutor.RunAcknowledge(msg_succeed);
+                        BuiltInExecutor.RunAcknowledge(loopstring);
+                    }
+
+                }
+            }
+        }
+    }
+}

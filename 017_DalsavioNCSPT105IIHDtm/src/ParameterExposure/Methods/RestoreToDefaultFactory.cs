@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.Globalization;
+using SydaRio.DtmManager.FdtIntegration;
+using SydaRio.DtmManager.Globalization;
+using SydaRio.DtmManager.Parameter;
+using SydaRio.DtmManager.Parameter.Types;
+using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID;
+using Fdt.Communication.Hart;
+
+namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
+{
+    /// <summary>
+    /// Guided procedure that restores default factory settings, sending command 188 with function
+    /// code 0x0008.
+    /// </summary>
+    internal class RestoreToDefaultFactory : HartMethodBase
+    {
+
+        internal RestoreToDefaultFactory(string name, DeviceModelBase deviceModel, CultureInfo currentUiCulture, IMethodEnvironment methodEnvironment)
+      : base(name, deviceModel, currentUiCulture, methodEnvironment)
+        {
+        }
+        public override void DoExecute()
+        {
+            var PrimaryVariableID = new UniversalCommandVariableID.PVID();
+
+            var loop = new ResourceToken("", "remove_loop_from_auto");
+            string loop_str = this.DeviceModel.ResourceProvider.TranslateToken(loop);
+
+            BuiltInExecutor.RunAcknowledge(loop_str);
+
+            var rpvzerotoken = new ResourceToken("", "MC_restore_to_default_factory");
+            string rpvzerostr = this.DeviceModel.ResourceProvider.TranslateToken(rpvzerotoken);
+
+            var ynToken = new ResourceToken("", "yes_no");
+            string ynRange_str = this.DeviceModel.ResourceProvider.TranslateToken(ynToken);
+
+            // Choice 0 confirms; any other choice writes nothing but still shows the return
+            // message and aborts.
+            int range_select = BuiltInExecutor.RunSelectFromList(rpvzerostr, ynRange_str, 0);
+
+            // Command 188 sends the function code held in this parameter, so it has to be set
+            // before the command.
+            IParameter protocolFunctionCodeParam = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter("Processor function code");
+
+            if (range_select == 0)
+            {
+
+                protocolFunctionCodeParam.SetProperty<uint>((ushort)ParameterPropertyID.Value, 0x0008);
+
+                HartStatus commandResult = SendCommand(188);
+                // A missing command status counts as 0, so the error path is skipped.
+                byte responseCode = (byte)(commandResult.CommandStatus ?? 0);
+
+                if (responseCode != 0)
+                {
+                    Dictionary<int, string> responseCodes = new Dictionary<int, string>
+                    {
+                        { 5, "Too few data bytes received" },
+                        { 6, "Field device specific error" },
+                        { 7, "In write protect mode" },
+                        { 16, "Access restricted" },
+
+                    };
+                    string errorMessage = "restore to default factory setting response code error occurred, ";
+                    if (responseCodes.ContainsKey(responseCode))
+                    {
+                        errorMessage += responseCodes[responseCode];
+                    }
+                    else
+                    {
+                        errorMessage += $"Unknown response code: {responseCode}";
+                    }
+                    BuiltInExecutor.RunAcknowledge(errorMessage);
+                    // Codes 3 and 4 show only the error text; any other nonzero code also shows
+                    // the abort message.
+                    if (responseCode == 3 || responseCode == 4)
+                    {
+                    }
+                    else
+                    {
+                        var token = new ResourceToken("", "abort_last_error");
+                        string ab_toekn = this.DeviceModel.ResourceProvider.TranslateToken(token);
+                        BuiltInExecutor.RunAcknowledge(ab_toekn);
+                    }
+                }
+            }
+            var return_token = new ResourceToken("", "loop_may_be_returned_to_auto");
+            string return_str = this.DeviceModel.ResourceProvider.TranslateToken(return_token); BuiltInExecutor.RunAcknowledge(return_str);
+            // The method always ends with Abort, on success, failure or when the user declines.
+            Abort();
+        }
+
+    }
+}

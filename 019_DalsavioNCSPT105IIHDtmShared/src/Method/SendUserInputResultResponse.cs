@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using Fdt.Dtm;
+
+namespace Dalsavio.NCS_PT105IIH.Dtm.Shared.Method
+{
+    /// <summary>
+    /// Response to a <see cref="SendUserInputResultRequest"/>.
+    /// </summary>
+    [DataContract]
+    public class SendUserInputResultResponse : DtmResponseMessage
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.Serialization;
+
+namespace Dalsavio.NCS_PT105IIH.Dtm.Shared.Method
+{
+    /// <summary>
+    /// Marked DataContract so the result can be serialized; members are numbered from zero in
+    /// declaration order, so reordering or inserting changes the stored values.
+    /// </summary>
+    [DataContract]
+    public enum UserActionResultCode
+    {
+        /// <summary>
+        /// First member, value 0, so it is the default of an unset field.
+        /// </summary>
+        NoResultCode,
+        Cancel,
+        Ok,
+        Yes,
+        No
+    }
+}

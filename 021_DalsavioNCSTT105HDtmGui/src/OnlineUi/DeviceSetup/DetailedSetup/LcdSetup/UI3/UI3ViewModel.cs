@@ -1,0 +1,65 @@
+using SydaRio.DtmManager.Gui;
+using SydaRio.DtmManager.Gui.ViewModel;
+using Fdt.Dtm;
+using SydaRio.DtmManager.Crypto.Interface;
+using Fdt.Path;
+using SydaRio.DtmManager.DtmUiMessages;
+using Fdt.Interfaces.Adapter;
+using Fdt.Interfaces.Adapter.Event;
+using Fdt.Exceptions;
+using Dalsavio.NCS_TT105H.Dtm.Shared.ParameterAccessMethod;
+using SydaRio.DtmManager.ParameterExposure;
+using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID;
+using SydaRio.DtmManager.Crypto.Interface.Parameter;
+using SydaRio.DtmManager.Gui.ViewModel.BaseItems;
+using SydaRio.DtmManager.Unit;
+using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonpracticeVariableID;
+
+namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.LcdSetup.UI3
+{
+    /// <summary>
+    /// Page for the third display screen's source and format. Both ids must match the lookups in
+    /// the properties below.
+    /// </summary>
+    class UI3ViewModel : PageViewModel
+    {
+        protected override void CreateControlData()
+        {
+            ControlData.Add(new ComboBoxControlViewModel("lcd_source_ui3"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_format_ui3"));
+        }
+
+        protected override void CustomInitialize()
+        {
+            RefreshPageSummaryState();
+        }
+        /// <summary>
+        /// Every load reads the values from the device again, after the base load handling has run.
+        /// </summary>
+        public override void PageControlLoaded()
+        {
+            base.PageControlLoaded();
+            RefreshControlData(DataSource.Online);
+        }
+        public ComboBoxControlViewModel lcd_source_ui3 => GetControlById<ComboBoxControlViewModel>("lcd_source_ui3");
+        public ComboBoxControlViewModel lcd_format_ui3 => GetControlById<ComboBoxControlViewModel>("lcd_format_ui3");
+       
+
+        protected override void HandleDtmSpecificEvent(Fdt.FdtList<Fdt.Dtm.DtmEventMessage> eventMessages)
+        {
+            // Base handling comes first, so shared events are handled before this page reloads.
+            base.HandleDtmSpecificEvent(eventMessages);
+
+            // One refresh from stored data per offline-data message; duplicates in a batch repeat
+            // the reload.
+            foreach (var message in eventMessages)
+            {
+                if (message is OfflineDataUpdateMessage)
+                {
+                    RefreshControlData(DataSource.Offline);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using SydaRio.dtmMANAGER3Library.AbstractInterface.Gui;
+using Dalsavio.NCS_TT105H.Dtm.Gui.Utils;
+using Dalsavio.NCS_TT105H.Dtm.Shared.ViewModel;
+using SydaRio.dtmMANAGER3Library.Gui.V376.Components;
+
+namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService
+{
+    /// <summary>
+    /// Interaction logic for DiagServiceUi.xaml
+    /// </summary>
+    public partial class DiagServiceUi : UserControl
+    {
+        public DiagServiceUi()
+        {
+            // Loads the markup from DiagServiceUi.xaml; any named element is still null before
+            // this call.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using Fdt;
+using Fdt.Dtm;
+using Dalsavio.NCS_TT105H.Dtm.Shared;
+using SydaRio.DtmManager.DtmUiMessages;
+using SydaRio.DtmManager.Gui.ViewModel;
+using SydaRio.DtmManager.ParameterExposure;
+namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService
+{
+    /// <summary>
+    /// Page with no controls of its own. It reads from the device when loaded and from the cache
+    /// when offline data changes.
+    /// </summary>
+    class DiagServiceViewModel : PageViewModel
+    {
+        public DiagServiceViewModel()
+        {
+        }
+
+        protected override void CreateControlData()
+        {
+        }
+
+        protected override void CustomInitialize()
+        {
+            // 刷新界面
+            RefreshPageSummaryState();
+        }
+        public override void PageControlLoaded()
+        {
+            base.PageControlLoaded();
+
+            // 从设备更新界面参数
+            RefreshControlData(DataSource.Device);
+        }
+        /// <summary>
+        /// Base handling runs first, then one cache refresh for every OfflineDataUpdateMessage in
+        /// the batch.
+        /// </summary>
+        protected override void HandleDtmSpecificEvent(FdtList<DtmEventMessage> eventMessages)
+        {
+            base.HandleDtmSpecificEvent(eventMessages);
+            foreach (DtmEventMessage eventMessage in eventMessages)
+            {
+                if (eventMessage is OfflineDataUpdateMessage)
+                {
+                    RefreshControlData(DataSource.Cache);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+using SydaRio.dtmMANAGER3Library.Gui._3;
+
+using SydaRio.dtmMANAGER3Library.Gui._4;
+using Dalsavio.NCS_TT106P.Dtm.Shared;
+using GlobalResources = SydaRio.dtmMANAGER3Library.Gui._4.GlobalResources;
+
+namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsConfiguration
+{           
+    /// <summary>
+    /// Interaction logic for AnalogBasicSettings.xaml
+    /// </summary>
+    public partial class AnalogBasicSettings : UserControl
+    {
+        public AnalogBasicSettings()
+        {
+            // Loads the layout from the XAML markup; named elements stay null until this call
+            // returns.
+            InitializeComponent();
+        }
+    }
+}

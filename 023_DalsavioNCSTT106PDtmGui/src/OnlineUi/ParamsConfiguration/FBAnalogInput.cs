@@ -1,0 +1,18 @@
+using Fdt.Dtm.CommonComponent.Contract.ViewModels;
+using SydaRio.dtmMANAGER3Library.Gui._3;
+using System.Windows;
+using System.Windows.Controls;
+using SydaRio.dtmMANAGER3Library.Gui._4;
+using Dalsavio.NCS_TT106P.Dtm.Shared;
+namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsConfiguration
+{
+    public partial class FBAnalogInput : UserControl
+    {
+        public FBAnalogInput()
+        {
+            // Each instance loads the layout once, during construction, building its own element
+            // tree.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using Fdt.Dtm;
+using Fdt.Dtm.Gui;
+using Dalsavio.NCS_TT106P.Dtm.Shared.DtmUiMessages;
+using System.Windows.Controls;
+using System.Windows;
+using SydaRio.DtmManager.Gui.ViewModel;
+using SydaRio.DtmManager.ParameterExposure;
+using SydaRio.DtmManager.DtmUiMessages;
+using Dalsavio.NCS_TT106P.Dtm.Shared;
+using Fdt;
+
+
+
+namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMaint
+{
+	#region MaintViewModel
+	/// <summary>
+	/// Container page with no parameter controls of its own; it only updates its summary state and
+	/// reads offline data when shown.
+	/// </summary>
+	internal class MaintViewModel : PageViewModel
+	{
+		#region Methods
+		protected override void CreateControlData()
+		{
+		}
+
+		protected override void CustomInitialize()
+		{
+			RefreshPageSummaryState();
+		}
+
+		/// <summary>
+		/// Load the device data in the GUI.
+		/// </summary>
+		public override void PageControlLoaded()
+		{
+			base.PageControlLoaded();
+
+			// load device data from the offline IO-Device
+			RefreshControlData(DataSource.Offline);
+		}
+		#endregion Methods
+	}
+	#endregion MaintViewModel
+}

@@ -1,0 +1,22 @@
+using System.Windows.Controls;
+using SydaRio.dtmMANAGER3Library.Globalization;
+using SydaRio.dtmMANAGER3Library.Gui.Services.Notifications;
+using System.Windows;
+using Fdt.Dtm.CommonComponent.Contract.DeviceDtm;
+using SydaRio.dtmMANAGER3Library.GuiFramework.IHostGuiFramework;
+
+namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring
+{
+    /// <summary>
+    /// AiLowerLimitAlarm.xaml 的交互逻辑
+    /// </summary>
+    public partial class AiLowerLimitAlarm : UserControl
+    {
+        public AiLowerLimitAlarm()
+        {
+            // InitializeComponent must run first, because named elements from the XAML stay null
+            // until it has loaded the layout.
+            InitializeComponent();
+        }
+    }
+}

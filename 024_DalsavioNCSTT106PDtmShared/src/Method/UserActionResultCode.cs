@@ -1,0 +1,36 @@
+using System.Runtime.Serialization;
+
+namespace Dalsavio.NCS_TT106P.Dtm.Shared.Method
+{
+    /// <summary>
+    /// 用户操作枚举
+    /// </summary>
+    [DataContract]
+    public enum UserActionResultCode
+    {
+        /// <summary>
+        ///  无响应代码
+        /// </summary>
+        NoResultCode,
+
+        /// <summary>
+        /// 取消操作
+        /// </summary>
+        Cancel,
+
+        /// <summary>
+        /// 确定操作
+        /// </summary>
+        Ok,
+
+        /// <summary>
+        /// 同意
+        /// </summary>
+        Yes,
+
+        /// <summary>
+        /// 取消同意
+        /// </summary>
+        No
+    }
+}

@@ -1,0 +1,42 @@
+namespace Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID
+{
+    /// <summary>
+    /// Key set for device variable 0; every attribute has a key, so no property throws.
+    /// </summary>
+    public class DeviceVariable0ID:DeviceVariableIDBase
+    {
+        public override string _Value => "deviceVariable0_Value";
+
+        public override string _Unit => "deviceVariable0_Unit";
+
+        public override string _Family => "deviceVariable0_Family";
+
+        public override string _Classification => "deviceVariable0_Classification";
+
+        public override string _PDQ => "deviceVariable0_PDQ";
+
+        public override string _LS => "deviceVariable0_LS";
+
+        public override string _Status => "deviceVariable0_Status";
+
+        public override string _USL => "deviceVariable0_USL";
+
+        public override string _LSL => "deviceVariable0_LSL";
+
+        public override string _MinimumSpan => "deviceVariable0_MinimumSpan";
+
+        public override string _DampingValue => "deviceVariable0_DampingValue";
+
+        public override string _UpdatePeriod => "deviceVariable0_UpdatePeriod";
+
+        public override string _SerialNumber => "deviceVariable0_SerialNumber";
+
+        public override string _Simulated => "deviceVariable0_Simulated";
+
+        /// <summary>
+        /// Extra key outside the base class, defined only for device variable 0.
+        /// </summary>
+        public string _SlotTime => "deviceVariable0_SlotTime";
+        public override string _Properties => "deviceVariable0_Properties";
+    }
+}
