@@ -5,6 +5,10 @@ namespace Fdt.Hart
 {
 	public sealed class HartIpInfo : HartInfo
 	{
+		private new const string ProtocolIdString = "D122D172-F0C7-4B03-965B-512CD4C0871E";
+		public new const string ProtocolName = "HART IP";
+		private static new Guid _protocolGUID;
+
 		/// <summary>
 		/// Hides the base ProtocolId so callers of HartIpInfo get the IP protocol identifier.
 		/// </summary>

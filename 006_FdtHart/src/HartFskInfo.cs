@@ -3,6 +3,10 @@ namespace Fdt.Hart
 
    public sealed class HartFskInfo : HartInfo
    {
+       private new const string ProtocolIdString = "98503B8F-0FFB-4EB7-BB67-F4D6BD16DB8D";
+       public new const string ProtocolName = "HART FSK";
+       private static new System.Guid _protocolGUID;
+
        #region Constructor
 
        public static System.Guid ProtocolId

@@ -4,6 +4,10 @@ namespace Fdt.Hart
 {
     public sealed class HartInfraredInfo : HartInfo
     {
+        private new const string ProtocolIdString = "EF708CB7-A2A1-42AF-890C-15CEB680CC12";
+        public new const string ProtocolName = "HART Infrared";
+        private static new Guid _protocolGUID;
+
         /// <summary>
         /// Hides the base ProtocolId; the Guid is parsed from ProtocolIdString on first read and
         /// cached in _protocolGUID.
