@@ -3,20 +3,24 @@ namespace Fdt
 {
     public class ProgressInfo
     {
-        public ProgressInfo(int percent, string message)
+        public ProgressInfo(int percentComplete)
         {
-            Percent = percent;
+            PercentComplete = percentComplete;
+        }
+
+        public ProgressInfo(int percentComplete, string message) : this(percentComplete)
+        {
             Message = message;
         }
 
-        public int Percent { get; private set; }
+        public int PercentComplete { get; private set; }
 
-        public string Message { get; private set; }
+        public string Message { get; set; }
     }
 
     public class ProgressInfo<T> : ProgressInfo
     {
-        public ProgressInfo(int percent, string message, T intermediateResult) : base(percent, message)
+        public ProgressInfo(int percentComplete, T intermediateResult) : base(percentComplete)
         {
             IntermediateResult = intermediateResult;
         }
@@ -24,7 +28,7 @@ namespace Fdt
         public T IntermediateResult { get; private set; }
     }
 
-    public delegate void ProgressCallback(ProgressInfo progressInfo);
+    public delegate void ProgressCallback(ProgressInfo progressInfo, object asyncState);
 
-    public delegate void ProgressCallback<T>(ProgressInfo<T> progressInfo);
+    public delegate void ProgressCallback<T>(ProgressInfo<T> progressInfo, object asyncState);
 }
