@@ -16,6 +16,8 @@ namespace Frame
             Output = output;
             Register("help", "", "list the commands", args => Help());
             RegisterCatalogCommands();
+            RegisterDtmCommands();
+            RegisterUiCommands();
         }
 
         public TextWriter Output { get; private set; }

@@ -1,8 +1,5 @@
-using FDT.Datatypes.Hart;
-using FDT.Datatypes.Hart.BASIC;
 using SydaRio.DtmManager.Globalization;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Model;
 
 // ReSharper disable InconsistentNaming
 

@@ -1,9 +1,9 @@
 using System;
-using SydaRio.DtmManager.Core;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID;
+using UniversalCommandVariableID = Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using CommonCommandVariableID = Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
 using Dalsavio.NCS_TT306H.Dtm.Device.Standard.UniversalCommand.Label;
 using Dalsavio.NCS_TT306H.Dtm.Device.Standard.UniversalCommand.Help;
-using OfflineDataset = SydaRio.DtmManager.Core.OfflineDataset;
 using Dalsavio.NCS_TT306H.Dtm.Device.Standard.CommonCommand.Help;
 using Dalsavio.NCS_TT306H.Dtm.Device.Standard.CommonCommand.Label;
 using Dalsavio.NCS_TT306H.Dtm.Device.Special.Label;

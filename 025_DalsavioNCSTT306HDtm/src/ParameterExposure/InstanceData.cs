@@ -4,7 +4,6 @@ using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.DataAccess;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.DataAccess;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure
 {

@@ -1,7 +1,6 @@
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.ParameterExposure;
 using SydaRio.DtmManager.Parameter;
-using SydaRio.DtmManager.ParameterExposure.UiMessages;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure
 {

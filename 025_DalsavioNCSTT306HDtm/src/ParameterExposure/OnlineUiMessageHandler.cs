@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using Fdt;
 using Fdt.Dtm;
-using Fdt.Dtm.UserInterface;
-using Fdt.Dtm.UserInterface.SendEvents;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.ParameterExposure;
 using SydaRio.DtmManager.Communication;
-using SydaRio.DtmManager.ParameterExposure.UiMessages;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure
 {

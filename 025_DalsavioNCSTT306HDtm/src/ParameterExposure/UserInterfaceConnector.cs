@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.ParameterExposure.UiMessages;
-using SydaRio.DtmManager.XmlSerialization;
-using SydaRio.DtmManagerHart.ParameterExposure;
 using Fdt;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,7 +1,4 @@
-using FdtDatatypes;
-using FdtInterfaces;
 using Fdt.Exceptions;
-using FdtExceptions;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
 using Dalsavio.NCS_TT306H.Dtm.Shared;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
@@ -15,7 +12,6 @@ using SydaRio.DtmManager.Parameter.Rules;
 using SydaRio.DtmManager.Parameter.Types;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Remoting.Channels;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
 {

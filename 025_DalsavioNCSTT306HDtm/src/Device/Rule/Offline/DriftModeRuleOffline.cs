@@ -1,7 +1,4 @@
-using FdtDatatypes;
-using FdtInterfaces;
 using Fdt.Exceptions;
-using FdtExceptions;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
 using Dalsavio.NCS_TT306H.Dtm.Shared;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
@@ -13,9 +10,7 @@ using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Properties;
 using SydaRio.DtmManager.Parameter.Rules;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.Services.Hart.V5;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Channels;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
 {

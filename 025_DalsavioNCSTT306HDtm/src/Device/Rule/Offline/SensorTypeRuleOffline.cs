@@ -12,7 +12,6 @@ using System.Reflection;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using Dalsavio.NCS_TT306H.Dtm.Device;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
-using Dalsavio.NCS_TT306H.Dtm.Shared.BaseClass;
 using Dalsavio.NCS_TT306H.Dtm.Device.Rule;
 using Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline;
 namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using Fdt.Dtm.CommonComponent.Service.ParameterServer.Resources;
 using SydaRio.DtmManager.Globalization;
-using SydaRio.DtmManager.HART;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.StandardParameters;
-using FDT.Datatypes.Hart;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
 
 

@@ -1,7 +1,5 @@
 using SydaRio.DtmManager.Globalization;
 
-using Dalsavio.NCS_TT306H.Dtm.Device.Core;
-using Dalsavio.NCS_TT306H.Dtm.Device.AddParameters;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Device.Standard.UniversalCommand.Label

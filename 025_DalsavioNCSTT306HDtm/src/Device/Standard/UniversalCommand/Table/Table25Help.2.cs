@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 
 using SydaRio.DtmManager.Parameter;
-using SydaRio.DtmManager.Types;
-using SydaRio.DtmManager.Core;
-using SydaRio.DtmManager.StandardParameters;
 using SydaRio.DtmManager.Parameter.Types;
 using SydaRio.DtmManager.Globalization;
 
-using Dalsavio.NCS_TT306H.Dtm.Device.Core;
-using Dalsavio.NCS_TT306H.Dtm.Device.AddParameters;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
 using Dalsavio.NCS_TT306H.Dtm.Device.Standard.UniversalCommand.Label;
 

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using SydaRio.DtmManager.Parameter.Types;
+
+namespace SydaRio.DtmManager.Parameter.ParameterAccess
+{
+    /// <summary>The parameters of a dataset or working copy, by id.</summary>
+    public interface IParameterAccess
+    {
+        IEnumerable<IParameter> AllParameters { get; }
+
+        /// <summary>The parameter with the id; ParameterNotFoundException when there is none.</summary>
+        IParameter GetParameter(string parameterId);
+
+        bool ContainsParameter(string parameterId);
+    }
+}

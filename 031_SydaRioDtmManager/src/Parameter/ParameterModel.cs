@@ -1,0 +1,400 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SydaRio.DtmManager.Globalization;
+using SydaRio.DtmManager.Parameter.Exceptions;
+using SydaRio.DtmManager.Parameter.ParameterAccess;
+using SydaRio.DtmManager.Parameter.Properties;
+using SydaRio.DtmManager.Parameter.Rules;
+using SydaRio.DtmManager.Parameter.Types;
+
+namespace SydaRio.DtmManager.Parameter
+{
+    /// <summary>A copy of a dataset's parameters to change and then commit into the dataset, or drop.</summary>
+    public interface IWorkingCopy
+    {
+        IParameterAccess ParameterAccess { get; }
+
+        bool AllParametersValid();
+
+        /// <summary>Writes every property of every parameter into the set the copy was made from.</summary>
+        void CommitChanges();
+
+        /// <summary>Takes the parameters of the set the copy was made from again.</summary>
+        void UndoChanges();
+
+        IWorkingCopy CreateWorkingCopy();
+    }
+
+    /// <summary>A named group of parameters of a dataset.</summary>
+    public class ParameterGroup
+    {
+        public ParameterGroup(string id, ResourceToken label)
+        {
+            Id = id;
+            Label = label;
+        }
+
+        public string Id { get; private set; }
+
+        public ResourceToken Label { get; set; }
+    }
+
+    /// <summary>
+    /// Parameters in the order they were added, and the rules that run in this set when a watched
+    /// property of one of them changes. Datasets and working copies are parameter sets.
+    /// </summary>
+    public abstract class ParameterSet : IParameterAccess, IParameterOwner
+    {
+        private readonly List<ParameterBase> _parameters = new List<ParameterBase>();
+        private readonly Dictionary<string, ParameterBase> _parametersById = new Dictionary<string, ParameterBase>(StringComparer.Ordinal);
+        private readonly HashSet<ReferenceRule> _runningRules = new HashSet<ReferenceRule>();
+
+        protected ParameterSet(List<ReferenceRule> rules)
+        {
+            Rules = rules;
+        }
+
+        internal List<ReferenceRule> Rules { get; private set; }
+
+        public IParameterAccess ParameterAccess
+        {
+            get { return this; }
+        }
+
+        public IEnumerable<IParameter> AllParameters
+        {
+            get { return _parameters.ToArray(); }
+        }
+
+        internal IList<ParameterBase> Parameters
+        {
+            get { return _parameters; }
+        }
+
+        public IParameter GetParameter(string parameterId)
+        {
+            ParameterBase parameter;
+            if (parameterId == null || !_parametersById.TryGetValue(parameterId, out parameter))
+            {
+                throw new ParameterNotFoundException(parameterId);
+            }
+            return parameter;
+        }
+
+        public bool ContainsParameter(string parameterId)
+        {
+            return parameterId != null && _parametersById.ContainsKey(parameterId);
+        }
+
+        public bool AllParametersValid()
+        {
+            return _parameters.All(p => p.IsValid);
+        }
+
+        public IWorkingCopy CreateWorkingCopy()
+        {
+            return new WorkingCopy(this);
+        }
+
+        internal void Add(ParameterBase parameter)
+        {
+            if (_parametersById.ContainsKey(parameter.Id))
+            {
+                throw new ArgumentException(string.Format("Parameter \"{0}\" is added twice.", parameter.Id));
+            }
+            parameter.Owner = this;
+            _parameters.Add(parameter);
+            _parametersById.Add(parameter.Id, parameter);
+        }
+
+        /// <summary>Runs the rules that watch the changed property, in the order they were added.</summary>
+        void IParameterOwner.OnPropertyChanged(ParameterBase parameter, ushort propertyId, object oldValue, object newValue)
+        {
+            OnParameterChanged(parameter);
+            RunRules(new PropertyChangedInfo(parameter, propertyId, oldValue, newValue));
+        }
+
+        internal virtual void OnParameterChanged(ParameterBase parameter)
+        {
+        }
+
+        internal void RunRules(PropertyChangedInfo changedInfo)
+        {
+            foreach (ReferenceRule rule in Rules.Where(r => r.SourceParameterId == changedInfo.Parameter.Id && r.SourcePropertyId == changedInfo.PropertyId).ToList())
+            {
+                ParameterBase target;
+                // A rule that is running is not started again by what it changes itself.
+                if (_runningRules.Contains(rule) || !_parametersById.TryGetValue(rule.TargetParameterId, out target))
+                {
+                    continue;
+                }
+                List<IParameter> referencingParameters = Rules
+                    .Where(r => r.TargetParameterId == rule.TargetParameterId && r.Name == rule.Name)
+                    .Select(r => r.SourceParameterId)
+                    .Distinct()
+                    .Where(id => _parametersById.ContainsKey(id))
+                    .Select(id => (IParameter)_parametersById[id])
+                    .ToList();
+                _runningRules.Add(rule);
+                try
+                {
+                    rule.Action(changedInfo, referencingParameters, target, rule.TargetPropertyId, rule.State);
+                }
+                finally
+                {
+                    _runningRules.Remove(rule);
+                }
+            }
+        }
+
+        /// <summary>Runs every rule once for the current value of each parameter, in parameter order.</summary>
+        internal void RunAllRules()
+        {
+            foreach (ParameterBase parameter in _parameters)
+            {
+                object value = parameter.GetValue();
+                RunRules(new PropertyChangedInfo(parameter, (ushort)ParameterPropertyId.Value, value, value));
+            }
+        }
+    }
+
+    /// <summary>
+    /// A working copy of a parameter set. It knows which of its parameters changed (directly or
+    /// through a rule): committing writes those into the set it was made from, so the changes of
+    /// other copies made meanwhile stay.
+    /// </summary>
+    public class WorkingCopy : ParameterSet, IWorkingCopy
+    {
+        private readonly ParameterSet _source;
+        private readonly HashSet<int> _changed = new HashSet<int>();
+
+        public WorkingCopy(ParameterSet source) : base(source.Rules)
+        {
+            _source = source;
+            foreach (ParameterBase parameter in source.Parameters)
+            {
+                Add(parameter.Clone());
+            }
+        }
+
+        /// <summary>Ids of the parameters changed since the copy was made or last committed.</summary>
+        public IEnumerable<string> ChangedParameterIds
+        {
+            get { return _changed.OrderBy(i => i).Select(i => Parameters[i].Id).ToList(); }
+        }
+
+        public void CommitChanges()
+        {
+            foreach (int index in _changed)
+            {
+                _source.Parameters[index].CopyFrom(Parameters[index]);
+                _source.OnParameterChanged(_source.Parameters[index]);
+            }
+            _changed.Clear();
+        }
+
+        public void UndoChanges()
+        {
+            for (int i = 0; i < Parameters.Count; i++)
+            {
+                Parameters[i].CopyFrom(_source.Parameters[i]);
+            }
+            _changed.Clear();
+        }
+
+        /// <summary>Takes the parameters that this copy has not changed from the set it was made from again.</summary>
+        public void Refresh()
+        {
+            for (int i = 0; i < Parameters.Count; i++)
+            {
+                if (!_changed.Contains(i))
+                {
+                    Parameters[i].CopyFrom(_source.Parameters[i]);
+                }
+            }
+        }
+
+        internal override void OnParameterChanged(ParameterBase parameter)
+        {
+            _changed.Add(Parameters.IndexOf(parameter));
+        }
+    }
+
+    /// <summary>
+    /// A dataset of the DTM: its parameters, their groups, the rules between them. A DTM's
+    /// dataset class adds its parameters and rules, then calls ApplyDefaultValues.
+    /// </summary>
+    public abstract class ParameterModelCore : ParameterSet
+    {
+        protected ParameterModelCore() : base(new List<ReferenceRule>())
+        {
+            DefaultParameterGroup = new ParameterGroup("default", new ResourceToken(string.Empty));
+        }
+
+        public ParameterGroup DefaultParameterGroup { get; private set; }
+
+        /// <summary>When propertyId of sourceParameterId changes, action updates targetParameterId.</summary>
+        public void AddReferenceRule(string sourceParameterId, ushort sourcePropertyId, string targetParameterId, ushort targetPropertyId, ReferenceAction action, string ruleName)
+        {
+            AddReferenceRule(sourceParameterId, sourcePropertyId, targetParameterId, targetPropertyId, action, ruleName, null);
+        }
+
+        public void AddReferenceRule(string sourceParameterId, ushort sourcePropertyId, string targetParameterId, ushort targetPropertyId, ReferenceAction action, string ruleName, object state)
+        {
+            Rules.Add(new ReferenceRule(sourceParameterId, sourcePropertyId, targetParameterId, targetPropertyId, action, ruleName, state));
+        }
+
+        /// <summary>Sets every parameter to its default value, then runs the rules so that what depends on the values follows them.</summary>
+        public void ApplyDefaultValues()
+        {
+            foreach (ParameterBase parameter in Parameters)
+            {
+                parameter.SetPropertyValue((ushort)ParameterPropertyId.Value, parameter.DefaultValue, false);
+            }
+            RunAllRules();
+        }
+
+        /// <summary>
+        /// Takes stored values: the rules run for them (so entries, limits and editability follow),
+        /// and then the stored values are set again, as rules may have changed some.
+        /// </summary>
+        public void LoadValues(IDictionary<string, string> values)
+        {
+            foreach (ParameterBase parameter in Parameters.Where(p => values.ContainsKey(p.Id)))
+            {
+                parameter.SetPropertyValue((ushort)ParameterPropertyId.Value, values[parameter.Id], false);
+            }
+            RunAllRules();
+            foreach (ParameterBase parameter in Parameters.Where(p => values.ContainsKey(p.Id)))
+            {
+                parameter.SetPropertyValue((ushort)ParameterPropertyId.Value, values[parameter.Id], false);
+            }
+        }
+
+        protected static ResourceToken C(string constant)
+        {
+            return new ResourceToken(constant);
+        }
+
+        protected static ResourceToken T(string token)
+        {
+            return new ResourceToken(string.Empty, token);
+        }
+
+        protected TParameter AddParameter<TParameter>(TParameter parameter, bool isEditable) where TParameter : ParameterBase
+        {
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.IsEditable, isEditable, false);
+            Add(parameter);
+            return parameter;
+        }
+    }
+
+    /// <summary>The DTM's stored (offline) dataset. The last argument of each Add says whether the user may edit the parameter.</summary>
+    public abstract class OfflineParameterModel : ParameterModelCore
+    {
+        public EnumerationOfflineParameter AddEnumParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit, bool isEditable)
+        {
+            return AddParameter(new EnumerationOfflineParameter(id, label, entries, defaultEntry, unit), isEditable);
+        }
+
+        public FloatOfflineParameter AddFloatParameter(string id, ResourceToken label, float defaultValue, ResourceToken unit, bool isEditable)
+        {
+            return AddParameter(new FloatOfflineParameter(id, label, defaultValue, unit), isEditable);
+        }
+
+        public ByteOfflineParameter AddByteParameter(string id, ResourceToken label, byte defaultValue, ResourceToken unit, bool isEditable)
+        {
+            return AddParameter(new ByteOfflineParameter(id, label, defaultValue, unit), isEditable);
+        }
+
+        public UShortOfflineParameter AddUShortParameter(string id, ResourceToken label, ushort defaultValue, ResourceToken unit, bool isEditable)
+        {
+            return AddParameter(new UShortOfflineParameter(id, label, defaultValue, unit), isEditable);
+        }
+
+        public UIntOfflineParameter AddUIntParameter(string id, ResourceToken label, uint defaultValue, ResourceToken unit, bool isEditable)
+        {
+            return AddParameter(new UIntOfflineParameter(id, label, defaultValue, unit), isEditable);
+        }
+
+        public StringOfflineParameter AddStringParameter(string id, ResourceToken label, string defaultValue, ResourceToken unit, bool isEditable)
+        {
+            return AddParameter(new StringOfflineParameter(id, label, defaultValue, unit), isEditable);
+        }
+
+        public DateTimeOfflineParameter AddDateTimeParameter(string id, ResourceToken label, DateTime defaultValue, ResourceToken unit, bool isEditable)
+        {
+            return AddParameter(new DateTimeOfflineParameter(id, label, defaultValue, unit), isEditable);
+        }
+    }
+
+    /// <summary>
+    /// The dataset of the values read from and written to the device. readOnly: the device does not
+    /// take the value; transductorComm: the value is exchanged with the device; workingOnline: it is
+    /// read while the DTM works online; notAccessibleInOffline: no offline counterpart;
+    /// updateOnlineValue: a write is read back.
+    /// </summary>
+    public abstract class OnlineParameterModel : ParameterModelCore
+    {
+        public EnumerationOnlineParameter AddEnumParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new EnumerationOnlineParameter(id, label, entries, defaultEntry, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public FloatOnlineParameter AddFloatParameter(string id, ResourceToken label, float defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new FloatOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public ByteOnlineParameter AddByteParameter(string id, ResourceToken label, byte defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new ByteOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public UShortOnlineParameter AddUShortParameter(string id, ResourceToken label, ushort defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new UShortOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public UIntOnlineParameter AddUIntParameter(string id, ResourceToken label, uint defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new UIntOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public IntOnlineParameter AddIntParameter(string id, ResourceToken label, int defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new IntOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public StringOnlineParameter AddStringParameter(string id, ResourceToken label, string defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new StringOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public DateTimeOnlineParameter AddDateTimeParameter(string id, ResourceToken label, DateTime defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new DateTimeOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        private TParameter AddOnline<TParameter>(TParameter parameter, bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+            where TParameter : ParameterBase
+        {
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.IsWriteable, !readOnly, false);
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.IsInsecure, false, false);
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.TransductorComm, transductorComm, false);
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.WorkingOnline, workingOnline, false);
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.NotAccessibleInOffline, notAccessibleInOffline, false);
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.UpdateOnlineValue, updateOnlineValue, false);
+            return AddParameter(parameter, !readOnly);
+        }
+    }
+}

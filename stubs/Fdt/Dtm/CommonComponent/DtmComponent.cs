@@ -1,0 +1,141 @@
+// Stand-in for the FDT common components: what a DTM gets from the frame when it is created (the
+// frame's services, its runtime information, logging, operations, and the delivery of events to its
+// open user interface functions), and IDtm, what the frame asks of a DTM.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
+using Fdt.Dtm.DataAccess;
+using Fdt.Dtm.Functions;
+using Fdt.Dtm.Reporting;
+using Fdt.Dtm.Ui;
+using Fdt.Frame;
+
+namespace Fdt.Dtm.CommonComponent
+{
+    /// <summary>What the frame tells a DTM about where and as what it runs.</summary>
+    public class DtmRuntimeInformation
+    {
+        public DtmRuntimeInformation(string dtmSystemTag, string dtmRootPath, Guid activeDeviceType)
+        {
+            DtmSystemTag = dtmSystemTag;
+            DtmRootPath = dtmRootPath;
+            ActiveDeviceType = activeDeviceType;
+        }
+
+        /// <summary>The tag the frame gave this DTM instance.</summary>
+        public string DtmSystemTag { get; private set; }
+
+        /// <summary>The directory the DTM's files are in.</summary>
+        public string DtmRootPath { get; private set; }
+
+        /// <summary>The device type the DTM instance was created for.</summary>
+        public Guid ActiveDeviceType { get; private set; }
+    }
+
+    /// <summary>Delivers the DTM's events to its open user interface functions.</summary>
+    public class DtmFunctions
+    {
+        private readonly Dictionary<Guid, Action<FdtList<DtmEventMessage>>> _openUiFunctions = new Dictionary<Guid, Action<FdtList<DtmEventMessage>>>();
+
+        public void RegisterUiFunction(Guid uiInstanceId, Action<FdtList<DtmEventMessage>> eventSink)
+        {
+            lock (_openUiFunctions)
+            {
+                _openUiFunctions[uiInstanceId] = eventSink;
+            }
+        }
+
+        public void UnregisterUiFunction(Guid uiInstanceId)
+        {
+            lock (_openUiFunctions)
+            {
+                _openUiFunctions.Remove(uiInstanceId);
+            }
+        }
+
+        /// <summary>Sends the event to every open user interface function of the DTM.</summary>
+        public void SendUiFunctionEvent(DtmEventMessage eventMessage)
+        {
+            List<Action<FdtList<DtmEventMessage>>> sinks;
+            lock (_openUiFunctions)
+            {
+                sinks = new List<Action<FdtList<DtmEventMessage>>>(_openUiFunctions.Values);
+            }
+            foreach (var sink in sinks)
+            {
+                sink(new FdtList<DtmEventMessage>(eventMessage));
+            }
+        }
+
+        /// <summary>Sends the event to one open user interface function.</summary>
+        public void SendUiFunctionEvent(Guid uiInstanceId, DtmEventMessage eventMessage)
+        {
+            Action<FdtList<DtmEventMessage>> sink;
+            lock (_openUiFunctions)
+            {
+                _openUiFunctions.TryGetValue(uiInstanceId, out sink);
+            }
+            if (sink != null)
+            {
+                sink(new FdtList<DtmEventMessage>(eventMessage));
+            }
+        }
+    }
+
+    /// <summary>The frame's services for one DTM instance.</summary>
+    public class DtmComponent
+    {
+        public DtmComponent(IFrameApplication frameApplication, DtmRuntimeInformation runtimeInformation, DtmLogger logger)
+        {
+            FrameApplication = frameApplication;
+            RuntimeInformation = runtimeInformation;
+            Logger = logger;
+            Functions = new DtmFunctions();
+            DtmOperation = new DtmOperationService();
+        }
+
+        public IFrameApplication FrameApplication { get; private set; }
+
+        public DtmRuntimeInformation RuntimeInformation { get; private set; }
+
+        public DtmLogger Logger { get; private set; }
+
+        public DtmFunctions Functions { get; private set; }
+
+        public DtmOperationService DtmOperation { get; private set; }
+    }
+}
+
+namespace Fdt.Dtm
+{
+    using Fdt.Dtm.CommonComponent;
+
+    /// <summary>
+    /// What a frame asks of a DTM: initialise it with its component, then either InitNew (a new
+    /// instance) or Load (stored data); its functions, user interface messaging, data access,
+    /// reporting; Save its data.
+    /// </summary>
+    public interface IDtm
+    {
+        void Initialize(DtmComponent dtmComponent);
+
+        void InitNew();
+
+        void Load(Stream stream);
+
+        void Save(Stream stream);
+
+        FunctionInfo GetFunctionInfo();
+
+        IDtmUiMessaging UiMessaging { get; }
+
+        IDtmDataAccess InstanceData { get; }
+
+        IDtmDataAccess DeviceData { get; }
+
+        IDtmReporting Reporting { get; }
+
+        void Release();
+    }
+}
