@@ -154,6 +154,10 @@ namespace SydaRio.DtmManager.DtmUiMessages
         [DataMember]
         public bool? Visible { get; set; }
 
+        /// <summary>The value changes in the device by itself (measured values): cyclic reads refresh it.</summary>
+        [DataMember]
+        public bool Refreshing { get; set; }
+
         [DataMember]
         public bool IsValid { get; set; }
 

@@ -23,9 +23,10 @@ namespace SydaRio.DtmManager.Globalization
     {
         private readonly ResourceManager _resourceManager;
 
-        public ResXResourceTranslator(string resourceNamespace, Type resourceType)
+        /// <param name="resxDir">The resource namespace whose tokens (ResourceToken.ResourceNamespace) this translator answers.</param>
+        public ResXResourceTranslator(string resxDir, Type resourceType)
         {
-            ResourceNamespace = resourceNamespace ?? string.Empty;
+            ResourceNamespace = resxDir ?? string.Empty;
             PropertyInfo property = resourceType.GetProperty("ResourceManager", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             _resourceManager = property != null
                 ? (ResourceManager)property.GetValue(null, null)
@@ -47,10 +48,14 @@ namespace SydaRio.DtmManager.Globalization
         }
     }
 
-    /// <summary>The translators of a DTM and the culture it shows texts in.</summary>
+    /// <summary>Translates resource tokens with its translators.</summary>
     public interface IResourceProvider
     {
-        CultureInfo CurrentCulture { get; }
+        /// <summary>The translator of the default resource namespace (""), or null.</summary>
+        IResourceTranslator GetDefaultTranslator();
+
+        /// <summary>The translator of the resource namespace, or null.</summary>
+        IResourceTranslator GetTranslator(string resourceModule);
 
         string TranslateToken(ResourceToken token);
 
@@ -76,6 +81,16 @@ namespace SydaRio.DtmManager.Globalization
         public void AddResourceTranslator(IResourceTranslator translator)
         {
             _translators.Add(translator);
+        }
+
+        public IResourceTranslator GetDefaultTranslator()
+        {
+            return GetTranslator(string.Empty);
+        }
+
+        public IResourceTranslator GetTranslator(string resourceModule)
+        {
+            return _translators.Find(t => t.ResourceNamespace == (resourceModule ?? string.Empty));
         }
 
         public string TranslateToken(ResourceToken token)

@@ -333,7 +333,8 @@ namespace SydaRio.DtmManager.Parameter
     /// The dataset of the values read from and written to the device. readOnly: the device does not
     /// take the value; transductorComm: the value is exchanged with the device; workingOnline: it is
     /// read while the DTM works online; notAccessibleInOffline: no offline counterpart;
-    /// updateOnlineValue: a write is read back.
+    /// updateOnlineValue: the value changes in the device by itself (a measured value), so a user
+    /// interface refreshes it cyclically.
     /// </summary>
     public abstract class OnlineParameterModel : ParameterModelCore
     {

@@ -6,6 +6,7 @@ using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
+using SydaRio.DtmManager.Parameter.Properties;
 using SydaRio.DtmManager.Parameter.Types;
 using SydaRio.DtmManager.ParameterExposure.Reporting;
 
@@ -49,6 +50,7 @@ namespace SydaRio.DtmManager.ParameterExposure
             parameterUiInfo.DisplayFormat = parameterBase.DisplayFormat;
             parameterUiInfo.Enabled = IsEnabled(parameterBase);
             parameterUiInfo.Visible = true;
+            parameterUiInfo.Refreshing = parameter.HasProperty((ushort)ParameterPropertyId.UpdateOnlineValue) && parameter.GetProperty<bool>((ushort)ParameterPropertyId.UpdateOnlineValue);
             parameterUiInfo.IsValid = parameterBase.IsValid;
             parameterUiInfo.ValidationMessage = parameterBase.ErrorInfoText;
             parameterUiInfo.Minimum = PropertyMapper.GetLimit(parameter, false);

@@ -184,8 +184,8 @@ namespace Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations
 
     /// <summary>
     /// Starts DTM operations by execution type and thread type. The UI thread is the
-    /// synchronization context that was current when the service was made; without one, UI-thread
-    /// work runs on the calling thread.
+    /// synchronization context that was current when the service was made; UI-thread work called
+    /// on that thread, or without such a context, runs on the calling thread.
     /// </summary>
     public class DtmOperationService
     {
@@ -213,7 +213,7 @@ namespace Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations
                     manual.SetException(e);
                 }
             };
-            if (threadType == DtmOperationThreadType.UiThread && _uiContext != null)
+            if (threadType == DtmOperationThreadType.UiThread && _uiContext != null && SynchronizationContext.Current != _uiContext)
             {
                 _uiContext.Post(state => run(), null);
             }

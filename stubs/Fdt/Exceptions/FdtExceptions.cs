@@ -35,18 +35,3 @@ namespace Fdt
         }
     }
 }
-
-namespace Fdt.Exceptions
-{
-    /// <summary>An XML document could not be transformed (it does not follow its schema).</summary>
-    public class FdtXmlTransformationException : FdtException
-    {
-        public FdtXmlTransformationException(string message) : base(message)
-        {
-        }
-
-        public FdtXmlTransformationException(string message, System.Exception innerException) : base(message, innerException)
-        {
-        }
-    }
-}

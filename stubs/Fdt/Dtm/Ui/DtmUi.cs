@@ -13,11 +13,21 @@ using Fdt.Frame;
 
 namespace Fdt.Dtm.Ui
 {
-    /// <summary>Whether a user interface function works on the device (online) or on the DTM's stored data (offline).</summary>
+    /// <summary>
+    /// Whether a user interface function works on the DTM's stored data (offline) or on the device
+    /// (online). Several spellings name one mode.
+    /// </summary>
     public enum UiOperationMode
     {
-        Offline,
-        Online
+        Offline = 0,
+        Normal = Offline,
+        WriteOperation = Offline,
+        ReadOnly = Offline,
+
+        Online = 1,
+        Expert = Online,
+        ReadOperation = Online,
+        Modifiable = Online
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using Fdt.Exceptions;
 using Dalsavio.NCS_TT306H.Dtm.Device.Other;
 using Dalsavio.NCS_TT306H.Dtm.Shared;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
