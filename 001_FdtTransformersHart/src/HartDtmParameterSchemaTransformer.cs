@@ -1,11 +1,9 @@
 using Fdt.Communication.Hart;
 using Fdt.Datatypes;
-using Fdt.Datatypes.Hart;
 using Fdt.Dtm.Channels;
 using Fdt.Dtm.IO;
 using Fdt.Dtm.Network;
 using Fdt.Dtm.Network.Hart;
-using Fdt.Exceptions;
 using Fdt.Hart;
 using Fdt.Transformers;
 using System;
@@ -336,6 +334,8 @@ namespace Fdt.Transformers.Hart
                     hartAddress.LongTag = hartExtensions.LongTag;
                     hartAddress.ShortTag = hartExtensions.ShortTag;
                     hartAddress.ShortAddress = slaveAddress.Value; // in both addressing modes the same
+                    hartAddress.LongAddress = new HartLongAddress((byte)hartExtensions.LongAddressByte1, (byte)hartExtensions.LongAddressByte2,
+                        (byte)hartExtensions.LongAddressByte3, (byte)hartExtensions.LongAddressByte4, (byte)hartExtensions.LongAddressByte5);
 
                     if (hartAddress is HartDeviceIpAddress)
                     {

@@ -102,6 +102,9 @@ namespace Fdt.Transformers.Hart
                 // This is always written, so a round trip keeps the frame application tag even
                 // when it differs from the tag.
                 channelElement.Add(new XAttribute("frameApplicationTag", ioSignalInfo.FrameApplicationTag));
+                // The reader takes a ReadCommand with command number 1 as the first dynamic variable.
+                if (hartIndex.Variable == HartIOSignalInfo.VariableAssignment.FirstDynamicVariable)
+                    channelElement.Add(new XElement(NsChannelParameters + "ReadCommand", new XAttribute("commandNumber", "1")));
                 rootElement.Add(channelElement);
                 return rootElement.ToString();
             }

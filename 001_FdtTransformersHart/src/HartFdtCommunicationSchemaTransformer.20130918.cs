@@ -928,12 +928,16 @@ namespace Fdt.Transformers.Hart
 			var rootElement = CreateXElementWithCheck(xmlDocument);
 
 			var dataExchangeRequest = rootElement.Descendants(NsHartCommunication + "DataExchangeRequest").FirstOrDefault();
-			if (dataExchangeRequest == null)
-				return TypeOfTransactionRequest.UnSubscribe;
+			if (dataExchangeRequest != null)
+				return TypeOfTransactionRequest.Command;
 
 			dataExchangeRequest = rootElement.Descendants(NsHartCommunication + "SubscribeRequest").FirstOrDefault();
-			if (dataExchangeRequest == null)
+			if (dataExchangeRequest != null)
 				return TypeOfTransactionRequest.Subscribe;
+
+			dataExchangeRequest = rootElement.Descendants(NsHartCommunication + "UnsubscribeRequest").FirstOrDefault();
+			if (dataExchangeRequest != null)
+				return TypeOfTransactionRequest.UnSubscribe;
 
 			throw new FdtXmlTransformationException("Unknown type of transaction request xml document provided!");
 		}

@@ -41,6 +41,10 @@ namespace Fdt
     /// <summary>One identification value: either a fixed value or a list of patterns that the value must match.</summary>
     public class DeviceIdentValue<T>
     {
+        public DeviceIdentValue()
+        {
+        }
+
         public DeviceIdentValue(T value)
         {
             Value = value;
@@ -51,9 +55,12 @@ namespace Fdt
             RegularExpressions = regularExpressions;
         }
 
-        public T Value { get; private set; }
+        public T Value { get; set; }
 
-        public FdtList<RegularExpression> RegularExpressions { get; private set; }
+        public FdtList<RegularExpression> RegularExpressions { get; set; }
+
+        /// <summary>The name of the value in the protocol's own terms.</summary>
+        public string ProtocolSpecificName { get; set; }
 
         /// <summary>True when the given value is the fixed value or matches one of the patterns.</summary>
         public bool Matches(T value)
