@@ -54,6 +54,9 @@ namespace SydaRio.DtmManager.FdtIntegration
 
         public DtmComponent DtmComponent { get; private set; }
 
+        /// <summary>Held while a user interface request or a data access works on the datasets, so they don't interleave.</summary>
+        internal object SyncRoot { get; } = new object();
+
         public string DtmSystemTag
         {
             get { return DtmComponent.RuntimeInformation.DtmSystemTag; }

@@ -116,7 +116,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         public IAsyncResult BeginGetDataInfo(AsyncCallback callback, ProgressCallback progressCallback, object asyncState)
         {
             return DeviceModel.DtmComponent.DtmOperation.BeginManual<DataInfo>(
-                operation => GetDataInfo(operation, operation.CancellationToken, progressCallback), _executionType, callback, asyncState);
+                operation => { lock (DeviceModel.SyncRoot) { GetDataInfo(operation, operation.CancellationToken, progressCallback); } }, _executionType, callback, asyncState);
         }
 
         public DataInfo EndGetDataInfo(IAsyncResult asyncResult)
@@ -127,7 +127,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         public IAsyncResult BeginRead(FdtList<ReadRequest> requests, AsyncCallback callback, ProgressCallback<FdtList<ResponseInfo>> progressCallback, object asyncState)
         {
             return DeviceModel.DtmComponent.DtmOperation.BeginManual<FdtList<ResponseInfo>>(
-                operation => Read(operation, operation.CancellationToken, requests, progressCallback), _executionType, callback, asyncState);
+                operation => { lock (DeviceModel.SyncRoot) { Read(operation, operation.CancellationToken, requests, progressCallback); } }, _executionType, callback, asyncState);
         }
 
         public FdtList<ResponseInfo> EndRead(IAsyncResult asyncResult)
@@ -138,7 +138,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         public IAsyncResult BeginWrite(FdtList<WriteRequest> requests, AsyncCallback callback, ProgressCallback<FdtList<ResponseInfo>> progressCallback, object asyncState)
         {
             return DeviceModel.DtmComponent.DtmOperation.BeginManual<FdtList<ResponseInfo>>(
-                operation => Write(operation, operation.CancellationToken, requests, progressCallback), _executionType, callback, asyncState);
+                operation => { lock (DeviceModel.SyncRoot) { Write(operation, operation.CancellationToken, requests, progressCallback); } }, _executionType, callback, asyncState);
         }
 
         public FdtList<ResponseInfo> EndWrite(IAsyncResult asyncResult)

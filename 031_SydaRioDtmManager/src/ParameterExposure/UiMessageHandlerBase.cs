@@ -73,7 +73,10 @@ namespace SydaRio.DtmManager.ParameterExposure
                 {
                     try
                     {
-                        responses.Add(ProcessRequest(request, progressCallback) ?? new ErrorResponse("No response."));
+                        lock (DeviceModel.SyncRoot)
+                        {
+                            responses.Add(ProcessRequest(request, progressCallback) ?? new ErrorResponse("No response."));
+                        }
                     }
                     catch (Exception e)
                     {
