@@ -29,7 +29,7 @@ namespace Frame
             Register("functions", "", "list the functions of the DTM", args => ListFunctions());
             Register("params", "[offline|online] [text]", "list the parameters (instance data / device data): label, value, unit", ListParameters);
             Register("info", "<parameter id>", "show a parameter with its range or choices", ShowParameter);
-            Register("set", "<parameter id> <value>", "write a parameter of the instance data", SetParameter);
+            Register("set", "[online] <parameter id> <value>", "write a parameter of the instance data (online: of the device data, to the device)", SetParameter);
             Register("save", "<file>", "save the DTM's data to a file", args => Save(args[0]));
             Register("load", "<file>", "load a DTM's data from a file into a new DTM instance", args => Load(args[0]));
             Register("report", "[<report id> <directory>]", "write a report (no argument: list the reports)", Report);
@@ -78,7 +78,7 @@ namespace Frame
             ReleaseDtm();
             var dtm = (IDtm)Activator.CreateInstance(deviceType.DeviceModelType);
             var runtimeInformation = new DtmRuntimeInformation(tag, Path.GetDirectoryName(deviceType.DeviceModelType.Assembly.Location), deviceType.DeviceTypeId);
-            dtm.Initialize(new DtmComponent(_frameApplication, runtimeInformation, new DtmLogger(Output)));
+            dtm.Initialize(new DtmComponent(_frameApplication, runtimeInformation, new DtmLogger(Output)) { Communication = _hartChannel });
             _dtm = dtm;
             _dtmDeviceType = deviceType;
             return dtm;
@@ -143,6 +143,11 @@ namespace Frame
 
         private void SetParameter(string[] args)
         {
+            if (args[0] == "online")
+            {
+                SetDeviceParameter(args.Skip(1).ToArray());
+                return;
+            }
             IDtmDataAccess access = Dtm.InstanceData;
             Dictionary<string, ResponseInfo> before = ReadAll(access);
             ResponseInfo response = access.EndWrite(access.BeginWrite(new FdtList<WriteRequest>(new WriteRequest(args[0], args[1])), null, null, null))[0];
@@ -156,6 +161,14 @@ namespace Frame
             {
                 Output.WriteLine("  also changed: {0} = {1} (was {2})", after.Id, FormatValue(after), before[after.Id].DisplayValue);
             }
+        }
+
+        /// <summary>Writes a parameter of the device data: the DTM writes it to the device.</summary>
+        private void SetDeviceParameter(string[] args)
+        {
+            IDtmDataAccess access = Dtm.DeviceData;
+            ResponseInfo response = access.EndWrite(access.BeginWrite(new FdtList<WriteRequest>(new WriteRequest(args[0], args[1])), null, null, null))[0];
+            Output.WriteLine(response.Success ? string.Format("  {0} = {1} (in the device)", response.Id, FormatValue(response)) : "Refused: " + response.ErrorMessage);
         }
 
         private static Dictionary<string, ResponseInfo> ReadAll(IDtmDataAccess access)

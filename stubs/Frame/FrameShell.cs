@@ -18,6 +18,7 @@ namespace Frame
             RegisterCatalogCommands();
             RegisterDtmCommands();
             RegisterUiCommands();
+            RegisterOnlineCommands();
         }
 
         public TextWriter Output { get; private set; }

@@ -32,6 +32,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure
             knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.StartExecuteMethodEvent));
             knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.EndExecuteMethodEvent));
             knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.ShowAcknowledgeUiEvent));
+            knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.ShowDelayUiEvent));
+            knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.BuildIns.ShowDisplayUiEvent));
             knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.GetMethodParametersRequest));
             knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.GetMethodParametersResponse));
             knownMessageTypes.Add(typeof(Dalsavio.NCS_TT306H.Dtm.Shared.Method.SetMethodParameterRequest));

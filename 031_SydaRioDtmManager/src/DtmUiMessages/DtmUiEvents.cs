@@ -27,6 +27,18 @@ namespace SydaRio.DtmManager.DtmUiMessages
         public List<string> PageIds { get; set; }
     }
 
+    /// <summary>The DTM went online: a connection to its device is open.</summary>
+    [DataContract]
+    public class DtmGoOnlineEventData : DtmEventMessage
+    {
+    }
+
+    /// <summary>The DTM is online with a device of its type (the device check passed).</summary>
+    [DataContract]
+    public class DtmGoConnectedOnlineEventData : DtmEventMessage
+    {
+    }
+
     /// <summary>The DTM went offline (disconnect).</summary>
     [DataContract]
     public class DtmGoOfflineEventData : DtmEventMessage

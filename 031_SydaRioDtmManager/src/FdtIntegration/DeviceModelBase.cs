@@ -9,6 +9,8 @@ using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent;
 using Fdt.Dtm.DataAccess;
 using Fdt.Dtm.Functions;
+using Fdt.Dtm.IO;
+using Fdt.Dtm.Network;
 using Fdt.Dtm.Reporting;
 using Fdt.Dtm.Ui;
 using SydaRio.DtmManager.Communication;
@@ -40,7 +42,9 @@ namespace SydaRio.DtmManager.FdtIntegration
     /// resources, communication objects, offline dataset, online dataset, user interface adapter,
     /// messaging connector, parameter exposure objects, IO configuration objects, ports, command
     /// functions; then CustomInitialize. The DTM's class sets what it creates with the Set* and
-    /// Add* methods. The DTM's data is its offline dataset, saved and loaded as XML.
+    /// Add* methods. The DTM's data is its offline dataset, saved and loaded as XML. The frame
+    /// connects the DTM to its device through its communication provider; disconnecting takes the
+    /// DTM offline whoever holds connections.
     /// </summary>
     public abstract class DeviceModelBase : IDtm
     {
@@ -51,6 +55,7 @@ namespace SydaRio.DtmManager.FdtIntegration
         private InstanceDataBase _instanceData;
         private DeviceDataBase _deviceData;
         private ReportingBase _reporting;
+        private Guid _frameConnection;
 
         public DtmComponent DtmComponent { get; private set; }
 
@@ -102,6 +107,27 @@ namespace SydaRio.DtmManager.FdtIntegration
         public string TranslateToken(ResourceToken token)
         {
             return _resourceProvider.TranslateToken(token);
+        }
+
+        /// <summary>The bus mapping of the first active protocol that has one; the DTM's only bus mapping when none of them has.</summary>
+        public BusMappingModelBase GetActiveBusMappingModel()
+        {
+            if (NetworkData != null)
+            {
+                foreach (BusCategory protocol in NetworkData.ActiveProtocols)
+                {
+                    BusMappingModelBase model;
+                    if (_busMappingModels.TryGetValue(protocol.ProtocolId, out model))
+                    {
+                        return model;
+                    }
+                }
+            }
+            if (_busMappingModels.Count == 1)
+            {
+                return _busMappingModels.Values.First();
+            }
+            throw new FdtOperationFailedException("No bus mapping for the protocols of the DTM's channel.");
         }
 
         public BusMappingModelBase GetBusMappingModel(Guid protocolId)
@@ -198,11 +224,89 @@ namespace SydaRio.DtmManager.FdtIntegration
             get { return _reporting; }
         }
 
+        /// <summary>Connects to the device; the connection stays open until the frame disconnects.</summary>
+        IAsyncResult IDtm.BeginConnect(AsyncCallback callback, object asyncState)
+        {
+            return DtmComponent.DtmOperation.BeginManual(operation =>
+            {
+                RequireCommunication();
+                if (_frameConnection == Guid.Empty || !CommunicationProvider.IsDtmOnline())
+                {
+                    _frameConnection = CommunicationProvider.EndGetConnection(CommunicationProvider.BeginGetConnection(null, null));
+                }
+                operation.SetCompleted();
+            }, Fdt.Dtm.CommonComponent.Contract.DtmOperations.DtmOperationExecutionType.Synchronous, callback, asyncState);
+        }
+
+        void IDtm.EndConnect(IAsyncResult asyncResult)
+        {
+            ((Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations.ManualDtmOperation)asyncResult).End();
+        }
+
+        IAsyncResult IDtm.BeginDisconnect(AsyncCallback callback, object asyncState)
+        {
+            RequireCommunication();
+            _frameConnection = Guid.Empty;
+            return CommunicationProvider.BeginDisconnect(callback, asyncState);
+        }
+
+        void IDtm.EndDisconnect(IAsyncResult asyncResult)
+        {
+            CommunicationProvider.EndDisconnect(asyncResult);
+        }
+
+        bool IDtm.IsOnline
+        {
+            get { return CommunicationProvider != null && CommunicationProvider.IsDtmOnline(); }
+        }
+
+        IDtmOnlineOperation IDtm.OnlineOperation
+        {
+            get { return OnlineOperations; }
+        }
+
+        INetworkData IDtm.NetworkData
+        {
+            get { return NetworkData; }
+        }
+
+        IHardwareInformation IDtm.HardwareInformation
+        {
+            get { return HardwareInformation; }
+        }
+
+        IProcessData IDtm.ProcessData
+        {
+            get { return ProcessData; }
+        }
+
+        IDtmPorts IDtm.Ports
+        {
+            get { return Ports; }
+        }
+
+        IDtmCommandFunctions IDtm.CommandFunctions
+        {
+            get { return CommandFunction; }
+        }
+
         public virtual void Release()
         {
             if (UserInterfaceAdapter != null)
             {
                 UserInterfaceAdapter.CloseAll();
+            }
+            if (CommunicationProvider != null && CommunicationProvider.IsDtmOnline())
+            {
+                CommunicationProvider.EndDisconnect(CommunicationProvider.BeginDisconnect(null, null));
+            }
+        }
+
+        private void RequireCommunication()
+        {
+            if (CommunicationProvider == null)
+            {
+                throw new FdtOperationFailedException("The DTM does not communicate with a device.");
             }
         }
 

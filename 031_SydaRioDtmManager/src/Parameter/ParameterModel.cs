@@ -259,7 +259,7 @@ namespace SydaRio.DtmManager.Parameter
         /// Takes stored values: the rules run for them (so entries, limits and editability follow),
         /// and then the stored values are set again, as rules may have changed some.
         /// </summary>
-        public void LoadValues(IDictionary<string, string> values)
+        public void LoadValues<TValue>(IDictionary<string, TValue> values)
         {
             foreach (ParameterBase parameter in Parameters.Where(p => values.ContainsKey(p.Id)))
             {
@@ -330,11 +330,14 @@ namespace SydaRio.DtmManager.Parameter
     }
 
     /// <summary>
-    /// The dataset of the values read from and written to the device. readOnly: the device does not
-    /// take the value; transductorComm: the value is exchanged with the device; workingOnline: it is
+    /// The dataset of the values read from and written to the device. readOnly: whether the device
+    /// takes the value (the DTMs pass true for what they configure in the device, such as tag, range,
+    /// damping, and false for what they only read, such as measured values and the identity; the
+    /// offline datasets mark the same parameters editable); transductorComm: the value is exchanged with the device; workingOnline: it is
     /// read while the DTM works online; notAccessibleInOffline: no offline counterpart;
     /// updateOnlineValue: the value changes in the device by itself (a measured value), so a user
-    /// interface refreshes it cyclically.
+    /// interface refreshes it cyclically. An online parameter is insecure (its value unknown) until
+    /// it is read from the device.
     /// </summary>
     public abstract class OnlineParameterModel : ParameterModelCore
     {
@@ -389,13 +392,13 @@ namespace SydaRio.DtmManager.Parameter
         private TParameter AddOnline<TParameter>(TParameter parameter, bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
             where TParameter : ParameterBase
         {
-            parameter.SetPropertyValue((ushort)ParameterPropertyId.IsWriteable, !readOnly, false);
-            parameter.SetPropertyValue((ushort)ParameterPropertyId.IsInsecure, false, false);
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.IsWriteable, readOnly, false);
+            parameter.SetPropertyValue((ushort)ParameterPropertyId.IsInsecure, true, false);
             parameter.SetPropertyValue((ushort)ParameterPropertyId.TransductorComm, transductorComm, false);
             parameter.SetPropertyValue((ushort)ParameterPropertyId.WorkingOnline, workingOnline, false);
             parameter.SetPropertyValue((ushort)ParameterPropertyId.NotAccessibleInOffline, notAccessibleInOffline, false);
             parameter.SetPropertyValue((ushort)ParameterPropertyId.UpdateOnlineValue, updateOnlineValue, false);
-            return AddParameter(parameter, !readOnly);
+            return AddParameter(parameter, readOnly);
         }
     }
 }

@@ -5,7 +5,10 @@ using Fdt;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.DataAccess;
+using SydaRio.DtmManager.Communication;
+using SydaRio.DtmManager.Communication.BusMapping;
 using SydaRio.DtmManager.DtmUiMessages;
+using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Exceptions;
@@ -98,14 +101,20 @@ namespace SydaRio.DtmManager.ParameterExposure
                     continue;
                 }
                 single.CommitChanges();
-                responses.Add(CreateResponse(parameter, mapper));
+                responses.Add(CreateValueResponse(parameter, mapper));
             }
             if (workingCopy.ChangedParameterIds.Any())
             {
-                workingCopy.CommitChanges();
-                OnDatasetWritten();
+                CommitWrites(workingCopy, responses);
             }
             operation.SetResult(responses);
+        }
+
+        /// <summary>The accepted values go into the dataset.</summary>
+        protected virtual void CommitWrites(WorkingCopy workingCopy, FdtList<ResponseInfo> responses)
+        {
+            workingCopy.CommitChanges();
+            OnDatasetWritten();
         }
 
         /// <summary>After a write went into the dataset.</summary>
@@ -146,7 +155,17 @@ namespace SydaRio.DtmManager.ParameterExposure
             return ((ManualDtmOperation<FdtList<ResponseInfo>>)asyncResult).End();
         }
 
-        private static ResponseInfo CreateResponse(IParameter parameter, DefaultParameterPropertyMapper mapper)
+        /// <summary>The parameter's value; a parameter whose value is not known (a communication error) answers why.</summary>
+        protected static ResponseInfo CreateResponse(IParameter parameter, DefaultParameterPropertyMapper mapper)
+        {
+            if (((ParameterBase)parameter).IsInsecure)
+            {
+                return Failed(parameter.Id, ((ParameterBase)parameter).ErrorInfoText ?? "The value has not been read from the device.");
+            }
+            return CreateValueResponse(parameter, mapper);
+        }
+
+        private static ResponseInfo CreateValueResponse(IParameter parameter, DefaultParameterPropertyMapper mapper)
         {
             object value = ((ParameterBase)parameter).GetValue();
             return new ResponseInfo
@@ -159,7 +178,7 @@ namespace SydaRio.DtmManager.ParameterExposure
             };
         }
 
-        private static ResponseInfo Failed(string id, string message)
+        protected static ResponseInfo Failed(string id, string message)
         {
             return new ResponseInfo { Id = id, Success = false, ErrorMessage = message };
         }
@@ -197,7 +216,12 @@ namespace SydaRio.DtmManager.ParameterExposure
         }
     }
 
-    /// <summary>The device data: the online dataset, which holds what was read from the device; it needs the DTM online.</summary>
+    /// <summary>
+    /// The device data: the online dataset, which holds what was read from the device. It needs the
+    /// DTM online: a read reads the parameters from the device first; a write writes the accepted
+    /// values (and what the rules changed with them) to the device, and they go into the dataset
+    /// when the device took them.
+    /// </summary>
     public abstract class DeviceDataBase : DataAccessBase
     {
         protected DeviceDataBase(DeviceModelBase deviceModel, DtmOperationExecutionType executionType) : base(deviceModel, executionType)
@@ -212,6 +236,12 @@ namespace SydaRio.DtmManager.ParameterExposure
         protected override void Read(ManualDtmOperation<FdtList<ResponseInfo>> operation, DtmOperationCancellationToken cancellationToken, FdtList<ReadRequest> readRequests, ProgressCallback<FdtList<ResponseInfo>> progressCallback)
         {
             RequireOnline();
+            var job = new CommunicationJob(DeviceModel, Dataset.CreateWorkingCopy(), DtmOperationExecutionType.Synchronous, new ResourceToken("Read device data"));
+            foreach (string parameterId in readRequests.Select(r => r.Id).Where(id => Dataset.ContainsParameter(id)).Distinct())
+            {
+                job.AddReadRequest(new ParameterReadRequest { ParameterId = parameterId });
+            }
+            job.EndExecute(job.BeginExecute(null, null, null));
             base.Read(operation, cancellationToken, readRequests, progressCallback);
         }
 
@@ -219,6 +249,40 @@ namespace SydaRio.DtmManager.ParameterExposure
         {
             RequireOnline();
             base.Write(operation, cancellationToken, writeRequests, progressCallback);
+        }
+
+        /// <summary>Writes the accepted values, and those the rules changed with them, to the device; a value the device did not take answers why.</summary>
+        protected override void CommitWrites(WorkingCopy workingCopy, FdtList<ResponseInfo> responses)
+        {
+            var mapper = new DefaultParameterPropertyMapper(DeviceModel.ResourceProvider, DeviceModel.CurrentCulture);
+            var job = new CommunicationJob(DeviceModel, workingCopy, DtmOperationExecutionType.Synchronous, new ResourceToken("Write device data"));
+            foreach (string parameterId in workingCopy.ChangedParameterIds.Where(id => ((ParameterBase)workingCopy.GetParameter(id)).IsWriteable))
+            {
+                job.AddWriteRequest(new ParameterWriteRequest { ParameterId = parameterId });
+            }
+            try
+            {
+                job.EndExecute(job.BeginExecute(null, null, null));
+            }
+            catch (FdtOperationFailedException)
+            {
+                for (int i = 0; i < responses.Count; i++)
+                {
+                    if (responses[i].Success)
+                    {
+                        var parameter = (ParameterBase)workingCopy.ParameterAccess.GetParameter(responses[i].Id);
+                        responses[i] = parameter.IsInsecure ? Failed(parameter.Id, parameter.ErrorInfoText) : CreateResponse(parameter, mapper);
+                    }
+                }
+                return;
+            }
+            for (int i = 0; i < responses.Count; i++)
+            {
+                if (responses[i].Success)
+                {
+                    responses[i] = CreateResponse(Dataset.GetParameter(responses[i].Id), mapper);
+                }
+            }
         }
 
         private void RequireOnline()

@@ -5,6 +5,10 @@ using System.Linq;
 using System.Threading;
 using Fdt;
 using Fdt.Dtm;
+using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
+using Fdt.Frame.AuditTrail;
+using SydaRio.DtmManager.Communication;
+using SydaRio.DtmManager.Communication.BusMapping;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
@@ -12,6 +16,7 @@ using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Types;
+using SydaRio.DtmManager.ParameterExposure.Reporting;
 
 namespace SydaRio.DtmManager.ParameterExposure
 {
@@ -388,8 +393,12 @@ namespace SydaRio.DtmManager.ParameterExposure
     }
 
     /// <summary>
-    /// The message handler of an online user interface: its pages work on the online dataset; it
-    /// tells the user interface when the connection is closed or lost.
+    /// The message handler of an online user interface: its pages work on the online dataset. A
+    /// read from the Device source reads the parameters from the device first; what the user
+    /// changes is written to the device (a page with an open transaction writes on Apply) and then
+    /// goes into the online dataset; a write the device refuses leaves the page as the dataset is.
+    /// Both need the DTM online. While the user interface is open it holds a connection of the
+    /// DTM's; it is told when the connection is closed or lost.
     /// </summary>
     public abstract class OnlineUiMessageHandlerBase : UiMessageHandlerBase
     {
@@ -399,7 +408,7 @@ namespace SydaRio.DtmManager.ParameterExposure
             DeviceModel.CommunicationProvider.ConnectionClosed += OnConnectClose;
         }
 
-        /// <summary>The connection this user interface works through; Guid.Empty while none is open.</summary>
+        /// <summary>The connection this user interface holds; Guid.Empty while it holds none.</summary>
         protected Guid CommunicationReference { get; set; }
 
         protected override ParameterModelCore Dataset
@@ -420,28 +429,130 @@ namespace SydaRio.DtmManager.ParameterExposure
             base.Unregister();
         }
 
-        /// <summary>Reads from the offline dataset, the online dataset (cache), or the device, which needs the DTM online.</summary>
+        /// <summary>While the DTM is online, the user interface holds a connection until it closes.</summary>
+        protected override DtmResponseMessage HandleInitializeDtmUiRequest(InitializeDtmUiRequest request)
+        {
+            if (CommunicationReference == Guid.Empty && DeviceModel.CommunicationProvider.IsDtmOnline())
+            {
+                CommunicationReference = DeviceModel.CommunicationProvider.EndGetConnection(DeviceModel.CommunicationProvider.BeginGetConnection(null, null));
+            }
+            return base.HandleInitializeDtmUiRequest(request);
+        }
+
+        /// <summary>Reads from the offline dataset, the online dataset (cache), or the device.</summary>
         protected override IWorkingCopy GetDataSourceParameters(ParameterExposure.DataSource dataSource, IEnumerable<string> parameterIds, IWorkingCopy pageWorkingCopy)
         {
             if (dataSource == ParameterExposure.DataSource.Offline)
             {
                 return DeviceModel.OfflineDataset.CreateWorkingCopy();
             }
-            if (dataSource == ParameterExposure.DataSource.Device && !DeviceModel.CommunicationProvider.IsDtmOnline())
+            if (dataSource == ParameterExposure.DataSource.Device)
             {
-                throw new FdtOperationFailedException("The DTM is not connected to the device.");
+                RequireOnline();
+                var job = new CommunicationJob(DeviceModel, Dataset.CreateWorkingCopy(), DtmOperationExecutionType.Synchronous, T("ReadParameter"));
+                foreach (string parameterId in parameterIds.Where(id => Dataset.ContainsParameter(id)).Distinct())
+                {
+                    job.AddReadRequest(new ParameterReadRequest { ParameterId = parameterId });
+                }
+                job.EndExecute(job.BeginExecute(null, null, null));
             }
             return base.GetDataSourceParameters(dataSource, parameterIds, pageWorkingCopy);
         }
 
+        /// <summary>Writes what the working copies changed to the device; the device's values go into the online dataset.</summary>
+        protected override List<string> CommitToDataset(IEnumerable<IWorkingCopy> workingCopies)
+        {
+            var written = new List<string>();
+            foreach (WorkingCopy copy in workingCopies.Cast<WorkingCopy>())
+            {
+                string[] parameterIds = copy.ChangedParameterIds.ToArray();
+                try
+                {
+                    SynchronizeChangedParametersWithDevice(parameterIds, copy, T("WriteParameter"));
+                }
+                catch (Exception)
+                {
+                    copy.UndoChanges();
+                    throw;
+                }
+                written.AddRange(parameterIds);
+            }
+            return written.Distinct().ToList();
+        }
+
+        /// <summary>
+        /// Writes the parameters of the working copy that the device takes (the others only go
+        /// into the dataset) and commits the working copy into the online dataset; throws, leaving
+        /// the dataset as it was, when the device does not take one.
+        /// </summary>
+        protected void SynchronizeChangedParametersWithDevice(string[] parameterIds, IWorkingCopy workingCopy, ResourceToken description)
+        {
+            if (parameterIds.Length == 0)
+            {
+                return;
+            }
+            RequireOnline();
+            var mapper = new DefaultParameterPropertyMapper(DeviceModel.ResourceProvider, DeviceModel.CurrentCulture);
+            var parameterDescriptions = new List<ParameterDescription>();
+            var job = new CommunicationJob(DeviceModel, workingCopy, DtmOperationExecutionType.Synchronous, description);
+            foreach (string parameterId in parameterIds.Distinct())
+            {
+                var parameter = (ParameterBase)workingCopy.ParameterAccess.GetParameter(parameterId);
+                if (parameter is IOnlineProperties && !parameter.IsWriteable)
+                {
+                    continue;
+                }
+                IParameter before = Dataset.GetParameter(parameterId);
+                var parameterDescription = new ParameterDescription(parameterId, ((ParameterBase)before).IsInsecure ? "?" : mapper.GetPropertyValue(before, ColumnIdentifier.ValueAsString),
+                    mapper.GetPropertyValue(before, ColumnIdentifier.Unit)) { Descriptor = mapper.GetPropertyValue(before, ColumnIdentifier.Name) };
+                parameterDescriptions.Add(parameterDescription);
+                job.AddWriteRequest(new ParameterWriteRequest { ParameterId = parameterId, ParameterOriginalValue = parameterDescription });
+            }
+            job.EndExecute(job.BeginExecute(null, null, null));
+            if (parameterDescriptions.Count > 0)
+            {
+                WriteParametersToDevice(parameterDescriptions, description);
+            }
+        }
+
+        /// <summary>
+        /// The parameters (as they were before) have been written to the device: when the user
+        /// interface function records an online audit trail, the DTM's log gets an entry for each.
+        /// </summary>
+        protected virtual void WriteParametersToDevice(IList<ParameterDescription> parameterDescriptions, ResourceToken description)
+        {
+            if (DeviceModel.GetAuditTrailFunction(FunctionId) != true)
+            {
+                return;
+            }
+            var mapper = new DefaultParameterPropertyMapper(DeviceModel.ResourceProvider, DeviceModel.CurrentCulture);
+            foreach (ParameterDescription parameterDescription in parameterDescriptions)
+            {
+                IParameter parameter = Dataset.GetParameter(parameterDescription.ParameterId);
+                DeviceModel.DtmComponent.Logger.LogInfo(this, string.Format(CultureInfo.InvariantCulture, "Audit trail, {0}: {1} ({2}) {3} {4} -> {5} {6}",
+                    description == null ? string.Empty : DeviceModel.TranslateToken(description), parameterDescription.Descriptor, parameterDescription.ParameterId,
+                    parameterDescription.Value, parameterDescription.Unit, mapper.GetPropertyValue(parameter, ColumnIdentifier.ValueAsString), mapper.GetPropertyValue(parameter, ColumnIdentifier.Unit)));
+            }
+        }
+
         protected void OnConnectionAbortHandling(object sender, EventArgs e)
         {
+            CommunicationReference = Guid.Empty;
             SendDtmEvent(new ConnectionAbortedEventData());
         }
 
         protected void OnConnectClose(object sender, EventArgs e)
         {
+            CommunicationReference = Guid.Empty;
             SendDtmEvent(new DtmGoOfflineEventData());
+        }
+
+        private void RequireOnline()
+        {
+            if (!DeviceModel.CommunicationProvider.IsDtmOnline())
+            {
+                throw new FdtOperationFailedException("The DTM is not connected to the device.");
+            }
         }
     }
 }

@@ -55,7 +55,8 @@ namespace SydaRio.DtmManager.ParameterExposure
                 typeof(ApplyChangesRequest), typeof(ApplyChangesResponse),
                 typeof(UndoChangesRequest), typeof(UndoChangesResponse),
                 typeof(OfflineDataUpdateMessage), typeof(RefreshControlDataEvent),
-                typeof(DtmGoOfflineEventData), typeof(ConnectionAbortedEventData)
+                typeof(DtmGoOfflineEventData), typeof(ConnectionAbortedEventData),
+                typeof(DtmGoOnlineEventData), typeof(DtmGoConnectedOnlineEventData)
             };
         }
 

@@ -9,6 +9,8 @@ using Fdt;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.Reporting;
+using SydaRio.DtmManager.Communication;
+using SydaRio.DtmManager.Communication.BusMapping;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
@@ -125,6 +127,10 @@ namespace SydaRio.DtmManager.ParameterExposure
             {
                 throw new FdtOperationFailedException(string.Format(CultureInfo.InvariantCulture, "There is no report {0}.", reportId));
             }
+            if (report.ContainsOnlineData)
+            {
+                ReadFromDevice(report);
+            }
             report.WorkingCopy.UndoChanges();
             IParameterPropertyMapper mapper = CreateParameterPropertyMapper();
             string name = DeviceModel.TranslateToken(report.Name);
@@ -184,6 +190,22 @@ namespace SydaRio.DtmManager.ParameterExposure
         protected static ResourceToken T(string token)
         {
             return new ResourceToken(string.Empty, token);
+        }
+
+        /// <summary>A report of the device's values reads them from the device first; it needs the DTM online.</summary>
+        private void ReadFromDevice(ExecutableReportInfo report)
+        {
+            if (DeviceModel.CommunicationProvider == null || !DeviceModel.CommunicationProvider.IsDtmOnline())
+            {
+                throw new FdtOperationFailedException(string.Format(CultureInfo.InvariantCulture, "Report {0} shows the device's values: the DTM must be connected to the device.", report.ReportId));
+            }
+            var job = new CommunicationJob(DeviceModel, DeviceModel.OnlineDataset.CreateWorkingCopy(), DtmOperationExecutionType.Synchronous, report.Name);
+            IEnumerable<string> parameterIds = report.Groups.Count > 0 ? report.Groups.SelectMany(g => g.ParameterIds) : report.WorkingCopy.ParameterAccess.AllParameters.Select(p => p.Id);
+            foreach (string parameterId in parameterIds.Where(id => DeviceModel.OnlineDataset.ContainsParameter(id)).Distinct())
+            {
+                job.AddReadRequest(new ParameterReadRequest { ParameterId = parameterId });
+            }
+            job.EndExecute(job.BeginExecute(null, null, null));
         }
 
         public FdtList<ReportInfo> GetReportInfos()

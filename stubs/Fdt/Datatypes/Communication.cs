@@ -13,6 +13,12 @@ namespace Fdt.Communication
             DtmSystemTag = dtmSystemTag;
         }
 
+        /// <summary>A DTM that names itself by its tag text: the system tag is that text read as a Guid, else empty.</summary>
+        protected ConnectRequest(Guid protocolId, string dtmSystemTag)
+            : this(protocolId, Guid.TryParse(dtmSystemTag, out Guid systemTag) ? systemTag : Guid.Empty)
+        {
+        }
+
         /// <summary>The protocol the connection is made with.</summary>
         public Guid ProtocolId { get; private set; }
 

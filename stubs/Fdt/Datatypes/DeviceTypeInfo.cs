@@ -6,7 +6,8 @@ namespace Fdt.Datatypes
     /// <summary>The IEC 61131-3 data type of a process value.</summary>
     public enum IECDatatype
     {
-        REAL
+        REAL,
+        FloatingPointNumberSinglePrecision = REAL
     }
 
     /// <summary>Name, vendor, version and date of the device type that writes a document.</summary>

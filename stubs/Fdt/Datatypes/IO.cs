@@ -12,6 +12,10 @@ namespace Fdt.Dtm.IO
 
     public class ProcessDataInfo
     {
+        public ProcessDataInfo()
+        {
+        }
+
         public ProcessDataInfo(FdtList<ProcessDataItem> processDataItems)
         {
             ProcessDataItems = processDataItems;
@@ -38,6 +42,10 @@ namespace Fdt.Dtm.IO
     /// <summary>One process value of the device, as a frame assigns it to a channel.</summary>
     public abstract class IOSignalInfo : ProcessDataItem
     {
+        protected IOSignalInfo()
+        {
+        }
+
         protected IOSignalInfo(string id, string tag, string name, string frameApplicationTag, bool isLocked, SignalType signalType, bool isActivated)
         {
             Id = id;
@@ -49,32 +57,41 @@ namespace Fdt.Dtm.IO
             IsActivated = isActivated;
         }
 
-        public string Id { get; private set; }
+        public string Id { get; set; }
 
-        public string Tag { get; private set; }
+        public string Tag { get; set; }
 
-        public string Name { get; private set; }
+        public string Name { get; set; }
+
+        public string Label { get; set; }
 
         public string FrameApplicationTag { get; set; }
 
         /// <summary>True when the channel assignment protects the signal.</summary>
         public bool IsLocked { get; set; }
 
-        public SignalType SignalType { get; private set; }
+        public SignalType SignalType { get; set; }
 
         public bool IsActivated { get; set; }
+
+        /// <summary>True when the signal is part of a safety function.</summary>
+        public bool IsSafety { get; set; }
 
         public IECDatatype? IECDatatype { get; set; }
     }
 
     public class IOSignalInfo<T> : IOSignalInfo where T : class
     {
+        public IOSignalInfo()
+        {
+        }
+
         public IOSignalInfo(string id, string tag, string name, string frameApplicationTag, bool isLocked, SignalType signalType, bool isActivated, T protocolSpecificInfo)
             : base(id, tag, name, frameApplicationTag, isLocked, signalType, isActivated)
         {
             ProtocolSpecificInfo = protocolSpecificInfo;
         }
 
-        public T ProtocolSpecificInfo { get; private set; }
+        public T ProtocolSpecificInfo { get; set; }
     }
 }

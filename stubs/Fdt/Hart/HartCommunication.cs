@@ -15,6 +15,12 @@ namespace Fdt.Communication.Hart
             Address = address;
         }
 
+        public HartConnectRequest(Guid protocolId, string dtmSystemTag, HartDeviceAddress address)
+            : base(protocolId, dtmSystemTag)
+        {
+            Address = address;
+        }
+
         public HartDeviceAddress Address { get; private set; }
 
         /// <summary>Number of preambles the master sends; null leaves it to the channel.</summary>

@@ -1,7 +1,8 @@
 // Stand-in for a HART field device on the frame's channel: it answers each command from its data
-// file (starting data per command number, command 0 being its identity), echoes what a write
-// command sends and keeps it where the data file says the device reads it back. No device logic
-// beyond that.
+// file (starting data per command number, command 0 being its identity; a command that takes a
+// selector as its first request byte can have data per selector, "number/selector"), echoes what a
+// write command sends and keeps it where the data file says the device reads it back. It answers
+// at the polling address its data file gives (0 if none). No device logic beyond that.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -16,31 +17,40 @@ namespace Frame.Devices
         /// <summary>HART response code of a command the device does not implement.</summary>
         public const byte CommandNotImplemented = 64;
 
-        private readonly Dictionary<int, byte[]> _data = new Dictionary<int, byte[]>();
-        private readonly Dictionary<int, List<WriteTarget>> _writes = new Dictionary<int, List<WriteTarget>>();
+        private readonly Dictionary<string, byte[]> _data = new Dictionary<string, byte[]>();
+        private readonly Dictionary<string, List<WriteTarget>> _writes = new Dictionary<string, List<WriteTarget>>();
 
         public string Name { get; private set; }
 
-        /// <summary>Loads a device from its data file (JSON: name, commands: {number: hex bytes}, writes: {number: [{read, offset, from, length}]}).</summary>
+        public int PollingAddress { get; private set; }
+
+        /// <summary>
+        /// Loads a device from its data file (JSON: name, pollingAddress, commands: {"number" or
+        /// "number/selector": hex bytes}, writes: {"number" or "number/selector": [{read, offset, from, length}]}).
+        /// </summary>
         public static HartDeviceStandIn Load(string path)
         {
             using (JsonDocument document = JsonDocument.Parse(File.ReadAllText(path)))
             {
                 JsonElement root = document.RootElement;
                 var device = new HartDeviceStandIn { Name = root.GetProperty("name").GetString() };
+                if (root.TryGetProperty("pollingAddress", out JsonElement pollingAddress))
+                {
+                    device.PollingAddress = pollingAddress.GetInt32();
+                }
                 foreach (JsonProperty command in root.GetProperty("commands").EnumerateObject())
                 {
-                    device._data[int.Parse(command.Name, CultureInfo.InvariantCulture)] = ParseHex(command.Value.GetString());
+                    device._data[command.Name] = ParseHex(command.Value.GetString());
                 }
                 JsonElement writes;
                 if (root.TryGetProperty("writes", out writes))
                 {
                     foreach (JsonProperty command in writes.EnumerateObject())
                     {
-                        device._writes[int.Parse(command.Name, CultureInfo.InvariantCulture)] = command.Value.EnumerateArray()
+                        device._writes[command.Name] = command.Value.EnumerateArray()
                             .Select(t => new WriteTarget
                             {
-                                ReadCommand = t.GetProperty("read").GetInt32(),
+                                ReadCommand = t.GetProperty("read").ValueKind == JsonValueKind.Number ? t.GetProperty("read").GetInt32().ToString(CultureInfo.InvariantCulture) : t.GetProperty("read").GetString(),
                                 Offset = t.TryGetProperty("offset", out var o) ? o.GetInt32() : 0,
                                 From = t.TryGetProperty("from", out var f) ? f.GetInt32() : 0,
                                 Length = t.TryGetProperty("length", out var l) ? l.GetInt32() : -1
@@ -55,8 +65,9 @@ namespace Frame.Devices
         public HartReply Handle(int command, byte[] requestData)
         {
             requestData = requestData ?? new byte[0];
+            string key = Key(command, requestData, _writes.Keys);
             List<WriteTarget> targets;
-            if (_writes.TryGetValue(command, out targets))
+            if (key != null && _writes.TryGetValue(key, out targets))
             {
                 foreach (WriteTarget target in targets)
                 {
@@ -75,15 +86,27 @@ namespace Frame.Devices
                     Array.Copy(requestData, target.From, stored, target.Offset, length);
                     _data[target.ReadCommand] = stored;
                 }
-                _data[command] = (byte[])requestData.Clone();
+                _data[key] = (byte[])requestData.Clone();
                 return new HartReply(0, (byte[])requestData.Clone());
             }
-            byte[] data;
-            if (_data.TryGetValue(command, out data))
+            key = Key(command, requestData, _data.Keys);
+            if (key != null)
             {
-                return new HartReply(0, (byte[])data.Clone());
+                return new HartReply(0, (byte[])_data[key].Clone());
             }
             return new HartReply(CommandNotImplemented, new byte[0]);
+        }
+
+        /// <summary>The key of the command: "number/selector" when the keys hold it for the first request byte, else "number"; null when neither.</summary>
+        private static string Key(int command, byte[] requestData, IEnumerable<string> keys)
+        {
+            var known = new HashSet<string>(keys);
+            string number = command.ToString(CultureInfo.InvariantCulture);
+            if (requestData.Length > 0 && known.Contains(number + "/" + requestData[0].ToString(CultureInfo.InvariantCulture)))
+            {
+                return number + "/" + requestData[0].ToString(CultureInfo.InvariantCulture);
+            }
+            return known.Contains(number) ? number : null;
         }
 
         private static byte[] ParseHex(string text)
@@ -94,7 +117,7 @@ namespace Frame.Devices
 
         private class WriteTarget
         {
-            public int ReadCommand;
+            public string ReadCommand;
             public int Offset;
             public int From;
             public int Length;

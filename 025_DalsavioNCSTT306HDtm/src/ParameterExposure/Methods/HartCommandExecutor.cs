@@ -15,7 +15,6 @@ using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using Dalsavio.NCS_TT306H.Dtm.Resources;
-using com.obvovio.dtm;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
 {

@@ -13,15 +13,17 @@ namespace SydaRio.DtmManager.Parameter.Properties
         Suffix = Unit,
         Description = 4,
         IsEditable = 5,
-        IsValid = 6,
-        ErrorInfoText = 7,
+        /// <summary>A communication error left the value unknown (or it was never read from the device).</summary>
+        Error = 6,
+        IsInsecure = Error,
+        SelectedEnumerationCaption = 7,
         IsVisible = 8,
         DisplayFormat = 9,
         EditFormat = 10,
         IsWriteable = 11,
-        IsInsecure = 12,
-        Error = 13,
-        SelectedEnumerationCaption = 14,
+        IsValid = 13,
+        /// <summary>Why the value is not valid, or why it is not known (a communication error).</summary>
+        ErrorInfoText = 14,
         EnumerationEntries = 15,
         DefaultValue = 16,
         Value = 17,
@@ -52,6 +54,13 @@ namespace SydaRio.DtmManager.Parameter.Properties
 namespace SydaRio.DtmManager.Parameter
 {
     using SydaRio.DtmManager.Parameter.Properties;
+
+    /// <summary>The property ids of a parameter's communication state.</summary>
+    public enum PredefinedPropertyTags : ushort
+    {
+        Insecure = ParameterPropertyId.IsInsecure,
+        ErrorInformation = ParameterPropertyId.ErrorInfoText
+    }
 
     /// <summary>Property ids as ushort constants.</summary>
     public static class ParameterProperties

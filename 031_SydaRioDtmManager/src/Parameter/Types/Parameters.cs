@@ -214,6 +214,23 @@ namespace SydaRio.DtmManager.Parameter.Types
             }
         }
 
+        /// <summary>A communication error left the value unknown: the parameter is insecure, with the reason (a change of the set it is in).</summary>
+        internal void SetCommunicationError(string errorInfo)
+        {
+            SetPropertyValue((ushort)ParameterPropertyId.IsInsecure, true, true);
+            SetPropertyValue((ushort)ParameterPropertyId.ErrorInfoText, errorInfo, true);
+        }
+
+        /// <summary>The value came from the device: the parameter is no longer insecure, and its error is its validity's again.</summary>
+        internal void ClearCommunicationError()
+        {
+            if (HasProperty((ushort)ParameterPropertyId.IsInsecure))
+            {
+                SetPropertyValue((ushort)ParameterPropertyId.IsInsecure, false, true);
+            }
+            Revalidate();
+        }
+
         internal void Revalidate()
         {
             string error = Validate(GetValue());

@@ -1,9 +1,11 @@
 // Stand-in for the FDT common components: what a DTM gets from the frame when it is created (the
-// frame's services, its runtime information, logging, operations, and the delivery of events to its
-// open user interface functions), and IDtm, what the frame asks of a DTM.
+// frame's services, its runtime information, logging, operations, the delivery of events to its
+// open user interface functions, the communication channel it is linked to), and IDtm, what the
+// frame asks of a DTM.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Fdt.Communication;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.DataAccess;
 using Fdt.Dtm.Functions;
@@ -104,17 +106,24 @@ namespace Fdt.Dtm.CommonComponent
         public DtmFunctions Functions { get; private set; }
 
         public DtmOperationService DtmOperation { get; private set; }
+
+        /// <summary>The channel of the DTM's parent that the frame links the DTM to; null while it is linked to none.</summary>
+        public ICommunication Communication { get; set; }
     }
 }
 
 namespace Fdt.Dtm
 {
     using Fdt.Dtm.CommonComponent;
+    using Fdt.Dtm.IO;
+    using Fdt.Dtm.Network;
 
     /// <summary>
     /// What a frame asks of a DTM: initialise it with its component, then either InitNew (a new
     /// instance) or Load (stored data); its functions, user interface messaging, data access,
-    /// reporting; Save its data.
+    /// reporting; Save its data; connect to its device through the channel it is linked to and
+    /// disconnect (the DTM goes offline), upload and download, network data, hardware scan, process
+    /// data, ports, command functions. A part the DTM does not offer is null.
     /// </summary>
     public interface IDtm
     {
@@ -135,6 +144,29 @@ namespace Fdt.Dtm
         IDtmDataAccess DeviceData { get; }
 
         IDtmReporting Reporting { get; }
+
+        IAsyncResult BeginConnect(AsyncCallback callback, object asyncState);
+
+        /// <summary>Throws when no device answers or the device is not of the DTM's type.</summary>
+        void EndConnect(IAsyncResult asyncResult);
+
+        IAsyncResult BeginDisconnect(AsyncCallback callback, object asyncState);
+
+        void EndDisconnect(IAsyncResult asyncResult);
+
+        bool IsOnline { get; }
+
+        IDtmOnlineOperation OnlineOperation { get; }
+
+        INetworkData NetworkData { get; }
+
+        IHardwareInformation HardwareInformation { get; }
+
+        IProcessData ProcessData { get; }
+
+        IDtmPorts Ports { get; }
+
+        IDtmCommandFunctions CommandFunctions { get; }
 
         void Release();
     }

@@ -1,0 +1,221 @@
+// Stand-in for the FDT frame application: the HART channel the frame links each DTM to, the device
+// stand-in on it, and what a frame does with a DTM that talks to its device: set its address,
+// connect and disconnect, upload and download, read its dynamic variables, scan the bus, show its
+// network data, process data, ports and device status.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using Fdt;
+using Fdt.Dtm;
+using Fdt.Dtm.DataAccess;
+using Fdt.Dtm.Hart;
+using Fdt.Dtm.IO;
+using Fdt.Dtm.IO.Hart;
+using Fdt.Dtm.Network;
+using Fdt.Dtm.Network.Hart;
+using Frame.Devices;
+
+namespace Frame
+{
+    public partial class FrameShell
+    {
+        private readonly HartChannel _hartChannel = new HartChannel();
+
+        private void RegisterOnlineCommands()
+        {
+            Register("device", "[<data file>|none]", "put the HART device of a data file on the channel (a name from stubs/Frame/Devices or a path; no argument: list them)", SelectDevice);
+            Register("address", "<polling address>", "set the DTM's HART polling address", SetAddress);
+            Register("connect", "", "connect the DTM to its device (it goes online)", args => Connect());
+            Register("disconnect", "", "disconnect the DTM from its device (it goes offline)", args => Disconnect());
+            Register("upload", "", "read the device's values into the DTM's data", args => Upload());
+            Register("download", "", "write the DTM's data to the device", args => Download());
+            Register("dynvars", "", "read the dynamic variables (the DTM's process data) from the device", args => ReadDynamicVariables());
+            Register("scan", "", "scan the DTM's bus for devices", args => Scan());
+            Register("network", "", "show the DTM's address and network data", args => ShowNetworkData());
+            Register("process", "", "show the DTM's process data", args => ShowProcessData());
+            Register("ports", "", "show the DTM's ports", args => ShowPorts());
+            Register("status", "", "read the device's status", args => ShowDeviceStatus());
+            Register("trace", "on|off", "print the HART transactions on the channel", args => _hartChannel.Trace = args.Length > 0 && args[0] == "on" ? Output : null);
+        }
+
+        private Guid HartProtocolId
+        {
+            get { return _hartChannel.SupportedProtocols[0].ProtocolId; }
+        }
+
+        private void SelectDevice(string[] args)
+        {
+            string directory = Path.Combine(AppContext.BaseDirectory, "Devices");
+            if (args.Length == 0)
+            {
+                foreach (string file in Directory.Exists(directory) ? Directory.GetFiles(directory, "*.json").OrderBy(f => f) : Enumerable.Empty<string>())
+                {
+                    Output.WriteLine("  {0}", Path.GetFileNameWithoutExtension(file));
+                }
+                Output.WriteLine(_hartChannel.Device == null ? "No device on the channel." : string.Format(CultureInfo.InvariantCulture,
+                    "On the channel: {0} at polling address {1}.", _hartChannel.Device.Name, _hartChannel.Device.PollingAddress));
+                return;
+            }
+            if (args[0] == "none")
+            {
+                _hartChannel.Device = null;
+                Output.WriteLine("No device on the channel.");
+                return;
+            }
+            string path = File.Exists(args[0]) ? args[0] : Path.Combine(directory, args[0] + ".json");
+            HartDeviceStandIn device = HartDeviceStandIn.Load(path);
+            _hartChannel.Device = device;
+            Output.WriteLine("On the channel: {0} at polling address {1}.", device.Name, device.PollingAddress);
+        }
+
+        private void SetAddress(string[] args)
+        {
+            INetworkData networkData = Require(Dtm.NetworkData, "network data");
+            AddressInfo addressInfo = networkData.GetAddressInfo(HartProtocolId);
+            if (addressInfo == null)
+            {
+                throw new InvalidOperationException("The DTM has no HART address.");
+            }
+            var address = (DeviceAddress<HartDeviceAddress>)addressInfo.DeviceAddresses[0];
+            address.ProtocolSpecificDeviceAddress.ShortAddress = int.Parse(args[0], CultureInfo.InvariantCulture);
+            try
+            {
+                networkData.SetAddressInfo(addressInfo);
+            }
+            catch (ArgumentException e)
+            {
+                Output.WriteLine("Refused: {0}", e.Message);
+                return;
+            }
+            Output.WriteLine("The DTM's polling address is {0}.", address.ProtocolSpecificDeviceAddress.ShortAddress);
+        }
+
+        private void Connect()
+        {
+            Dtm.EndConnect(Dtm.BeginConnect(null, null));
+            Output.WriteLine("Connected: the DTM is online.");
+            ListFunctions();
+        }
+
+        private void Disconnect()
+        {
+            Dtm.EndDisconnect(Dtm.BeginDisconnect(null, null));
+            Output.WriteLine("Disconnected: the DTM is offline.");
+        }
+
+        private void Upload()
+        {
+            IDtmOnlineOperation onlineOperation = Require(Dtm.OnlineOperation, "upload");
+            onlineOperation.EndReadDataFromDevice(onlineOperation.BeginReadDataFromDevice(null, null, null));
+            Output.WriteLine("Uploaded the device's values into the DTM's data.");
+        }
+
+        private void Download()
+        {
+            IDtmOnlineOperation onlineOperation = Require(Dtm.OnlineOperation, "download");
+            onlineOperation.EndWriteDataToDevice(onlineOperation.BeginWriteDataToDevice(null, null, null));
+            Output.WriteLine("Downloaded the DTM's data to the device.");
+        }
+
+        /// <summary>The DTM's process data name the signals; its device data give their values, read from the device.</summary>
+        private void ReadDynamicVariables()
+        {
+            IProcessData processData = Require(Dtm.ProcessData, "process data");
+            List<IOSignalInfo> signals = Signals(processData.EndGetProcessDataInfo(processData.BeginGetProcessDataInfo(HartProtocolId, null, null)).ProcessDataItems).ToList();
+            IDtmDataAccess deviceData = Dtm.DeviceData;
+            FdtList<ResponseInfo> values = deviceData.EndRead(deviceData.BeginRead(new FdtList<ReadRequest>(signals.Select(s => new ReadRequest(s.Id))), null, null, null));
+            for (int i = 0; i < signals.Count; i++)
+            {
+                Output.WriteLine("  {0,-3} {1,-20} {2,-20} {3}", signals[i].Tag, signals[i].Name, signals[i].Id, FormatValue(values[i]));
+            }
+        }
+
+        private void Scan()
+        {
+            IHardwareInformation hardwareInformation = Require(Dtm.HardwareInformation, "hardware scan");
+            DeviceScanInfo scanInfo = hardwareInformation.EndHardwareScan(hardwareInformation.BeginHardwareScan(HartProtocolId, null, null, null));
+            var devices = scanInfo is DeviceScanInfo<FdtList<HartDeviceScanInfo>> list ? list.ScanInfo : new FdtList<HartDeviceScanInfo>();
+            foreach (HartDeviceScanInfo device in devices)
+            {
+                Output.WriteLine("  polling address {0}: manufacturer 0x{1:X4}, device type 0x{2:X4}, device id 0x{3:X6}, device revision {4}, software {5}, hardware {6}, HART {7}",
+                    device.DeviceAddress.ShortAddress, device.ManufacturerId, device.DeviceTypeId, device.DeviceId, device.DeviceCommandRevisionLevel,
+                    device.SoftwareRevision, device.HardwareRevision, device.UniversalCommandRevisionLevel);
+            }
+            Output.WriteLine("{0} device(s) found.", devices.Count);
+        }
+
+        private void ShowNetworkData()
+        {
+            INetworkData networkData = Require(Dtm.NetworkData, "network data");
+            Output.WriteLine("  active protocols: {0}", string.Join(", ", networkData.ActiveProtocols));
+            AddressInfo addressInfo = networkData.GetAddressInfo(HartProtocolId);
+            foreach (DeviceAddress<HartDeviceAddress> address in addressInfo == null ? Enumerable.Empty<DeviceAddress<HartDeviceAddress>>() : addressInfo.DeviceAddresses.OfType<DeviceAddress<HartDeviceAddress>>())
+            {
+                HartDeviceAddress hart = address.ProtocolSpecificDeviceAddress;
+                Output.WriteLine("  address {0}: polling address {1}, short tag \"{2}\", long tag \"{3}\", {4}", address.Id, hart.ShortAddress, hart.ShortTag, hart.LongTag, hart.AddressingMode);
+            }
+            NetworkDataInfo networkDataInfo = networkData.GetNetworkDataInfo(HartProtocolId);
+            foreach (NetworkData<HartNetworkData> item in networkDataInfo == null ? Enumerable.Empty<NetworkData<HartNetworkData>>() : networkDataInfo.NetworkDataItems.OfType<NetworkData<HartNetworkData>>())
+            {
+                Output.WriteLine("  network data {0}: HART revision {1}, polling addresses {2}", item.Id, item.ProtocolSpecificNetworkData.HartRevision, item.ProtocolSpecificNetworkData.PollingAddressRange);
+            }
+        }
+
+        private void ShowProcessData()
+        {
+            IProcessData processData = Require(Dtm.ProcessData, "process data");
+            foreach (IOSignalInfo signal in Signals(processData.EndGetProcessDataInfo(processData.BeginGetProcessDataInfo(HartProtocolId, null, null)).ProcessDataItems))
+            {
+                var hart = signal is IOSignalInfo<HartIOSignalInfo> hartSignal ? hartSignal.ProtocolSpecificInfo : null;
+                Output.WriteLine("  {0,-3} {1,-20} {2} {3}, {4}{5}", signal.Tag, signal.Name, signal.SignalType, signal.Id, signal.IECDatatype,
+                    hart == null ? string.Empty : string.Format(CultureInfo.InvariantCulture, ", HART device variable {0} ({1})", hart.DeviceVariableCode, hart.Variable));
+            }
+        }
+
+        private void ShowPorts()
+        {
+            IDtmPorts ports = Require(Dtm.Ports, "ports");
+            foreach (Port port in ports.EndGetPortInfo(ports.BeginGetPortInfo(null, null)).Ports)
+            {
+                Output.WriteLine("  port {0} \"{1}\" ({2}, type {3}){4}: physical layers {5}; data link layers {6}", port.Id, port.Label, port.Name, port.Type, port.IsDefault ? ", default" : string.Empty,
+                    string.Join(", ", port.PhysicalLayers.Select(l => l.Name)), string.Join(", ", port.DataLinkLayers.Select(l => l.Name)));
+            }
+        }
+
+        private void ShowDeviceStatus()
+        {
+            IDtmOnlineOperation onlineOperation = Require(Dtm.OnlineOperation, "device status");
+            Output.WriteLine("Device status: {0}.", onlineOperation.EndGetDeviceStatus(onlineOperation.BeginGetDeviceStatus(null, null, null)).Status);
+        }
+
+        private static IEnumerable<IOSignalInfo> Signals(IEnumerable<ProcessDataItem> items)
+        {
+            foreach (ProcessDataItem item in items ?? Enumerable.Empty<ProcessDataItem>())
+            {
+                var group = item as ProcessDataGroup;
+                if (group != null)
+                {
+                    foreach (IOSignalInfo signal in Signals(group.ProcessDataItems))
+                    {
+                        yield return signal;
+                    }
+                }
+                else if (item is IOSignalInfo)
+                {
+                    yield return (IOSignalInfo)item;
+                }
+            }
+        }
+
+        private static T Require<T>(T part, string name) where T : class
+        {
+            if (part == null)
+            {
+                throw new InvalidOperationException("The DTM offers no " + name + ".");
+            }
+            return part;
+        }
+    }
+}
