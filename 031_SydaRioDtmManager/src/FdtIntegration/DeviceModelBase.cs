@@ -19,6 +19,7 @@ using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Types;
 using SydaRio.DtmManager.ParameterExposure;
+using SydaRio.DtmManager.ParameterExposure.Reporting;
 
 namespace SydaRio.DtmManager.FdtIntegration
 {
@@ -34,7 +35,9 @@ namespace SydaRio.DtmManager.FdtIntegration
         None,
         UiOffline,
         UiOnline,
-        UiOfflineAndOnline
+        UiOfflineAndOnline,
+
+        NotSupported = None
     }
 
     /// <summary>
@@ -146,7 +149,7 @@ namespace SydaRio.DtmManager.FdtIntegration
             IsDataModified = true;
         }
 
-        /// <summary>Whether user interface function functionId records an audit trail online (true) or offline (false); null when it records none.</summary>
+        /// <summary>Whether user interface function functionId records an audit trail of its device writes; null when the DTM says nothing of it.</summary>
         public bool? GetAuditTrailFunction(int functionId)
         {
             bool online;
@@ -476,10 +479,10 @@ namespace SydaRio.DtmManager.FdtIntegration
             _functionInfo = functionInfo;
         }
 
-        /// <summary>User interface function functionId records an audit trail of its changes (online: of device writes).</summary>
-        protected void AddSupportedAuditTrailFunction(int functionId, bool online)
+        /// <summary>Whether user interface function functionId records an audit trail of what it writes to the device.</summary>
+        protected void AddSupportedAuditTrailFunction(int functionId, bool isAudited)
         {
-            _auditTrailFunctions[functionId] = online;
+            _auditTrailFunctions[functionId] = isAudited;
         }
 
         protected void SetSupportedAuditTrail(SupportedAuditTrail supportedAuditTrail)

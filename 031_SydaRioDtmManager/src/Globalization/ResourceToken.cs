@@ -32,6 +32,12 @@ namespace SydaRio.DtmManager.Globalization
             get { return Key == null; }
         }
 
+        /// <summary>The key of a resource text, the text of a constant one ("" for an empty token).</summary>
+        public string Token
+        {
+            get { return ToString(); }
+        }
+
         public static implicit operator ResourceToken(string constant)
         {
             return new ResourceToken(constant);

@@ -75,11 +75,7 @@ namespace SydaRio.DtmManager.Parameter
         public IParameter GetParameter(string parameterId)
         {
             ParameterBase parameter;
-            if (parameterId == null || !_parametersById.TryGetValue(parameterId, out parameter))
-            {
-                throw new ParameterNotFoundException(parameterId);
-            }
-            return parameter;
+            return parameterId != null && _parametersById.TryGetValue(parameterId, out parameter) ? parameter : null;
         }
 
         public bool ContainsParameter(string parameterId)
@@ -272,12 +268,12 @@ namespace SydaRio.DtmManager.Parameter
             }
         }
 
-        protected static ResourceToken C(string constant)
+        protected ResourceToken C(string constant)
         {
             return new ResourceToken(constant);
         }
 
-        protected static ResourceToken T(string token)
+        protected ResourceToken T(string token)
         {
             return new ResourceToken(string.Empty, token);
         }
@@ -290,42 +286,52 @@ namespace SydaRio.DtmManager.Parameter
         }
     }
 
-    /// <summary>The DTM's stored (offline) dataset. The last argument of each Add says whether the user may edit the parameter.</summary>
+    /// <summary>
+    /// The DTM's stored (offline) dataset. The last argument of each Add, readOnly, says whether the
+    /// user may edit the parameter (the DTMs pass true for what the user sets, such as tag, range,
+    /// descriptor, and false for what the device reports, such as its revisions and identity); a
+    /// parameter added without it is not editable.
+    /// </summary>
     public abstract class OfflineParameterModel : ParameterModelCore
     {
-        public EnumerationOfflineParameter AddEnumParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit, bool isEditable)
+        public EnumerationOfflineParameter AddEnumParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit, bool readOnly = false)
         {
-            return AddParameter(new EnumerationOfflineParameter(id, label, entries, defaultEntry, unit), isEditable);
+            return AddParameter(new EnumerationOfflineParameter(id, label, entries, defaultEntry, unit), readOnly);
         }
 
-        public FloatOfflineParameter AddFloatParameter(string id, ResourceToken label, float defaultValue, ResourceToken unit, bool isEditable)
+        public FloatOfflineParameter AddFloatParameter(string id, ResourceToken label, float defaultValue, ResourceToken unit, bool readOnly = false)
         {
-            return AddParameter(new FloatOfflineParameter(id, label, defaultValue, unit), isEditable);
+            return AddParameter(new FloatOfflineParameter(id, label, defaultValue, unit), readOnly);
         }
 
-        public ByteOfflineParameter AddByteParameter(string id, ResourceToken label, byte defaultValue, ResourceToken unit, bool isEditable)
+        public ByteOfflineParameter AddByteParameter(string id, ResourceToken label, byte defaultValue, ResourceToken unit, bool readOnly = false)
         {
-            return AddParameter(new ByteOfflineParameter(id, label, defaultValue, unit), isEditable);
+            return AddParameter(new ByteOfflineParameter(id, label, defaultValue, unit), readOnly);
         }
 
-        public UShortOfflineParameter AddUShortParameter(string id, ResourceToken label, ushort defaultValue, ResourceToken unit, bool isEditable)
+        public UShortOfflineParameter AddUShortParameter(string id, ResourceToken label, ushort defaultValue, ResourceToken unit, bool readOnly = false)
         {
-            return AddParameter(new UShortOfflineParameter(id, label, defaultValue, unit), isEditable);
+            return AddParameter(new UShortOfflineParameter(id, label, defaultValue, unit), readOnly);
         }
 
-        public UIntOfflineParameter AddUIntParameter(string id, ResourceToken label, uint defaultValue, ResourceToken unit, bool isEditable)
+        public UIntOfflineParameter AddUIntParameter(string id, ResourceToken label, uint defaultValue, ResourceToken unit, bool readOnly = false)
         {
-            return AddParameter(new UIntOfflineParameter(id, label, defaultValue, unit), isEditable);
+            return AddParameter(new UIntOfflineParameter(id, label, defaultValue, unit), readOnly);
         }
 
-        public StringOfflineParameter AddStringParameter(string id, ResourceToken label, string defaultValue, ResourceToken unit, bool isEditable)
+        public StringOfflineParameter AddStringParameter(string id, ResourceToken label, string defaultValue, ResourceToken unit, bool readOnly = false)
         {
-            return AddParameter(new StringOfflineParameter(id, label, defaultValue, unit), isEditable);
+            return AddParameter(new StringOfflineParameter(id, label, defaultValue, unit), readOnly);
         }
 
-        public DateTimeOfflineParameter AddDateTimeParameter(string id, ResourceToken label, DateTime defaultValue, ResourceToken unit, bool isEditable)
+        public DateTimeOfflineParameter AddDateTimeParameter(string id, ResourceToken label, DateTime defaultValue, ResourceToken unit, bool readOnly = false)
         {
-            return AddParameter(new DateTimeOfflineParameter(id, label, defaultValue, unit), isEditable);
+            return AddParameter(new DateTimeOfflineParameter(id, label, defaultValue, unit), readOnly);
+        }
+
+        public BoolOfflineParameter AddBoolParameter(string id, ResourceToken label, bool defaultValue, ResourceToken unit, bool readOnly = false)
+        {
+            return AddParameter(new BoolOfflineParameter(id, label, defaultValue, unit), readOnly);
         }
     }
 
@@ -387,6 +393,71 @@ namespace SydaRio.DtmManager.Parameter
             bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
         {
             return AddOnline(new DateTimeOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public ShortOnlineParameter AddShortParameter(string id, ResourceToken label, short defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new ShortOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public LongOnlineParameter AddLongParameter(string id, ResourceToken label, long defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new LongOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public ULongOnlineParameter AddULongParameter(string id, ResourceToken label, ulong defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new ULongOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        public BoolOnlineParameter AddBoolParameter(string id, ResourceToken label, bool defaultValue, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)
+        {
+            return AddOnline(new BoolOnlineParameter(id, label, defaultValue, unit), readOnly, transductorComm, workingOnline, notAccessibleInOffline, updateOnlineValue);
+        }
+
+        /// <summary>The first three flags only: the value does not change in the device by itself.</summary>
+        public FloatOnlineParameter AddFloatParameter(string id, ResourceToken label, float defaultValue, ResourceToken unit, bool readOnly, bool transductorComm, bool workingOnline)
+        {
+            return AddFloatParameter(id, label, defaultValue, unit, readOnly, transductorComm, workingOnline, false, false);
+        }
+
+        /// <summary>The first three flags only: the value does not change in the device by itself.</summary>
+        public EnumerationOnlineParameter AddEnumParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit,
+            bool readOnly, bool transductorComm, bool workingOnline)
+        {
+            return AddEnumParameter(id, label, entries, defaultEntry, unit, readOnly, transductorComm, workingOnline, false, false);
+        }
+
+        // The same five flags under the names another DTM gives them, in their order: writable
+        // (readOnly above), visible, readable, simulated, isExternal (updateOnlineValue); isConstant
+        // is the unit. The label comes first so these differ from the forms above.
+
+        public ByteOnlineParameter AddByteParameter(ResourceToken label, string parameterID, byte defaultValue, ResourceToken isConstant,
+            bool writable, bool visible, bool readable, bool simulated, bool isExternal)
+        {
+            return AddByteParameter(parameterID, label, defaultValue, isConstant, writable, visible, readable, simulated, isExternal);
+        }
+
+        public UShortOnlineParameter AddUShortParameter(ResourceToken label, string parameterID, ushort defaultValue, ResourceToken isConstant,
+            bool writable, bool visible, bool readable, bool simulated, bool isExternal)
+        {
+            return AddUShortParameter(parameterID, label, defaultValue, isConstant, writable, visible, readable, simulated, isExternal);
+        }
+
+        public StringOnlineParameter AddStringParameter(ResourceToken label, string parameterID, string defaultValue, ResourceToken isConstant,
+            bool writable, bool visible, bool readable, bool simulated, bool isExternal)
+        {
+            return AddStringParameter(parameterID, label, defaultValue, isConstant, writable, visible, readable, simulated, isExternal);
+        }
+
+        public EnumerationOnlineParameter AddEnumParameter(ResourceToken label, string parameterID, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultValue, ResourceToken isConstant,
+            bool writable, bool visible, bool readable, bool simulated, bool isExternal)
+        {
+            return AddEnumParameter(parameterID, label, entries, defaultValue, isConstant, writable, visible, readable, simulated, isExternal);
         }
 
         private TParameter AddOnline<TParameter>(TParameter parameter, bool readOnly, bool transductorComm, bool workingOnline, bool notAccessibleInOffline, bool updateOnlineValue)

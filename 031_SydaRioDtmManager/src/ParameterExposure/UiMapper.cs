@@ -8,6 +8,7 @@ using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Properties;
 using SydaRio.DtmManager.Parameter.Types;
+using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.ParameterExposure.Reporting;
 
 namespace SydaRio.DtmManager.ParameterExposure

@@ -226,6 +226,10 @@ namespace SydaRio.DtmManager.ParameterExposure
             IWorkingCopy parameterModel = CreateWorkingCopyFrom(pageWorkingCopy);
             string parameterId = setControlDataRequest.ParameterLooking.ParameterId;
             IParameter parameter = parameterModel.ParameterAccess.GetParameter(parameterId);
+            if (parameter == null)
+            {
+                return new ErrorResponse(new Parameter.Exceptions.ParameterNotFoundException(parameterId).Message);
+            }
             UiMapper uiMapper = CreateUiMapper(parameter.GetType());
             var uiMapperAsDeviceModelSetter = uiMapper as IDeviceModelSetter;
             if (uiMapperAsDeviceModelSetter != null)

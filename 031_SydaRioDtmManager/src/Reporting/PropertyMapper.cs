@@ -26,6 +26,26 @@ namespace SydaRio.DtmManager.ParameterExposure.Reporting
         Description
     }
 
+    /// <summary>The report columns as another DTM names them: Identifier is the parameter's name, Result its value.</summary>
+    public enum DataGridColumnTypes
+    {
+        Identifier,
+        Result,
+        Unit
+    }
+
+    /// <summary>The function ids of the DTM's data: the offline and the online parameter editors.</summary>
+    public enum DtmDataFunctionIDs
+    {
+        OfflineData = 5,
+        OnlineData = 6
+    }
+}
+
+namespace SydaRio.DtmManager.Parameter
+{
+    using SydaRio.DtmManager.ParameterExposure.Reporting;
+
     /// <summary>
     /// The texts of a parameter as the DTM shows them, in one culture: label, unit and description
     /// translated, the value as its enumeration caption or in its display format.

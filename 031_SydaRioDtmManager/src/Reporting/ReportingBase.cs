@@ -77,12 +77,49 @@ namespace SydaRio.DtmManager.ParameterExposure.Reporting
         {
             _columns.Add(new KeyValuePair<ColumnIdentifier, ResourceToken>(column, header));
         }
+
+        public void AddColumn(DataGridColumnTypes column, ResourceToken header)
+        {
+            AddColumn(column == DataGridColumnTypes.Identifier ? ColumnIdentifier.Name : column == DataGridColumnTypes.Result ? ColumnIdentifier.ValueAsString : ColumnIdentifier.Unit, header);
+        }
+
+        /// <summary>A column by the property it shows: the label (name), the unit or the value.</summary>
+        public void AddColumn(ushort propertyId, ResourceToken header)
+        {
+            switch ((ParameterPropertyId)propertyId)
+            {
+                case ParameterPropertyId.Label:
+                    AddColumn(ColumnIdentifier.Name, header);
+                    break;
+                case ParameterPropertyId.Unit:
+                    AddColumn(ColumnIdentifier.Unit, header);
+                    break;
+                case ParameterPropertyId.Value:
+                    AddColumn(ColumnIdentifier.ValueAsString, header);
+                    break;
+                case ParameterPropertyId.Description:
+                    AddColumn(ColumnIdentifier.Description, header);
+                    break;
+                default:
+                    throw new ArgumentOutOfRangeException("propertyId", propertyId, "A report has no column of this property.");
+            }
+        }
+    }
+
+    /// <summary>A group of reports, the parent a report is added under.</summary>
+    public class ReportGroup
+    {
+        public ReportGroup(ResourceToken name)
+        {
+            Name = name;
+        }
+
+        public ResourceToken Name { get; private set; }
     }
 }
 
-namespace SydaRio.DtmManager.ParameterExposure
+namespace SydaRio.DtmManager.ParameterExposure.Reporting
 {
-    using SydaRio.DtmManager.ParameterExposure.Reporting;
 
     /// <summary>
     /// The reports of a DTM. InitializeReportInfo adds them (AddExecutableReport) the first time the
@@ -105,7 +142,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         protected abstract void InitializeReportInfo();
 
         /// <summary>Adds a report (parent: the report group it belongs to; null for none).</summary>
-        protected void AddExecutableReport(object parent, ExecutableReportInfo reportInfo)
+        protected void AddExecutableReport(ReportGroup parent, ExecutableReportInfo reportInfo)
         {
             if (_reports.Any(r => r.ReportId == reportInfo.ReportId))
             {
@@ -162,6 +199,10 @@ namespace SydaRio.DtmManager.ParameterExposure
                 foreach (string parameterId in group.ParameterIds)
                 {
                     IParameter parameter = report.WorkingCopy.ParameterAccess.GetParameter(parameterId);
+                    if (parameter == null)
+                    {
+                        continue;
+                    }
                     html.Append("<tr>");
                     foreach (var column in report.Columns)
                     {

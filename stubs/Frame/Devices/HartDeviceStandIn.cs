@@ -1,6 +1,7 @@
 // Stand-in for a HART field device on the frame's channel: it answers each command from its data
-// file (starting data per command number, command 0 being its identity; a command that takes a
-// selector as its first request byte can have data per selector, "number/selector"), echoes what a
+// file (starting data per command number, command 0 being its identity; a command that takes
+// selectors as its first request bytes can have data per selector, "number/selector" or
+// "number/selector selector", the bytes in decimal), echoes what a
 // write command sends and keeps it where the data file says the device reads it back. It answers
 // at the polling address its data file gives (0 if none). No device logic beyond that.
 using System;
@@ -26,7 +27,7 @@ namespace Frame.Devices
 
         /// <summary>
         /// Loads a device from its data file (JSON: name, pollingAddress, commands: {"number" or
-        /// "number/selector": hex bytes}, writes: {"number" or "number/selector": [{read, offset, from, length}]}).
+        /// "number/selectors": hex bytes}, writes: {"number" or "number/selectors": [{read, offset, from, length}]}).
         /// </summary>
         public static HartDeviceStandIn Load(string path)
         {
@@ -97,14 +98,21 @@ namespace Frame.Devices
             return new HartReply(CommandNotImplemented, new byte[0]);
         }
 
-        /// <summary>The key of the command: "number/selector" when the keys hold it for the first request byte, else "number"; null when neither.</summary>
+        /// <summary>
+        /// The key of the command: "number/selector" with the most leading request bytes the keys
+        /// hold ("135/1 3" before "135/1"), else "number"; null when neither.
+        /// </summary>
         private static string Key(int command, byte[] requestData, IEnumerable<string> keys)
         {
             var known = new HashSet<string>(keys);
             string number = command.ToString(CultureInfo.InvariantCulture);
-            if (requestData.Length > 0 && known.Contains(number + "/" + requestData[0].ToString(CultureInfo.InvariantCulture)))
+            for (int count = Math.Min(requestData.Length, 4); count > 0; count--)
             {
-                return number + "/" + requestData[0].ToString(CultureInfo.InvariantCulture);
+                string key = number + "/" + string.Join(" ", requestData.Take(count).Select(b => b.ToString(CultureInfo.InvariantCulture)));
+                if (known.Contains(key))
+                {
+                    return key;
+                }
             }
             return known.Contains(number) ? number : null;
         }

@@ -8,7 +8,7 @@ namespace SydaRio.DtmManager.Parameter.ParameterAccess
     {
         IEnumerable<IParameter> AllParameters { get; }
 
-        /// <summary>The parameter with the id; ParameterNotFoundException when there is none.</summary>
+        /// <summary>The parameter with the id; null when there is none.</summary>
         IParameter GetParameter(string parameterId);
 
         bool ContainsParameter(string parameterId);

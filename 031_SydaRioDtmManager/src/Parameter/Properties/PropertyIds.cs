@@ -1,4 +1,4 @@
-namespace SydaRio.DtmManager.Parameter.Properties
+namespace SydaRio.DtmManager.Parameter.Types
 {
     /// <summary>
     /// The ids of a parameter's properties (IParameter.GetProperty / SetProperty). The files name
@@ -35,6 +35,11 @@ namespace SydaRio.DtmManager.Parameter.Properties
         NotAccessibleInOffline = 24,
         UpdateOnlineValue = 25
     }
+}
+
+namespace SydaRio.DtmManager.Parameter.Properties
+{
+    using SydaRio.DtmManager.Parameter.Types;
 
     /// <summary>Property ids of enumeration parameters.</summary>
     public enum EnumerationPropertyId : ushort
@@ -53,7 +58,7 @@ namespace SydaRio.DtmManager.Parameter.Properties
 
 namespace SydaRio.DtmManager.Parameter
 {
-    using SydaRio.DtmManager.Parameter.Properties;
+    using SydaRio.DtmManager.Parameter.Types;
 
     /// <summary>The property ids of a parameter's communication state.</summary>
     public enum PredefinedPropertyTags : ushort
@@ -68,17 +73,109 @@ namespace SydaRio.DtmManager.Parameter
         public const ushort Unit = (ushort)ParameterPropertyId.Unit;
         public const ushort Value = (ushort)ParameterPropertyId.Value;
     }
+
+    /// <summary>Property ids as ushort constants: Name is the unit caption shown after the value.</summary>
+    public static class PropertyId
+    {
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
+        public const ushort Name = (ushort)ParameterPropertyId.Unit;
+    }
+
+    /// <summary>Property ids as ushort constants: Label is the unit caption shown after the value.</summary>
+    public static class StandardProperties
+    {
+        public static class Xml
+        {
+            public const ushort Label = (ushort)ParameterPropertyId.Unit;
+            public const ushort Value = (ushort)ParameterPropertyId.Value;
+        }
+    }
+
+    /// <summary>The report columns by property id: the caption (name), the unit, the value.</summary>
+    public enum ParameterPropertyID : ushort
+    {
+        Caption = ParameterPropertyId.Label,
+        Unit = ParameterPropertyId.Unit,
+        Value = ParameterPropertyId.Value
+    }
+}
+
+namespace SydaRio.DtmManager.Parameter.Interfaces.V1.Dataset
+{
+    using SydaRio.DtmManager.Parameter.Types;
+
+    /// <summary>Property ids: Caption is the unit caption shown after the value.</summary>
+    public enum PropertyLabel : ushort
+    {
+        Caption = ParameterPropertyId.Unit,
+        Value = ParameterPropertyId.Value
+    }
 }
 
 namespace SydaRio.DtmManager.Parameter.Types
 {
-    using SydaRio.DtmManager.Parameter.Properties;
-
     /// <summary>Property ids as ushort constants, as the rules of the online datasets name them.</summary>
     public static class PropertyIds
     {
         public const ushort Value = (ushort)ParameterPropertyId.Value;
         /// <summary>An enumeration's value (the code of its selected entry).</summary>
         public const ushort EnumIndex = (ushort)ParameterPropertyId.Value;
+        public const ushort VariableValue = (ushort)ParameterPropertyId.Value;
+        public const ushort VariableMin = (ushort)ParameterPropertyId.ValueMin;
+        public const ushort VariableMax = (ushort)ParameterPropertyId.ValueMax;
+        /// <summary>The unit caption shown after the value.</summary>
+        public const ushort RefUnit = (ushort)ParameterPropertyId.Unit;
+    }
+
+    /// <summary>
+    /// Property ids as ushort constants. EnumerationEntries is the value a rule on an enumeration
+    /// watches (the rules that name it have twins that pass the value's id); DefaultValue is the
+    /// target id of rules whose action ignores it (their twins pass 0); Label is the unit caption.
+    /// </summary>
+    public static class PropertyID
+    {
+        public const ushort EnumerationEntries = (ushort)ParameterPropertyId.Value;
+        public const ushort DefaultValue = 0;
+        public const ushort Label = (ushort)ParameterPropertyId.Unit;
+    }
+
+    /// <summary>
+    /// Property ids as ushort constants. KnownELProperty is the target id of rules whose action
+    /// sets the target's editability or limits.
+    /// </summary>
+    public static class Properties
+    {
+        public const ushort EnumerationIndex = (ushort)ParameterPropertyId.Value;
+        public const ushort FloatValue = (ushort)ParameterPropertyId.Value;
+        public const ushort FloatMinimumValue = (ushort)ParameterPropertyId.ValueMin;
+        public const ushort FloatMaximumValue = (ushort)ParameterPropertyId.ValueMax;
+        public const ushort KnownELProperty = (ushort)ParameterPropertyId.IsEditable;
+    }
+
+    public static class ParameterMetadata
+    {
+        /// <summary>Property ids as ushort constants: SelEnumeration holds the caption of the unit a value is in.</summary>
+        public static class PropertyIds
+        {
+            public const ushort Value = (ushort)ParameterPropertyId.Value;
+            public const ushort SelEnumeration = (ushort)ParameterPropertyId.SelectedEnumerationCaption;
+        }
+    }
+
+    public enum PropertiesEnum : ushort
+    {
+        ParaPropertyValue = ParameterPropertyId.Value
+    }
+
+    public enum UniversalCommandPropertiesEnum : ushort
+    {
+        Value = ParameterPropertyId.Value
+    }
+
+    /// <summary>Property ids: Unit is the unit caption shown after the value.</summary>
+    public enum ValuePropertyCollection : ushort
+    {
+        Value = ParameterPropertyId.Value,
+        Unit = ParameterPropertyId.Unit
     }
 }

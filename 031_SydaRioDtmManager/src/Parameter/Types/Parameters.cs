@@ -9,16 +9,38 @@ using SydaRio.DtmManager.Parameter.Properties;
 
 namespace SydaRio.DtmManager.Parameter.Types
 {
+    /// <summary>Reads and writes a parameter's properties by property id.</summary>
+    public interface IPropertyAccessor
+    {
+        T GetProperty<T>(ushort propertyId);
+
+        void SetProperty<T>(ushort propertyId, T value);
+    }
+
     /// <summary>A parameter of a dataset: an id and a set of properties, each by its property id.</summary>
-    public interface IParameter
+    public interface IParameter : IPropertyAccessor
     {
         string Id { get; }
 
         bool HasProperty(ushort propertyId);
 
-        T GetProperty<T>(ushort propertyId);
+        new T GetProperty<T>(ushort propertyId);
 
-        void SetProperty<T>(ushort propertyId, T value);
+        new void SetProperty<T>(ushort propertyId, T value);
+    }
+
+    /// <summary>The property ids of ParameterPropertyId passed without a cast.</summary>
+    public static class ParameterPropertyIdExtensions
+    {
+        public static T GetProperty<T>(this IParameter parameter, ParameterPropertyId propertyId)
+        {
+            return parameter.GetProperty<T>((ushort)propertyId);
+        }
+
+        public static void SetProperty<T>(this IParameter parameter, ParameterPropertyId propertyId, T value)
+        {
+            parameter.SetProperty((ushort)propertyId, value);
+        }
     }
 
     /// <summary>What a parameter tells the set it belongs to (the set runs the rules).</summary>
@@ -43,6 +65,7 @@ namespace SydaRio.DtmManager.Parameter.Types
             ValueType = valueType;
             _properties[(ushort)ParameterPropertyId.Label] = label;
             _properties[(ushort)ParameterPropertyId.Unit] = unit ?? new ResourceToken(string.Empty);
+            _properties[(ushort)ParameterPropertyId.SelectedEnumerationCaption] = new ResourceToken(string.Empty);
             _properties[(ushort)ParameterPropertyId.IsEditable] = true;
             _properties[(ushort)ParameterPropertyId.IsValid] = true;
             _properties[(ushort)ParameterPropertyId.ErrorInfoText] = null;
@@ -122,6 +145,13 @@ namespace SydaRio.DtmManager.Parameter.Types
             set { SetProperty((ushort)ParameterPropertyId.IsInsecure, value); }
         }
 
+        /// <summary>Whether the value changes in the device by itself (UpdateOnlineValue).</summary>
+        public bool IsDynamic
+        {
+            get { return HasProperty((ushort)ParameterPropertyId.UpdateOnlineValue) && GetProperty<bool>((ushort)ParameterPropertyId.UpdateOnlineValue); }
+            set { SetProperty((ushort)ParameterPropertyId.UpdateOnlineValue, value); }
+        }
+
         public object GetValue()
         {
             return _properties[(ushort)ParameterPropertyId.Value];
@@ -137,9 +167,15 @@ namespace SydaRio.DtmManager.Parameter.Types
             return _properties.ContainsKey(propertyId);
         }
 
+        /// <summary>The property's value; a number's limit that is not set reads as the type's own limit.</summary>
         public T GetProperty<T>(ushort propertyId)
         {
             object value;
+            if (!_properties.TryGetValue(propertyId, out value) && (propertyId == (ushort)ParameterPropertyId.ValueMin || propertyId == (ushort)ParameterPropertyId.ValueMax)
+                && ValueType.IsPrimitive && ValueType != typeof(bool))
+            {
+                return ConvertTo<T>(ValueType.GetField(propertyId == (ushort)ParameterPropertyId.ValueMin ? "MinValue" : "MaxValue").GetValue(null));
+            }
             if (!_properties.TryGetValue(propertyId, out value))
             {
                 throw new FdtOperationFailedException(string.Format(CultureInfo.InvariantCulture, "Parameter \"{0}\" has no property {1}.", Id, propertyId));
@@ -327,6 +363,12 @@ namespace SydaRio.DtmManager.Parameter.Types
             set { SetValue(value); }
         }
 
+        public new T DefaultValue
+        {
+            get { return (T)base.DefaultValue; }
+            set { SetProperty((ushort)ParameterPropertyId.DefaultValue, value); }
+        }
+
         public T? MinimumValue
         {
             get { return HasProperty((ushort)ParameterPropertyId.ValueMin) ? GetProperty<T?>((ushort)ParameterPropertyId.ValueMin) : null; }
@@ -413,21 +455,35 @@ namespace SydaRio.DtmManager.Parameter.Types
             set { SetValue(value); }
         }
 
-        public int? MaximumLength
+        public uint? MaximumLength
         {
-            get { return HasProperty((ushort)ParameterPropertyId.MaximumLength) ? GetProperty<int?>((ushort)ParameterPropertyId.MaximumLength) : null; }
+            get { return HasProperty((ushort)ParameterPropertyId.MaximumLength) ? GetProperty<uint?>((ushort)ParameterPropertyId.MaximumLength) : null; }
             set { SetProperty((ushort)ParameterPropertyId.MaximumLength, value); }
         }
 
         protected override string Validate(object value)
         {
-            int? maximumLength = MaximumLength;
+            uint? maximumLength = MaximumLength;
             string text = (string)value;
             if (maximumLength.HasValue && text != null && text.Length > maximumLength.Value)
             {
                 return string.Format(CultureInfo.InvariantCulture, "\"{0}\" is too long: at most {1} characters.", text, maximumLength.Value);
             }
             return null;
+        }
+    }
+
+    public class BoolParameter : ParameterBase
+    {
+        public BoolParameter(string id, ResourceToken label, bool defaultValue, ResourceToken unit)
+            : base(id, label, unit, typeof(bool), defaultValue)
+        {
+        }
+
+        public bool Value
+        {
+            get { return (bool)GetValue(); }
+            set { SetValue(value); }
         }
     }
 
@@ -468,6 +524,11 @@ namespace SydaRio.DtmManager.Parameter.Types
         public UIntOfflineParameter(string id, ResourceToken label, uint defaultValue, ResourceToken unit) : base(id, label, defaultValue, unit) { }
     }
 
+    public class BoolOfflineParameter : BoolParameter
+    {
+        public BoolOfflineParameter(string id, ResourceToken label, bool defaultValue, ResourceToken unit) : base(id, label, defaultValue, unit) { }
+    }
+
     public class EnumerationOfflineParameter : EnumerationParameter
     {
         public EnumerationOfflineParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit) : base(id, label, entries, defaultEntry, unit) { }
@@ -506,6 +567,26 @@ namespace SydaRio.DtmManager.Parameter.Types
     public class IntOnlineParameter : NumericParameter<int>, IOnlineProperties
     {
         public IntOnlineParameter(string id, ResourceToken label, int defaultValue, ResourceToken unit) : base(id, label, defaultValue, unit) { }
+    }
+
+    public class ShortOnlineParameter : NumericParameter<short>, IOnlineProperties
+    {
+        public ShortOnlineParameter(string id, ResourceToken label, short defaultValue, ResourceToken unit) : base(id, label, defaultValue, unit) { }
+    }
+
+    public class LongOnlineParameter : NumericParameter<long>, IOnlineProperties
+    {
+        public LongOnlineParameter(string id, ResourceToken label, long defaultValue, ResourceToken unit) : base(id, label, defaultValue, unit) { }
+    }
+
+    public class ULongOnlineParameter : NumericParameter<ulong>, IOnlineProperties
+    {
+        public ULongOnlineParameter(string id, ResourceToken label, ulong defaultValue, ResourceToken unit) : base(id, label, defaultValue, unit) { }
+    }
+
+    public class BoolOnlineParameter : BoolParameter, IOnlineProperties
+    {
+        public BoolOnlineParameter(string id, ResourceToken label, bool defaultValue, ResourceToken unit) : base(id, label, defaultValue, unit) { }
     }
 
     public class EnumerationOnlineParameter : EnumerationParameter, IOnlineProperties

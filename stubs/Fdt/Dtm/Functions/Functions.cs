@@ -8,7 +8,10 @@ namespace Fdt
     public enum ApplicationId
     {
         Offline = 8,
-        Online = 10
+        Online = 10,
+
+        OfflineParameterEditor = Offline,
+        OnlineParameterEditor = Online
     }
 }
 

@@ -31,6 +31,11 @@ namespace Fdt.Dtm.Network
             DataLinkLayers = dataLinkLayers;
         }
 
+        public Port(string id, string label, string name, string type, bool isDefault, uint index, FdtList<PhysicalLayer> physicalLayers, FdtList<DataLinkLayer> dataLinkLayers)
+            : this(id, label, name, type, isDefault, (int)index, physicalLayers, dataLinkLayers)
+        {
+        }
+
         public string Id { get; private set; }
 
         public string Label { get; private set; }

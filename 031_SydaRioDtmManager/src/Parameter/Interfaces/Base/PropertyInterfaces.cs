@@ -43,5 +43,7 @@ namespace SydaRio.DtmManager.Parameter.Interfaces.Base
         bool IsWriteable { get; set; }
 
         bool IsInsecure { get; set; }
+
+        bool IsDynamic { get; set; }
     }
 }
