@@ -1,6 +1,6 @@
 // Stand-in for the FDT frame application: the DTM device types it can create, from the
 // [DtmDeviceModel] classes of the DTM assemblies beside the frame, named after their configuration's
-// device type where the DTM has one.
+// device type where the DTM has one (whose bus says which channel the DTM is linked to).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,11 +12,21 @@ namespace Frame
 {
     public class DtmDeviceType
     {
-        public DtmDeviceType(Type deviceModelType, string name, Guid deviceTypeId)
+        public DtmDeviceType(Type deviceModelType, string name, Guid deviceTypeId, IEnumerable<TypeConfiguration> configuredTypes)
         {
             DeviceModelType = deviceModelType;
             Name = name;
             DeviceTypeId = deviceTypeId;
+            ConfiguredTypes = configuredTypes.ToList();
+        }
+
+        /// <summary>The device types of the DTM's configuration (none for a DTM without one).</summary>
+        public IList<TypeConfiguration> ConfiguredTypes { get; private set; }
+
+        /// <summary>Whether the device type talks PROFIBUS DP-V1 (else HART).</summary>
+        public bool IsProfibus
+        {
+            get { return ConfiguredTypes.Any(t => t.Identity.Id == DeviceTypeId && t.BusCategories.Any(b => b.ProtocolId == Fdt.Profibus.ProfibusDpv1Info.ProtocolId)); }
         }
 
         public Type DeviceModelType { get; private set; }
@@ -49,7 +59,8 @@ namespace Frame
                     IDtmConfiguration configuration = configurations.FirstOrDefault(c => c.GetType().Assembly.GetName().Name == configurationAssembly);
                     TypeConfiguration deviceType = configuration == null ? null : configuration.GetDeviceTypes(null).FirstOrDefault();
                     string name = deviceType != null ? deviceType.Identity.Name : DefaultName(assembly);
-                    deviceTypes.Add(new DtmDeviceType(type, name, deviceType != null ? deviceType.Identity.Id : Guid.Empty));
+                    deviceTypes.Add(new DtmDeviceType(type, name, deviceType != null ? deviceType.Identity.Id : Guid.Empty,
+                        configuration == null ? Enumerable.Empty<TypeConfiguration>() : configuration.GetDeviceTypes(null)));
                 }
             }
             return deviceTypes;

@@ -77,8 +77,8 @@ namespace Frame
         {
             ReleaseDtm();
             var dtm = (IDtm)Activator.CreateInstance(deviceType.DeviceModelType);
-            var runtimeInformation = new DtmRuntimeInformation(tag, Path.GetDirectoryName(deviceType.DeviceModelType.Assembly.Location), deviceType.DeviceTypeId);
-            dtm.Initialize(new DtmComponent(_frameApplication, runtimeInformation, new DtmLogger(Output)) { Communication = _hartChannel });
+            var runtimeInformation = new DtmRuntimeInformation(tag, Path.GetDirectoryName(deviceType.DeviceModelType.Assembly.Location), deviceType.DeviceTypeId, deviceType.ConfiguredTypes);
+            dtm.Initialize(new DtmComponent(_frameApplication, runtimeInformation, new DtmLogger(Output)) { Communication = ChannelOf(deviceType) });
             _dtm = dtm;
             _dtmDeviceType = deviceType;
             return dtm;

@@ -1,7 +1,8 @@
-// Stand-in for the FDT frame application: the HART channel the frame links each DTM to, the device
-// stand-in on it, and what a frame does with a DTM that talks to its device: set its address,
-// connect and disconnect, upload and download, read its dynamic variables, scan the bus, show its
-// network data, process data, ports and device status.
+// Stand-in for the FDT frame application: the channels the frame links each DTM to (DP-V1 for a
+// device type whose bus is PROFIBUS, else HART), the device stand-ins on them, and what a frame
+// does with a DTM that talks to its device: set its address, connect and disconnect, upload and
+// download, read its dynamic variables, scan the bus, show its network data, process data, ports
+// and device status.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,6 +16,7 @@ using Fdt.Dtm.IO;
 using Fdt.Dtm.IO.Hart;
 using Fdt.Dtm.Network;
 using Fdt.Dtm.Network.Hart;
+using Fdt.Dtm.Network.Profibus;
 using Frame.Devices;
 
 namespace Frame
@@ -22,11 +24,12 @@ namespace Frame
     public partial class FrameShell
     {
         private readonly HartChannel _hartChannel = new HartChannel();
+        private readonly Dpv1Channel _dpv1Channel = new Dpv1Channel();
 
         private void RegisterOnlineCommands()
         {
-            Register("device", "[<data file>|none]", "put the HART device of a data file on the channel (a name from stubs/Frame/Devices or a path; no argument: list them)", SelectDevice);
-            Register("address", "<polling address>", "set the DTM's HART polling address", SetAddress);
+            Register("device", "[<data file>|none]", "put the device of a data file on its channel, HART or PROFIBUS (a name from stubs/Frame/Devices or a path; no argument: list them)", SelectDevice);
+            Register("address", "<address>", "set the DTM's address (HART polling address, PROFIBUS address)", SetAddress);
             Register("connect", "", "connect the DTM to its device (it goes online)", args => Connect());
             Register("disconnect", "", "disconnect the DTM from its device (it goes offline)", args => Disconnect());
             Register("upload", "", "read the device's values into the DTM's data", args => Upload());
@@ -37,12 +40,19 @@ namespace Frame
             Register("process", "", "show the DTM's process data", args => ShowProcessData());
             Register("ports", "", "show the DTM's ports", args => ShowPorts());
             Register("status", "", "read the device's status", args => ShowDeviceStatus());
-            Register("trace", "on|off", "print the HART transactions on the channel", args => _hartChannel.Trace = args.Length > 0 && args[0] == "on" ? Output : null);
+            Register("trace", "on|off", "print the transactions on the channels", args => _hartChannel.Trace = _dpv1Channel.Trace = args.Length > 0 && args[0] == "on" ? Output : null);
         }
 
-        private Guid HartProtocolId
+        /// <summary>The channel a DTM of the device type is linked to.</summary>
+        private Fdt.Communication.ICommunication ChannelOf(DtmDeviceType deviceType)
         {
-            get { return _hartChannel.SupportedProtocols[0].ProtocolId; }
+            return deviceType.IsProfibus ? (Fdt.Communication.ICommunication)_dpv1Channel : _hartChannel;
+        }
+
+        /// <summary>The protocol of the DTM's channel.</summary>
+        private Guid ProtocolId
+        {
+            get { return ChannelOf(_dtmDeviceType).SupportedProtocols[0].ProtocolId; }
         }
 
         private void SelectDevice(string[] args)
@@ -54,32 +64,51 @@ namespace Frame
                 {
                     Output.WriteLine("  {0}", Path.GetFileNameWithoutExtension(file));
                 }
-                Output.WriteLine(_hartChannel.Device == null ? "No device on the channel." : string.Format(CultureInfo.InvariantCulture,
-                    "On the channel: {0} at polling address {1}.", _hartChannel.Device.Name, _hartChannel.Device.PollingAddress));
+                Output.WriteLine(_hartChannel.Device == null ? "No device on the HART channel." : string.Format(CultureInfo.InvariantCulture,
+                    "On the HART channel: {0} at polling address {1}.", _hartChannel.Device.Name, _hartChannel.Device.PollingAddress));
+                Output.WriteLine(_dpv1Channel.Device == null ? "No device on the PROFIBUS channel." : string.Format(CultureInfo.InvariantCulture,
+                    "On the PROFIBUS channel: {0} at address {1}.", _dpv1Channel.Device.Name, _dpv1Channel.Device.Address));
                 return;
             }
             if (args[0] == "none")
             {
                 _hartChannel.Device = null;
-                Output.WriteLine("No device on the channel.");
+                _dpv1Channel.Device = null;
+                Output.WriteLine("No device on the channels.");
                 return;
             }
             string path = File.Exists(args[0]) ? args[0] : Path.Combine(directory, args[0] + ".json");
+            if (File.ReadAllText(path).Contains("\"slots\""))
+            {
+                ProfibusPaDeviceStandIn paDevice = ProfibusPaDeviceStandIn.Load(path);
+                _dpv1Channel.Device = paDevice;
+                Output.WriteLine("On the PROFIBUS channel: {0} at address {1}.", paDevice.Name, paDevice.Address);
+                return;
+            }
             HartDeviceStandIn device = HartDeviceStandIn.Load(path);
             _hartChannel.Device = device;
-            Output.WriteLine("On the channel: {0} at polling address {1}.", device.Name, device.PollingAddress);
+            Output.WriteLine("On the HART channel: {0} at polling address {1}.", device.Name, device.PollingAddress);
         }
 
         private void SetAddress(string[] args)
         {
             INetworkData networkData = Require(Dtm.NetworkData, "network data");
-            AddressInfo addressInfo = networkData.GetAddressInfo(HartProtocolId);
-            if (addressInfo == null)
+            AddressInfo addressInfo = networkData.GetAddressInfo(ProtocolId);
+            if (addressInfo == null || addressInfo.DeviceAddresses == null || addressInfo.DeviceAddresses.Count == 0)
             {
-                throw new InvalidOperationException("The DTM has no HART address.");
+                throw new InvalidOperationException("The DTM has no address on its channel's protocol.");
             }
-            var address = (DeviceAddress<HartDeviceAddress>)addressInfo.DeviceAddresses[0];
-            address.ProtocolSpecificDeviceAddress.ShortAddress = int.Parse(args[0], CultureInfo.InvariantCulture);
+            int value = int.Parse(args[0], CultureInfo.InvariantCulture);
+            var hart = addressInfo.DeviceAddresses[0] as DeviceAddress<HartDeviceAddress>;
+            var profibus = addressInfo.DeviceAddresses[0] as DeviceAddress<ProfibusDeviceAddress>;
+            if (hart != null)
+            {
+                hart.ProtocolSpecificDeviceAddress.ShortAddress = value;
+            }
+            else if (profibus != null)
+            {
+                profibus.ProtocolSpecificDeviceAddress.Address = (byte)Math.Min(Math.Max(value, 0), 255);
+            }
             try
             {
                 networkData.SetAddressInfo(addressInfo);
@@ -89,7 +118,7 @@ namespace Frame
                 Output.WriteLine("Refused: {0}", e.Message);
                 return;
             }
-            Output.WriteLine("The DTM's polling address is {0}.", address.ProtocolSpecificDeviceAddress.ShortAddress);
+            Output.WriteLine("The DTM's {0} is {1}.", hart != null ? "polling address" : "address", value);
         }
 
         private void Connect()
@@ -123,7 +152,7 @@ namespace Frame
         private void ReadDynamicVariables()
         {
             IProcessData processData = Require(Dtm.ProcessData, "process data");
-            List<IOSignalInfo> signals = Signals(processData.EndGetProcessDataInfo(processData.BeginGetProcessDataInfo(HartProtocolId, null, null)).ProcessDataItems).ToList();
+            List<IOSignalInfo> signals = Signals(processData.EndGetProcessDataInfo(processData.BeginGetProcessDataInfo(ProtocolId, null, null)).ProcessDataItems).ToList();
             IDtmDataAccess deviceData = Dtm.DeviceData;
             FdtList<ResponseInfo> values = deviceData.EndRead(deviceData.BeginRead(new FdtList<ReadRequest>(signals.Select(s => new ReadRequest(s.Id))), null, null, null));
             for (int i = 0; i < signals.Count; i++)
@@ -135,28 +164,37 @@ namespace Frame
         private void Scan()
         {
             IHardwareInformation hardwareInformation = Require(Dtm.HardwareInformation, "hardware scan");
-            DeviceScanInfo scanInfo = hardwareInformation.EndHardwareScan(hardwareInformation.BeginHardwareScan(HartProtocolId, null, null, null));
-            var devices = scanInfo is DeviceScanInfo<FdtList<HartDeviceScanInfo>> list ? list.ScanInfo : new FdtList<HartDeviceScanInfo>();
-            foreach (HartDeviceScanInfo device in devices)
+            DeviceScanInfo scanInfo = hardwareInformation.EndHardwareScan(hardwareInformation.BeginHardwareScan(ProtocolId, null, null, null));
+            var list = scanInfo as DeviceScanInfo<FdtList<HartDeviceScanInfo>>;
+            if (list == null)
+            {
+                Output.WriteLine("Found: {0}", scanInfo == null ? "nothing" : scanInfo.GetType().Name);
+                return;
+            }
+            foreach (HartDeviceScanInfo device in list.ScanInfo)
             {
                 Output.WriteLine("  polling address {0}: manufacturer 0x{1:X4}, device type 0x{2:X4}, device id 0x{3:X6}, device revision {4}, software {5}, hardware {6}, HART {7}",
                     device.DeviceAddress.ShortAddress, device.ManufacturerId, device.DeviceTypeId, device.DeviceId, device.DeviceCommandRevisionLevel,
                     device.SoftwareRevision, device.HardwareRevision, device.UniversalCommandRevisionLevel);
             }
-            Output.WriteLine("{0} device(s) found.", devices.Count);
+            Output.WriteLine("{0} device(s) found.", list.ScanInfo.Count);
         }
 
         private void ShowNetworkData()
         {
             INetworkData networkData = Require(Dtm.NetworkData, "network data");
             Output.WriteLine("  active protocols: {0}", string.Join(", ", networkData.ActiveProtocols));
-            AddressInfo addressInfo = networkData.GetAddressInfo(HartProtocolId);
+            AddressInfo addressInfo = networkData.GetAddressInfo(ProtocolId);
             foreach (DeviceAddress<HartDeviceAddress> address in addressInfo == null ? Enumerable.Empty<DeviceAddress<HartDeviceAddress>>() : addressInfo.DeviceAddresses.OfType<DeviceAddress<HartDeviceAddress>>())
             {
                 HartDeviceAddress hart = address.ProtocolSpecificDeviceAddress;
                 Output.WriteLine("  address {0}: polling address {1}, short tag \"{2}\", long tag \"{3}\", {4}", address.Id, hart.ShortAddress, hart.ShortTag, hart.LongTag, hart.AddressingMode);
             }
-            NetworkDataInfo networkDataInfo = networkData.GetNetworkDataInfo(HartProtocolId);
+            foreach (DeviceAddress<ProfibusDeviceAddress> address in addressInfo == null ? Enumerable.Empty<DeviceAddress<ProfibusDeviceAddress>>() : addressInfo.DeviceAddresses.OfType<DeviceAddress<ProfibusDeviceAddress>>())
+            {
+                Output.WriteLine("  address {0}: PROFIBUS address {1}", address.Id, address.ProtocolSpecificDeviceAddress.Address);
+            }
+            NetworkDataInfo networkDataInfo = networkData.GetNetworkDataInfo(ProtocolId);
             foreach (NetworkData<HartNetworkData> item in networkDataInfo == null ? Enumerable.Empty<NetworkData<HartNetworkData>>() : networkDataInfo.NetworkDataItems.OfType<NetworkData<HartNetworkData>>())
             {
                 Output.WriteLine("  network data {0}: HART revision {1}, polling addresses {2}", item.Id, item.ProtocolSpecificNetworkData.HartRevision, item.ProtocolSpecificNetworkData.PollingAddressRange);
@@ -166,7 +204,7 @@ namespace Frame
         private void ShowProcessData()
         {
             IProcessData processData = Require(Dtm.ProcessData, "process data");
-            foreach (IOSignalInfo signal in Signals(processData.EndGetProcessDataInfo(processData.BeginGetProcessDataInfo(HartProtocolId, null, null)).ProcessDataItems))
+            foreach (IOSignalInfo signal in Signals(processData.EndGetProcessDataInfo(processData.BeginGetProcessDataInfo(ProtocolId, null, null)).ProcessDataItems))
             {
                 var hart = signal is IOSignalInfo<HartIOSignalInfo> hartSignal ? hartSignal.ProtocolSpecificInfo : null;
                 Output.WriteLine("  {0,-3} {1,-20} {2} {3}, {4}{5}", signal.Tag, signal.Name, signal.SignalType, signal.Id, signal.IECDatatype,

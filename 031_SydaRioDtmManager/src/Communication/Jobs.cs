@@ -30,6 +30,11 @@ namespace SydaRio.DtmManager.Communication
             _executionType = executionType;
         }
 
+        public IAsyncResult BeginExecute(FdtList<TransactionRequest> requests)
+        {
+            return BeginExecute(requests, null, null, null);
+        }
+
         public IAsyncResult BeginExecute(FdtList<TransactionRequest> requests, AsyncCallback callback, ProgressCallback progressCallback, object asyncState)
         {
             return _dtmComponent.DtmOperation.BeginManual<FdtList<TransactionResponse>>(operation =>

@@ -7,6 +7,7 @@ using System.Linq;
 using Fdt;
 using Fdt.Communication;
 using Fdt.Frame.AuditTrail;
+using SydaRio.DtmManager.Communication.BusMapping.Exceptions;
 using SydaRio.DtmManager.Communication.BusMapping.Logging;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
@@ -136,6 +137,12 @@ namespace SydaRio.DtmManager.Communication.BusMapping
             MapTransactionResponses(responses, _pendingRequests);
         }
 
+        /// <summary>Maps the responses to the requests they answer.</summary>
+        public void MapCommunicationResponses(FdtList<TransactionResponse> responses, FdtList<TransactionRequest> requests)
+        {
+            MapTransactionResponses(responses, requests);
+        }
+
         protected abstract FdtList<TransactionRequest> CreateTransactionRequests();
 
         protected abstract void MapTransactionResponses(FdtList<TransactionResponse> results, FdtList<TransactionRequest> requests);
@@ -155,18 +162,6 @@ namespace SydaRio.DtmManager.Communication.BusMapping
         protected string GetAnalyzeResponseFailedMessage()
         {
             return "The device's response could not be analyzed.";
-        }
-    }
-
-    /// <summary>A bus mapping could not map a parameter to or from the protocol's data.</summary>
-    public class BusMappingException : FdtOperationFailedException
-    {
-        public BusMappingException(string message) : base(message)
-        {
-        }
-
-        public BusMappingException(string message, Exception innerException) : base(message, innerException)
-        {
         }
     }
 
@@ -201,6 +196,21 @@ namespace SydaRio.DtmManager.Communication.BusMapping
                 text += " (" + error.ErrorCode + ")";
             }
             return text;
+        }
+    }
+}
+
+namespace SydaRio.DtmManager.Communication.BusMapping.Exceptions
+{
+    /// <summary>A bus mapping could not map a parameter to or from the protocol's data.</summary>
+    public class BusMappingException : FdtOperationFailedException
+    {
+        public BusMappingException(string message) : base(message)
+        {
+        }
+
+        public BusMappingException(string message, Exception innerException) : base(message, innerException)
+        {
         }
     }
 }

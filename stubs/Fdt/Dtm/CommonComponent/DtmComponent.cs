@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Fdt.Communication;
+using Fdt.Dtm.CommonComponent.Contract.Configuration;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.DataAccess;
 using Fdt.Dtm.Functions;
@@ -15,14 +16,33 @@ using Fdt.Frame;
 
 namespace Fdt.Dtm.CommonComponent
 {
-    /// <summary>What the frame tells a DTM about where and as what it runs.</summary>
+    /// <summary>What the frame tells a DTM about where and as what it runs, and the device types of its configuration.</summary>
     public class DtmRuntimeInformation
     {
+        private readonly List<TypeConfiguration> _deviceTypes;
+
         public DtmRuntimeInformation(string dtmSystemTag, string dtmRootPath, Guid activeDeviceType)
+            : this(dtmSystemTag, dtmRootPath, activeDeviceType, null)
+        {
+        }
+
+        public DtmRuntimeInformation(string dtmSystemTag, string dtmRootPath, Guid activeDeviceType, IEnumerable<TypeConfiguration> deviceTypes)
         {
             DtmSystemTag = dtmSystemTag;
             DtmRootPath = dtmRootPath;
             ActiveDeviceType = activeDeviceType;
+            _deviceTypes = deviceTypes == null ? new List<TypeConfiguration>() : new List<TypeConfiguration>(deviceTypes);
+        }
+
+        /// <summary>The device type of the DTM's configuration with the id; FdtOperationFailedException when it has none.</summary>
+        public TypeConfiguration GetDeviceType(Guid deviceTypeId)
+        {
+            TypeConfiguration deviceType = _deviceTypes.Find(t => t.Identity.Id == deviceTypeId);
+            if (deviceType == null)
+            {
+                throw new FdtOperationFailedException("The DTM's configuration has no device type " + deviceTypeId + ".");
+            }
+            return deviceType;
         }
 
         /// <summary>The tag the frame gave this DTM instance.</summary>
