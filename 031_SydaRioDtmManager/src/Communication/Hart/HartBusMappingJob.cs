@@ -53,14 +53,16 @@ namespace SydaRio.DtmManager.Communication.Hart
     /// Writes go before reads. The other parameters of a write command's request go with their
     /// current values; those whose value is not known are read first (a round of its own), and a
     /// write whose other parameters could not be read is not sent. A response maps every parameter
-    /// field of the command; an error (of the channel, or a response code the command counts as
-    /// error) leaves the command's parameters insecure with the reason.
+    /// field of the command, and the rules those values run don't change the others read in the
+    /// round; an error (of the channel, or a response code the command counts as error) leaves the
+    /// command's parameters insecure with the reason.
     /// </summary>
     public class HartBusMappingJob : BusMappingJobBase
     {
         private readonly IList<HartCommand> _hartCommands;
         private readonly Dictionary<string, HartCommand> _sentCommands = new Dictionary<string, HartCommand>();
         private readonly HashSet<string> _writtenParameterIds;
+        private readonly List<KeyValuePair<ParameterBase, object>> _decodedValues = new List<KeyValuePair<ParameterBase, object>>();
         private List<HartCommand> _writeCommands;
         private bool _needMoreTransactions = true;
         private bool _prereadChecked;
@@ -121,6 +123,7 @@ namespace SydaRio.DtmManager.Communication.Hart
             {
                 throw new ArgumentNullException("results");
             }
+            _decodedValues.Clear();
             foreach (TransactionResponse response in results)
             {
                 HartCommand command;
@@ -130,6 +133,11 @@ namespace SydaRio.DtmManager.Communication.Hart
                     continue;
                 }
                 MapResponse(response as HartTransactionResponse, response, command);
+            }
+            // The values read are the device's: what the rules of one of them changed in another is set back.
+            foreach (KeyValuePair<ParameterBase, object> decoded in _decodedValues)
+            {
+                decoded.Key.SetPropertyValue((ushort)ParameterPropertyId.Value, decoded.Value, false);
             }
             if (!_needMoreTransactions)
             {
@@ -272,8 +280,9 @@ namespace SydaRio.DtmManager.Communication.Hart
                 }
                 try
                 {
-                    Type valueType = field.GetParameter(WorkingCopy).ValueType;
-                    field.SetValue(HartBusMappingConverters.Extract(field.Format, data, field.BitPosition, field.BitLength, valueType), WorkingCopy);
+                    ParameterBase parameter = field.GetParameter(WorkingCopy);
+                    field.SetValue(HartBusMappingConverters.Extract(field.Format, data, field.BitPosition, field.BitLength, parameter.ValueType), WorkingCopy);
+                    _decodedValues.Add(new KeyValuePair<ParameterBase, object>(parameter, parameter.GetValue()));
                 }
                 catch (Exception e)
                 {

@@ -139,6 +139,13 @@ namespace SydaRio.DtmManager.Parameter.Types
         public const ushort Label = (ushort)ParameterPropertyId.Unit;
     }
 
+    /// <summary>Property ids of a parameter's communication state as ushort constants.</summary>
+    public static class IParameterProperty
+    {
+        public const ushort ParameterInsecure = (ushort)ParameterPropertyId.IsInsecure;
+        public const ushort ErrorInfo = (ushort)ParameterPropertyId.ErrorInfoText;
+    }
+
     /// <summary>
     /// Property ids as ushort constants. KnownELProperty is the target id of rules whose action
     /// sets the target's editability or limits.
