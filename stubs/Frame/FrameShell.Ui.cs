@@ -21,7 +21,7 @@ namespace Frame
         private void RegisterUiCommands()
         {
             Register("open", "<function id>", "open a user interface function of the DTM", args => OpenUiFunction(int.Parse(args[0], CultureInfo.InvariantCulture)));
-            Register("send", "<message> ...", "send the open function a message: init [culture] | register <page> [transaction] | unregister <page> | read <page> <offline|cache|device> <parameter id>... | write <page> <parameter id> <value> | apply | undo", Send);
+            Register("send", "<message> ...", "send the open function a message: init [culture] | register <page> [transaction] | unregister <page> | read <page> <offline|cache|device> <parameter id>... | write <page> <parameter id> <value> | apply | undo | <request type the DTM knows> [constructor arguments after the invoke id] [Property=value]...", Send);
             Register("close", "", "close the user interface function", args => CloseUiFunction());
         }
 
@@ -61,7 +61,7 @@ namespace Frame
             {
                 throw new InvalidOperationException("No user interface function is open ('open').");
             }
-            DtmRequestMessage request = CreateRequest(args);
+            DtmRequestMessage request = CreateRequest(args, Dtm.UiMessaging.KnownMessageTypes);
             FdtList<DtmResponseMessage> responses = _uiChannel.SendRequests(new FdtList<DtmRequestMessage>(request));
             foreach (DtmResponseMessage response in responses)
             {
@@ -69,7 +69,7 @@ namespace Frame
             }
         }
 
-        private static DtmRequestMessage CreateRequest(string[] args)
+        private static DtmRequestMessage CreateRequest(string[] args, IList<Type> knownMessageTypes)
         {
             Guid invokeId = Guid.NewGuid();
             switch (args[0])
@@ -92,8 +92,60 @@ namespace Frame
                 case "undo":
                     return new UndoChangesRequest(invokeId);
                 default:
-                    throw new ArgumentException("Unknown message '" + args[0] + "'.");
+                    return CreateKnownRequest(args, knownMessageTypes);
             }
+        }
+
+        /// <summary>
+        /// A request of a type the DTM knows, by its name: the constructor that takes the invoke id
+        /// and then as many arguments as given (text converted to each parameter's type), and
+        /// Property=value arguments set after.
+        /// </summary>
+        private static DtmRequestMessage CreateKnownRequest(string[] args, IList<Type> knownMessageTypes)
+        {
+            Type type = knownMessageTypes.FirstOrDefault(t => typeof(DtmRequestMessage).IsAssignableFrom(t) && string.Equals(t.Name, args[0], StringComparison.OrdinalIgnoreCase));
+            if (type == null)
+            {
+                throw new ArgumentException("Unknown message '" + args[0] + "'.");
+            }
+            string[] values = args.Skip(1).Where(a => !a.Contains('=')).ToArray();
+            System.Reflection.ConstructorInfo constructor = type.GetConstructors().FirstOrDefault(c =>
+            {
+                var parameters = c.GetParameters();
+                return parameters.Length == values.Length + 1 && parameters[0].ParameterType == typeof(Guid);
+            });
+            if (constructor == null)
+            {
+                throw new ArgumentException(string.Format(CultureInfo.InvariantCulture, "{0} has no constructor of an invoke id and {1} argument(s).", type.Name, values.Length));
+            }
+            var arguments = new List<object> { Guid.NewGuid() };
+            arguments.AddRange(constructor.GetParameters().Skip(1).Select((p, i) => ConvertArgument(values[i], p.ParameterType)));
+            var request = (DtmRequestMessage)constructor.Invoke(arguments.ToArray());
+            foreach (string assignment in args.Skip(1).Where(a => a.Contains('=')))
+            {
+                string name = assignment.Substring(0, assignment.IndexOf('='));
+                System.Reflection.PropertyInfo property = type.GetProperty(name);
+                if (property == null || !property.CanWrite)
+                {
+                    throw new ArgumentException(type.Name + " has no property " + name + " to set.");
+                }
+                property.SetValue(request, ConvertArgument(assignment.Substring(name.Length + 1), property.PropertyType));
+            }
+            return request;
+        }
+
+        private static object ConvertArgument(string text, Type type)
+        {
+            Type target = Nullable.GetUnderlyingType(type) ?? type;
+            if (target.IsEnum)
+            {
+                return Enum.Parse(target, text, true);
+            }
+            if (target == typeof(Guid))
+            {
+                return Guid.Parse(text);
+            }
+            return Convert.ChangeType(text, target, CultureInfo.InvariantCulture);
         }
 
         private static string Describe(object message)
@@ -134,7 +186,27 @@ namespace Frame
             {
                 return "RefreshControlDataEvent: " + string.Join(", ", refresh.ParameterIds) + " on " + string.Join(", ", refresh.PageIds);
             }
-            return message.GetType().Name;
+            return DescribeProperties(message);
+        }
+
+        /// <summary>A message of a DTM's own: its type and the values of its public properties.</summary>
+        private static string DescribeProperties(object message)
+        {
+            var values = message.GetType().GetProperties()
+                .Where(p => p.GetIndexParameters().Length == 0 && p.Name != "InvokeId")
+                .Select(p => p.Name + "=" + FormatProperty(p.GetValue(message)))
+                .ToList();
+            return values.Count == 0 ? message.GetType().Name : message.GetType().Name + ": " + string.Join(", ", values);
+        }
+
+        private static string FormatProperty(object value)
+        {
+            if (value is string || value == null)
+            {
+                return "\"" + value + "\"";
+            }
+            var list = value as System.Collections.IEnumerable;
+            return list != null ? "[" + string.Join(", ", list.Cast<object>()) + "]" : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }
 }

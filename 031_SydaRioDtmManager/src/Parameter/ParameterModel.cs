@@ -93,6 +93,12 @@ namespace SydaRio.DtmManager.Parameter
             return new WorkingCopy(this);
         }
 
+        /// <summary>A working copy whose values the source changes (a method's copy: the user interface).</summary>
+        public IWorkingCopy CreateWorkingCopy(ValueSource valueSource)
+        {
+            return new WorkingCopy(this) { ValueSource = valueSource };
+        }
+
         internal void Add(ParameterBase parameter)
         {
             if (_parametersById.ContainsKey(parameter.Id))
@@ -173,6 +179,9 @@ namespace SydaRio.DtmManager.Parameter
                 Add(parameter.Clone());
             }
         }
+
+        /// <summary>Who changes the copy's values.</summary>
+        public ValueSource ValueSource { get; internal set; }
 
         /// <summary>Ids of the parameters changed since the copy was made or last committed.</summary>
         public IEnumerable<string> ChangedParameterIds

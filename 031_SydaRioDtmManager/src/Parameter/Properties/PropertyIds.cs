@@ -139,6 +139,12 @@ namespace SydaRio.DtmManager.Parameter.Types
         public const ushort Label = (ushort)ParameterPropertyId.Unit;
     }
 
+    /// <summary>The value's property id as the methods name it.</summary>
+    public static class DdParameterPropertyTypeIds
+    {
+        public const ushort VoCurrentValue = (ushort)ParameterPropertyId.Value;
+    }
+
     /// <summary>Property ids of a parameter's communication state as ushort constants.</summary>
     public static class IParameterProperty
     {
@@ -184,5 +190,27 @@ namespace SydaRio.DtmManager.Parameter.Types
     {
         Value = ParameterPropertyId.Value,
         Unit = ParameterPropertyId.Unit
+    }
+}
+
+namespace SydaRio.DtmManager.Parameter.ParameterAccess
+{
+    using SydaRio.DtmManager.Parameter.Types;
+
+    /// <summary>The value's property id as ushort constant.</summary>
+    public static class ValueProperties
+    {
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
+    }
+}
+
+namespace SydaRio.DtmManager.Parameter.System
+{
+    using SydaRio.DtmManager.Parameter.Types;
+
+    /// <summary>The value's property id as ushort constant.</summary>
+    public static class PropertyId
+    {
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
     }
 }

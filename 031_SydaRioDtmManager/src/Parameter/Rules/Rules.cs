@@ -3,6 +3,12 @@ using SydaRio.DtmManager.Parameter.Types;
 
 namespace SydaRio.DtmManager.Parameter.Rules
 {
+    /// <summary>Who changes the values of a working copy.</summary>
+    public enum ValueSource
+    {
+        UserInterface
+    }
+
     /// <summary>A property of a parameter changed.</summary>
     public class PropertyChangedInfo
     {

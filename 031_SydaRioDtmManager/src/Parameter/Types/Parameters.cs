@@ -399,11 +399,20 @@ namespace SydaRio.DtmManager.Parameter.Types
         }
     }
 
+    /// <summary>What every enumeration parameter is (its value the code of one of its entries).</summary>
+    public abstract class EnumerationTypeParameter : ParameterBase
+    {
+        protected EnumerationTypeParameter(string id, ResourceToken label, ResourceToken unit, int defaultValue)
+            : base(id, label, unit, typeof(int), defaultValue)
+        {
+        }
+    }
+
     /// <summary>A parameter whose value is the code of one of its entries.</summary>
-    public class EnumerationParameter : ParameterBase, IEnumerationProperties
+    public class EnumerationParameter : EnumerationTypeParameter, IEnumerationProperties
     {
         public EnumerationParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit)
-            : base(id, label, unit, typeof(int), defaultEntry != null ? defaultEntry.Value : 0)
+            : base(id, label, unit, defaultEntry != null ? defaultEntry.Value : 0)
         {
             SetPropertyValue((ushort)ParameterPropertyId.EnumerationEntries, entries.ToList(), false);
         }

@@ -106,7 +106,7 @@ namespace Fdt.Dtm.CommonComponent
     }
 
     /// <summary>The frame's services for one DTM instance.</summary>
-    public class DtmComponent
+    public class DtmComponent : Fdt.Dtm.CommonComponent.Contract.IDtmComponent
     {
         public DtmComponent(IFrameApplication frameApplication, DtmRuntimeInformation runtimeInformation, DtmLogger logger)
         {
@@ -189,5 +189,23 @@ namespace Fdt.Dtm
         IDtmCommandFunctions CommandFunctions { get; }
 
         void Release();
+    }
+}
+
+namespace Fdt.Dtm.CommonComponent.Contract
+{
+    using Fdt.Dtm.CommonComponent;
+    using Fdt.Frame;
+
+    /// <summary>The frame's services for one DTM instance, as the DTM's parts see them.</summary>
+    public interface IDtmComponent
+    {
+        IFrameApplication FrameApplication { get; }
+
+        DtmRuntimeInformation RuntimeInformation { get; }
+
+        DtmLogger Logger { get; }
+
+        DtmFunctions Functions { get; }
     }
 }
