@@ -34,6 +34,11 @@ namespace Frame
             Register("load", "<file>", "load a DTM's data from a file into a new DTM instance", args => Load(args[0]));
             Register("report", "[<report id> <directory>]", "write a report (no argument: list the reports)", Report);
             Register("answer", "ok|cancel|yes|no", "the answer to the next message box of the DTM", args => _frameApplication.QueueAnswer((MessageBoxResult)Enum.Parse(typeof(MessageBoxResult), args[0], true)));
+            Register("user", "observer|operator|maintenance|planningengineer|administrator", "the user's level (an observer may not change the DTM's data)", args =>
+            {
+                _frameApplication.UserLevel = (Fdt.Frame.UserLevel)Enum.Parse(typeof(Fdt.Frame.UserLevel), args[0], true);
+                Output.WriteLine("The user is {0}.", _frameApplication.UserLevel);
+            });
         }
 
         private IDtm Dtm

@@ -22,6 +22,8 @@ namespace Frame
             get { return this; }
         }
 
+        public UserLevel UserLevel { get; set; } = UserLevel.Maintenance;
+
         public void QueueAnswer(MessageBoxResult answer)
         {
             lock (_answers)

@@ -59,6 +59,7 @@ namespace SydaRio.DtmManager.FdtIntegration
         private DeviceDataBase _deviceData;
         private ReportingBase _reporting;
         private Guid _frameConnection;
+        private UserPermissionManager _userPermissionManager;
 
         public DtmComponent DtmComponent { get; private set; }
 
@@ -89,6 +90,12 @@ namespace SydaRio.DtmManager.FdtIntegration
         public CommunicationProviderBase CommunicationProvider { get; private set; }
 
         public OnlineOperationBase OnlineOperations { get; private set; }
+
+        /// <summary>What the user may do with the DTM.</summary>
+        public UserPermissionManager UserPermissionManager
+        {
+            get { return _userPermissionManager ?? (_userPermissionManager = new UserPermissionManager(this)); }
+        }
 
         public UserInterfaceConnectorBase UserInterfaceAdapter { get; private set; }
 

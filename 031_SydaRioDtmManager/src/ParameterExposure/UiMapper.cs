@@ -13,6 +13,22 @@ using SydaRio.DtmManager.ParameterExposure.Reporting;
 
 namespace SydaRio.DtmManager.ParameterExposure
 {
+    /// <summary>What the user working with the DTM may do, by the user's level in the frame: an observer may not change parameters.</summary>
+    public class UserPermissionManager
+    {
+        private readonly DeviceModelBase _deviceModel;
+
+        public UserPermissionManager(DeviceModelBase deviceModel)
+        {
+            _deviceModel = deviceModel;
+        }
+
+        public bool MayChangeParameters
+        {
+            get { return _deviceModel.DtmComponent.FrameApplication == null || _deviceModel.DtmComponent.FrameApplication.UserLevel != Fdt.Frame.UserLevel.Observer; }
+        }
+    }
+
     /// <summary>A UI mapper that needs the device model gets it through this.</summary>
     public interface IDeviceModelSetter
     {
@@ -26,11 +42,20 @@ namespace SydaRio.DtmManager.ParameterExposure
     public class UiMapper
     {
         public UiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture)
+            : this(null, resourceProvider, uiCulture)
         {
+        }
+
+        /// <summary>With a permission manager, a parameter the user may not change is not enabled.</summary>
+        public UiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
+        {
+            UserPermissionManager = userPermissionManager;
             ResourceProvider = resourceProvider;
             UiCulture = uiCulture;
             PropertyMapper = new DefaultParameterPropertyMapper(resourceProvider, uiCulture);
         }
+
+        protected UserPermissionManager UserPermissionManager { get; private set; }
 
         protected IResourceProvider ResourceProvider { get; private set; }
 
@@ -86,7 +111,7 @@ namespace SydaRio.DtmManager.ParameterExposure
 
         protected virtual bool IsEnabled(ParameterBase parameter)
         {
-            return parameter.IsEditable;
+            return parameter.IsEditable && (UserPermissionManager == null || UserPermissionManager.MayChangeParameters);
         }
     }
 
@@ -94,6 +119,11 @@ namespace SydaRio.DtmManager.ParameterExposure
     public class OfflineUiMapper : UiMapper
     {
         public OfflineUiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture) : base(resourceProvider, uiCulture)
+        {
+        }
+
+        public OfflineUiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
+            : base(userPermissionManager, resourceProvider, uiCulture)
         {
         }
     }
@@ -105,9 +135,14 @@ namespace SydaRio.DtmManager.ParameterExposure
         {
         }
 
+        public OnlineUiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
+            : base(userPermissionManager, resourceProvider, uiCulture)
+        {
+        }
+
         protected override bool IsEnabled(ParameterBase parameter)
         {
-            return parameter.IsEditable && (!(parameter is IOnlineProperties) || parameter.IsWriteable);
+            return base.IsEnabled(parameter) && (!(parameter is IOnlineProperties) || parameter.IsWriteable);
         }
     }
 }

@@ -336,8 +336,8 @@ namespace SydaRio.DtmManager.ParameterExposure
         protected UiMapper CreateUiMapper(Type parameterType)
         {
             return OperationMode == OperationMode.Online
-                ? new OnlineUiMapper(DeviceModel.ResourceProvider, CurrentUiCulture)
-                : (UiMapper)new OfflineUiMapper(DeviceModel.ResourceProvider, CurrentUiCulture);
+                ? new OnlineUiMapper(DeviceModel.UserPermissionManager, DeviceModel.ResourceProvider, CurrentUiCulture)
+                : (UiMapper)new OfflineUiMapper(DeviceModel.UserPermissionManager, DeviceModel.ResourceProvider, CurrentUiCulture);
         }
 
         /// <summary>Sends an event to this user interface function.</summary>

@@ -25,9 +25,22 @@ namespace Fdt.Frame
         }
     }
 
+    /// <summary>The user's level in the frame: an observer only looks, the others may change the DTM's data.</summary>
+    public enum UserLevel
+    {
+        Observer,
+        Operator,
+        Maintenance,
+        PlanningEngineer,
+        Administrator
+    }
+
     /// <summary>The frame application as a DTM sees it.</summary>
     public interface IFrameApplication
     {
         IFrameUi FrameUi { get; }
+
+        /// <summary>The level of the user working with the DTM.</summary>
+        UserLevel UserLevel { get; }
     }
 }

@@ -91,6 +91,12 @@ namespace SydaRio.DtmManager.Parameter
         }
     }
 
+    /// <summary>The value's property id, as a method names it.</summary>
+    public enum DtmParameterOperations : ushort
+    {
+        Value = ParameterPropertyId.Value
+    }
+
     /// <summary>The report columns by property id: the caption (name), the unit, the value.</summary>
     public enum ParameterPropertyID : ushort
     {
@@ -150,6 +156,15 @@ namespace SydaRio.DtmManager.Parameter.Types
     {
         public const ushort ParameterInsecure = (ushort)ParameterPropertyId.IsInsecure;
         public const ushort ErrorInfo = (ushort)ParameterPropertyId.ErrorInfoText;
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
+        /// <summary>The unit caption shown after the value.</summary>
+        public const ushort Unit = (ushort)ParameterPropertyId.Unit;
+    }
+
+    /// <summary>The value's property id, as the methods that read a device value name it.</summary>
+    public static class AttributeNames
+    {
+        public const ushort DeviceValueAttribute = (ushort)ParameterPropertyId.Value;
     }
 
     /// <summary>
