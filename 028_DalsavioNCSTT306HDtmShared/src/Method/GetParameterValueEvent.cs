@@ -45,16 +45,16 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method // 当前包括写变量时需�
         #region Properties
 
         /// <summary>
-        /// The properties have getters only, so they can be set only through the constructors.
+        /// The properties are set only through the constructors (and by the serializer).
         /// </summary>
         [DataMember]
-        public String DisplayMessage { get; }
+        public String DisplayMessage { get; private set; }
 
         [DataMember]
-        public String ParameterId { get; }
+        public String ParameterId { get; private set; }
 
         [DataMember]
-        public String ValueType { get; }
+        public String ValueType { get; private set; }
 
         #endregion
     }
