@@ -168,7 +168,8 @@ namespace Frame
             var list = scanInfo as DeviceScanInfo<FdtList<HartDeviceScanInfo>>;
             if (list == null)
             {
-                Output.WriteLine("Found: {0}", scanInfo == null ? "nothing" : scanInfo.GetType().Name);
+                object found = scanInfo == null ? null : scanInfo.GetType().GetProperty("ScanInfo").GetValue(scanInfo);
+                Output.WriteLine("Found: {0}", found ?? "nothing");
                 return;
             }
             foreach (HartDeviceScanInfo device in list.ScanInfo)

@@ -141,6 +141,10 @@ namespace Fdt.Dtm.Network
             ProtocolSpecificNetworkData = protocolSpecificNetworkData;
         }
 
+        public NetworkData(int id, T protocolSpecificNetworkData) : this((uint)id, protocolSpecificNetworkData)
+        {
+        }
+
         public new T ProtocolSpecificNetworkData { get; set; }
 
         protected override object GetProtocolSpecificNetworkData()

@@ -12,6 +12,27 @@ using SydaRio.DtmManager.Communication.BusMapping.Logging;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 
+namespace SydaRio.DtmManager.Communication
+{
+    using Fdt.Frame.AuditTrail;
+
+    /// <summary>A parameter to read from or write to the device.</summary>
+    public abstract class ParameterRequest
+    {
+        public string ParameterId { get; set; }
+    }
+
+    public class ParameterReadRequest : ParameterRequest
+    {
+    }
+
+    public class ParameterWriteRequest : ParameterRequest
+    {
+        /// <summary>The parameter as it was before the write, for the audit trail.</summary>
+        public ParameterDescription ParameterOriginalValue { get; set; }
+    }
+}
+
 namespace SydaRio.DtmManager.Communication.BusMapping
 {
     /// <summary>How a DTM maps its parameters to the messages of one bus protocol.</summary>
@@ -42,22 +63,6 @@ namespace SydaRio.DtmManager.Communication.BusMapping
         {
             return new BusMappingLogger(dtmRootPath, dtmSystemTag);
         }
-    }
-
-    /// <summary>A parameter to read from or write to the device.</summary>
-    public abstract class ParameterRequest
-    {
-        public string ParameterId { get; set; }
-    }
-
-    public class ParameterReadRequest : ParameterRequest
-    {
-    }
-
-    public class ParameterWriteRequest : ParameterRequest
-    {
-        /// <summary>The parameter as it was before the write, for the audit trail.</summary>
-        public ParameterDescription ParameterOriginalValue { get; set; }
     }
 
     /// <summary>What a bus mapping job works with: the requests, the working copy it reads values from and maps responses into, its log, the texts.</summary>
