@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Dalsavio.NCS_TT306H.Dtm.Gui.ModelFramework;
-using SydaRio.dtmMANAGER3Library.Models.RoutedEvents;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi
 {

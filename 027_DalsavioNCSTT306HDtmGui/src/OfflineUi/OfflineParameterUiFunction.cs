@@ -1,9 +1,7 @@
 using Fdt.Deployment;
 using Fdt.Dtm.CommonComponent.Contract.Configuration;
-using Fdt.Dtm.CommonComponent.Infrastructure.Configuration;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using SydaRio.DtmManager.Gui;
-using SydaRio.DtmManager.Utils;
 using Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup;
 using Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup;
 using Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PVSetup;

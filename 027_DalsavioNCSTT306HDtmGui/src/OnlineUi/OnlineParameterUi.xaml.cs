@@ -1,12 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
-using Dalsavio.NCS_TT306H.Dtm.Gui.Common;
-using Dalsavio.NCS_TT306H.Dtm.Gui.LoopTest;
 using Dalsavio.NCS_TT306H.Dtm.Gui.Resources;
-using Dalsavio.NCS_TT306H.Dtm.Gui.SensorTestFunction;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.Globalization;
-using Dalsavio.NCS_TT306H.Dtm.Gui.Calibration;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi
 {

@@ -7,7 +7,6 @@ using Fdt.Dtm.CommonComponent.Contract.Configuration;
 using Fdt.Dtm.Ui;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Gui;
-using SydaRio.DtmManager.Utils;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi

@@ -11,7 +11,6 @@ using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Utils;
 using Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup;
 using Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup;
 using Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.DeviceInformation;

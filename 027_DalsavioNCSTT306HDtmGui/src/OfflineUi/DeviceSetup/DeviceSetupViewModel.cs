@@ -1,12 +1,9 @@
 using Fdt;
 using Fdt.Dtm;
-using Fdt.ValueTypes;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using Fdt.ValueTypes.Enumeration;
-using Fdt.Exceptions;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup
 {

@@ -1,9 +1,4 @@
-using Dalsavio.NCS_TT306H.Dtm.Gui.DataArgs;
-using Dalsavio.NCS_TT306H.Dtm.Gui.DialogWindows;
 using Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.MethodPage;
-using Dalsavio.NCS_TT306H.Dtm.Gui.View;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Extensions;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Helpers;
 using System.Windows.Controls;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DynamicVariables

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Dalsavio.NCS_TT306H.Dtm.Gui.ModelFramework;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup.DiagService
 {

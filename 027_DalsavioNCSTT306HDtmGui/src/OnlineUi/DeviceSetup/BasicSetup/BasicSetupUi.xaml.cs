@@ -1,9 +1,5 @@
 using System.Windows.Controls;
 using Fdt.Dtm.CommonComponent.Contract;
-using SydaRio.dtmMANAGER3Library.Gui;
-using SydaRio.dtmMANAGER3Library.Core;
-using Fdt.Exceptions;
-using Fdt.Datatypes;
 using Dalsavio.NCS_TT306H.Dtm.Shared;
 using System.Windows;
 

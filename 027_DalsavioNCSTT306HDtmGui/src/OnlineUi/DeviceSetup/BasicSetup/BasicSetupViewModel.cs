@@ -3,28 +3,20 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
     using System.Windows;
 
     using SydaRio.DtmManager;
-    using SydaRio.DtmManager.ApplicationLog;
     using SydaRio.DtmManager.DtmUiMessages;
-    using SydaRio.DtmManager.Gui.Dialog;
-    using SydaRio.DtmManager.Gui.Model;
     using SydaRio.DtmManager.Gui.ViewModel;
     using SydaRio.DtmManager.ParameterExposure;
-    using SydaRio.DtmManager.Parameters;
     
     using Dalsavio.NCS_TT306H.Dtm.Shared;
     using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID;
     using System.Threading;
-    using SydaRio.DtmManager.DeviceComm;
     using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-    using SydaRio.DtmManager.Gui.Communication.Message;
-    using SydaRio.DtmManager.Gui.Communication.Recipe;
     using Fdt;
     using Fdt.Dtm;
     using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
     using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
     using System;
     using System.Collections.Generic;
-    using SydaRio.DtmManager.Pages;
 
     /// \addtogroup OnlineMenuViewModels MenuViewModels
     /// \ingroup OnlineGui_ViewModels

@@ -1,6 +1,3 @@
-using Fdt.Datatypes;
-using Fdt.Datatypes.ComponentModel;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Attrubutes;
 using System.Windows.Controls;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns

@@ -1,5 +1,4 @@
 using SydaRio.DtmManager.Gui;
-using SydaRio.DtmManager.Gui.Factory;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using System;

@@ -1,8 +1,6 @@
 using System.Windows.Controls;
 using Fdt.Dtm.CommonComponent.Contract;
 using System.Windows;
-using Fdt.Datatypes;
-using Fdt.Exceptions;
 using Dalsavio.NCS_TT306H.Dtm.Shared;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.DeviceInformation

@@ -1,7 +1,6 @@
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Shared;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using Fdt.Dtm;
 using System;

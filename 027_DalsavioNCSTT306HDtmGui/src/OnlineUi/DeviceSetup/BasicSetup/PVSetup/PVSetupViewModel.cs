@@ -6,21 +6,14 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
     using System.Windows.Input;
 
     using SydaRio.DtmManager;
-    using SydaRio.DtmManager.ApplicationLog;
     using SydaRio.DtmManager.DtmUiMessages;
-    using SydaRio.DtmManager.Gui.Dialog;
-    using SydaRio.DtmManager.Gui.Model;
     using SydaRio.DtmManager.Gui.ViewModel;
     using SydaRio.DtmManager.ParameterExposure;
-    using SydaRio.DtmManager.Parameters;
 
     using Dalsavio.NCS_TT306H.Dtm.Shared;
     using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID;
     using System.Threading;
-    using SydaRio.DtmManager.DeviceComm;
     using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-    using SydaRio.DtmManager.Gui.Communication.Message;
-    using SydaRio.DtmManager.Gui.Communication.Recipe;
     using Fdt;
     using Fdt.Dtm;
     using Dalsavio.NCS_TT306H.Dtm.Shared.Method;

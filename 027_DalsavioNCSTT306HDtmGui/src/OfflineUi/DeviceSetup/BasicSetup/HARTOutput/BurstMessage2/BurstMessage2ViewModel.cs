@@ -5,7 +5,6 @@ using System.Linq;
 using Dalsavio.NCS_TT306H.Dtm.Shared;
 using SydaRio.DtmManager.DtmUiMessages;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonPracticeCommandVariableID;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.HARTOutput.BurstMessage2
 {

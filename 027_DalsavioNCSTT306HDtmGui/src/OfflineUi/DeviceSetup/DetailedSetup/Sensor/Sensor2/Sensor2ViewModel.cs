@@ -3,7 +3,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor
     using SydaRio.DtmManager.DtmUiMessages;
     using SydaRio.DtmManager.Gui.ViewModel;
     using SydaRio.DtmManager.ParameterExposure;
-    using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID;
+    using UniversalCommandVariableID = Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+    using CommonCommandVariableID = Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
     using Fdt;
     using Fdt.Dtm;
 

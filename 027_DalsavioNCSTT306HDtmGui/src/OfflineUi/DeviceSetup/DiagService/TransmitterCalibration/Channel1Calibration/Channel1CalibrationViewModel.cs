@@ -3,7 +3,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup.DiagService.Transmit
     using SydaRio.DtmManager.DtmUiMessages;
     using SydaRio.DtmManager.Gui.ViewModel;
     using SydaRio.DtmManager.ParameterExposure;
-    using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID;
+    using UniversalCommandVariableID = Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
     using Fdt;
     using Fdt.Dtm;
 

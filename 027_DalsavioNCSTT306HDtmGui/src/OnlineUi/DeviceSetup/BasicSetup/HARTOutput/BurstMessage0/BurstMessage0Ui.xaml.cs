@@ -1,4 +1,3 @@
-using Dalsavio.NCS_TT306H.Dtm.Gui.DatabaseZip.PublicTools;
 using System;
 using System.Windows;
 using System.Windows.Controls;

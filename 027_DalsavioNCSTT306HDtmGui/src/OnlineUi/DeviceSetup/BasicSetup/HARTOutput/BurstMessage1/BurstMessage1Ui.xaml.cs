@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SydaRio.dtmMANAGER3Library.Gui;
-using SydaRio.dtmMANAGER3Library.MiddlewareInterface;
-using Fdt.Dtm.CommonComponent.Contract.Data;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput.BurstMessage1
 {

@@ -1,11 +1,7 @@
-using Fdt.Exceptions;
 using Dalsavio.NCS_TT306H.Dtm.Shared;
 using SydaRio.DtmManager.Gui.ViewModel;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ParameterDB;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ParameterDB.Namur;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID;
-using SydaRio.DtmArgumentTypes;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.ParameterExposure;
 using System;
@@ -14,9 +10,6 @@ using System.Data;
 using System.Windows;
 using Fdt;
 using Fdt.Dtm;
-using Fdt.Messages;
-using Fdt.Interfaces.Dtm.V120;
-using SydaRio.DtmManager.Gui.Type;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput.BurstMessage2
 {
@@ -63,6 +56,19 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput
         /// setter.
         /// </summary>
         private uint _selectedPeriod = 1;
+
+        public BurstMessage2ViewModel()
+        {
+        }
+
+        /// <summary>
+        /// The same page for another burst message of the device: message is its prefix, "_0_" or
+        /// "_1_".
+        /// </summary>
+        protected BurstMessage2ViewModel(string message)
+        {
+            _message = message;
+        }
 
         /// <summary>
         /// The tables are built before the commands, so the combo boxes have items as soon as the

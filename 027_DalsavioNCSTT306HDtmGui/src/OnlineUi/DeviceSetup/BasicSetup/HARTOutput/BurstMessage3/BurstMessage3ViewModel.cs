@@ -1,6 +1,5 @@
 using Fdt;
 using Fdt.Dtm;
-using Fdt.ValueTypes;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;

@@ -2,19 +2,12 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.LcdSetu
 {
     using System.Windows;
     using SydaRio.DtmManager;
-    using SydaRio.DtmManager.ApplicationLog;
     using SydaRio.DtmManager.DtmUiMessages;
-    using SydaRio.DtmManager.Gui.Dialog;
-    using SydaRio.DtmManager.Gui.Model;
     using SydaRio.DtmManager.Gui.ViewModel;
     using SydaRio.DtmManager.ParameterExposure;
-    using SydaRio.DtmManager.Parameters;
     using Dalsavio.NCS_TT306H.Dtm.Shared;
     using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID;
-    using SydaRio.DtmManager.DeviceComm;
     using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-    using SydaRio.DtmManager.Gui.Communication.Message;
-    using SydaRio.DtmManager.Gui.Communication.Recipe;
     using Fdt;
     using Fdt.Dtm;
     using Dalsavio.NCS_TT306H.Dtm.Shared.Method;

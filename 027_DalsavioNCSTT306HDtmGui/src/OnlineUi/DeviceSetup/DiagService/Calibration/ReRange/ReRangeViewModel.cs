@@ -1,11 +1,7 @@
 using System;
 using Fdt;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT306H.Dtm.Gui.Utils.CommonMethods;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Command;
-using Dalsavio.NCS_TT306H.Dtm.Shared.HART;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
-using SydaRio.Core;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ComponentConfiguration.Base;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ComponentConfiguration.Specific;
-using SydaRio.dtmMANAGER3Library.Globalization;
 
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput.BurstMessage1.VariablesMessage1

@@ -1,15 +1,10 @@
-using Dalsavio.NCS_TT306H.Dtm.Shared.ParameterDB;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ParameterDB.Namur;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID;
-using SydaRio.DtmArgumentTypes;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Windows;
 using Fdt;
 using Fdt.Dtm;
-using Fdt.Messages;
-using Fdt.Interfaces.Dtm.V120;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput.BurstMessage2.VariablesMessage2
 {

@@ -1,15 +1,11 @@
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.NCS_TT306H.Dtm.Shared.HART;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
 using System;
 using Fdt;
 using Fdt.Dtm;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using SydaRio.Core;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Command;
-using Dalsavio.NCS_TT306H.Dtm.Gui.Utils.CommonMethods;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibration.TransmitterCalibration.Channel2Calibration
 {

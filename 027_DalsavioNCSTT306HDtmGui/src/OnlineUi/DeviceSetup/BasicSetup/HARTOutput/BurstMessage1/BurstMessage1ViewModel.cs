@@ -1,0 +1,14 @@
+namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput.BurstMessage1
+{
+    /// <summary>
+    /// Page that sets up burst message 1 of the device: the burst message 2 page with this
+    /// message's prefix, which the DTM's burst methods read the message number from.
+    /// </summary>
+    internal class BurstMessage1ViewModel : BurstMessage2.BurstMessage2ViewModel
+    {
+        public BurstMessage1ViewModel()
+            : base("_1_")
+        {
+        }
+    }
+}
