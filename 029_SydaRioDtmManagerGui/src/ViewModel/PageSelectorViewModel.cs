@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
-using SydaRio.DtmManager.Globalization;
 
 namespace SydaRio.DtmManager.Gui.ViewModel
 {

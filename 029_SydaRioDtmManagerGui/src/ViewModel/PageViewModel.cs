@@ -161,7 +161,15 @@ namespace SydaRio.DtmManager.Gui.ViewModel
             {
                 foreach (var control in GetParameterControls(model => model.Id == parameterUiInfo.Key.ParameterId))
                 {
-                    control.Update(parameterUiInfo.Value);
+                    try
+                    {
+                        control.Update(parameterUiInfo.Value);
+                    }
+                    catch (Exception exception)
+                    {
+                        // One value the control can't show leaves the others of the response shown.
+                        LogException("Showing parameter " + control.Id + " failed.", exception);
+                    }
                 }
             }
 
@@ -212,6 +220,15 @@ namespace SydaRio.DtmManager.Gui.ViewModel
                 {
                     _dtmUiViewModel.UserInterfaceFunctionComponent.Logger.LogError(GetType().Name, errorResponse.ErrorDescription);
                 }
+            }
+        }
+
+        /// <summary>Logs an exception that the page caught, with what it was doing.</summary>
+        protected void LogException(string message, Exception exception)
+        {
+            if (_dtmUiViewModel != null && _dtmUiViewModel.UserInterfaceFunctionComponent != null)
+            {
+                _dtmUiViewModel.UserInterfaceFunctionComponent.Logger.LogError(GetType().Name, exception, message);
             }
         }
 

@@ -177,7 +177,7 @@ namespace SydaRio.DtmManager.Gui.ViewModel
             Visible = parameterUiInfo.Visible ?? true;
             Refreshing = parameterUiInfo.Refreshing;
             ValidationMessage = parameterUiInfo.ValidationMessage;
-            State = parameterUiInfo.IsValid || parameterUiInfo.ValidationMessage == null ? ParameterState.Valid : ParameterState.Invalid;
+            State = parameterUiInfo.IsValid ? ParameterState.Valid : ParameterState.Invalid;
         }
 
         /// <summary>The value the control holds, as the DTM takes it in a write.</summary>

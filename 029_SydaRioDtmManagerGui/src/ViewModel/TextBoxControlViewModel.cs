@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Globalization;
 
