@@ -9,7 +9,7 @@ namespace SydaRio.DtmManager.Gui
         /// <summary>Initialised; the user works with it.</summary>
         Running,
 
-        /// <summary>Being closed: no more requests are sent.</summary>
+        /// <summary>Being closed: prompts hand no more edits to the DTM.</summary>
         Stopping
     }
 

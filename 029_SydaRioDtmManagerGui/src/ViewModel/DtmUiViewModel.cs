@@ -110,9 +110,10 @@ namespace SydaRio.DtmManager.Gui.ViewModel
             get { return OperationMode == OperationMode.Online ? ParameterDataSource.Cache : ParameterDataSource.Offline; }
         }
 
+        /// <summary>Requests go to the DTM from initialisation until the view model is disposed (a closing function still terminates its method).</summary>
         internal bool CanSendRequests
         {
-            get { return _initialized && !_disposed && UiFunctionCurrentState != UiFunctionState.Stopping; }
+            get { return _initialized && !_disposed; }
         }
 
         /// <summary>
