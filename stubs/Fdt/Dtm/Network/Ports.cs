@@ -1,21 +1,9 @@
-// Stand-in for the FDT common components: the ports (physical connections) a DTM describes to the frame.
+// Stand-in for the FDT common components: the ports (physical connections) a DTM describes to the
+// frame. Their PhysicalLayer is Fdt.Dtm.PhysicalLayer (Datatypes/Scan.cs).
 using System;
 
 namespace Fdt.Dtm.Network
 {
-    public class PhysicalLayer
-    {
-        public PhysicalLayer(Guid id, string name)
-        {
-            Id = id;
-            Name = name;
-        }
-
-        public Guid Id { get; private set; }
-
-        public string Name { get; private set; }
-    }
-
     public class DataLinkLayer
     {
         public DataLinkLayer(Guid id, string name)
