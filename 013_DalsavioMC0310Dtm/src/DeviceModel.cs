@@ -1,4 +1,3 @@
-using System;
 using System.Diagnostics;
 using Fdt;
 using Fdt.Dtm.CommonComponent.Contract.Configuration;
@@ -11,7 +10,6 @@ using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt.Dtm;
-using Fdt.Exceptions;
 using Dalsavio.MC0310.Dtm.Communication;
 using Dalsavio.MC0310.Dtm.Device.Dataset.Offline;
 using Dalsavio.MC0310.Dtm.Device.Dataset.Online;

@@ -1,7 +1,7 @@
 using SydaRio.DtmManager.Communication.Hart;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
 using System;
 
 namespace Dalsavio.MC0310.Dtm.Communication

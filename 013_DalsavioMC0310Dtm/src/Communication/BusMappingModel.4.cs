@@ -1,6 +1,6 @@
 namespace Dalsavio.MC0310.Dtm.Communication
 {
-    using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+    using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
     using SydaRio.DtmManager.Communication.Hart;
     using System.CodeDom.Compiler;
     /// <summary>

@@ -1,4 +1,4 @@
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.Communication.Hart;
 
 namespace Dalsavio.MC0310.Dtm.Communication

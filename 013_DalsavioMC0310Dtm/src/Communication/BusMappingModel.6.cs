@@ -1,5 +1,5 @@
 using SydaRio.DtmManager.Communication.Hart;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
 namespace Dalsavio.MC0310.Dtm.Communication
 {

@@ -1,7 +1,7 @@
 namespace Dalsavio.MC0310.Dtm.Communication;
 
 using SydaRio.DtmManager.Communication.Hart;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 internal partial class BusMappingModel : HartBusMappingModel
 {
     /// <summary>

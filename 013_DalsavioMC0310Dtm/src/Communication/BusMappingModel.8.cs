@@ -7,8 +7,8 @@ using Fdt.Shared.Communication;
 using SydaRio.DtmManager.Communication;
 using SydaRio.DtmManager.Pal;
 
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared.VariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID;
 
 
 

@@ -2,8 +2,8 @@ using SydaRio.DtmManager.Communication.Hart;
 using System;
 using System.Windows.Controls;
 using Fdt.Exceptions;
-using Dalsavio.MC0310.Dtm.Shared;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
 namespace Dalsavio.MC0310.Dtm.Communication
 {

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 
 using Dalsavio.MC0310.Dtm.ParameterExposure.Methods;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.Communication.Hart;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;

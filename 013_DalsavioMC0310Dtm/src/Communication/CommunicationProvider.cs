@@ -74,15 +74,15 @@ namespace Dalsavio.MC0310.Dtm.Communication
                     {
                         // Bytes 17 and 18 hold the manufacturer; bytes 1 and 2 hold the device
                         // type.
-                        if((Resp.CommunicationData[17] == Dalsavio.MC0310.Dtm.Shared.Constants.gaucManufacture[0]) &&
-                            (Resp.CommunicationData[18] == Dalsavio.MC0310.Dtm.Shared.Constants.gaucManufacture[1]))
+                        if((Resp.CommunicationData[17] == Dalsavio.G0310.Dtm.Shared.Constants.gaucManufacture[0]) &&
+                            (Resp.CommunicationData[18] == Dalsavio.G0310.Dtm.Shared.Constants.gaucManufacture[1]))
                         {
-                            if((Resp.CommunicationData[1] == Dalsavio.MC0310.Dtm.Shared.Constants.gaucDeviceTypeCode[0]) &&
-                                (Resp.CommunicationData[2] == Dalsavio.MC0310.Dtm.Shared.Constants.gaucDeviceTypeCode[1]))
+                            if((Resp.CommunicationData[1] == Dalsavio.G0310.Dtm.Shared.Constants.gaucDeviceTypeCode[0]) &&
+                                (Resp.CommunicationData[2] == Dalsavio.G0310.Dtm.Shared.Constants.gaucDeviceTypeCode[1]))
                             {
                                 // Any version equal to or higher than the constant is accepted, so
                                 // newer firmware still passes.
-                                if((Resp.CommunicationData[5] >= Dalsavio.MC0310.Dtm.Shared.Constants.gucDeviceVersion))
+                                if((Resp.CommunicationData[5] >= Dalsavio.G0310.Dtm.Shared.Constants.gucDeviceVersion))
                                 {
                                     operation.SetResult(DeviceTypeCheckResult.ExpectedDeviceType);
                                     return;

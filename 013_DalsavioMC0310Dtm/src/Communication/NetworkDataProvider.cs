@@ -21,22 +21,22 @@ namespace Dalsavio.MC0310.Dtm.Communication
         protected override Dictionary<System.Guid, AddressInfo> InitializeAddressInfo()
         {
             var addresses = new Dictionary<System.Guid, AddressInfo>();
-            AddressInfo info = GetDefaultAddressInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartBasicProtocolId);
+            AddressInfo info = GetDefaultAddressInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartBasicProtocolId);
             addresses.Add(info.ProtocolId, info);
 
-            info = GetDefaultAddressInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartFskProtocolId);
+            info = GetDefaultAddressInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartFskProtocolId);
             addresses.Add(info.ProtocolId, info);
 
-            info = GetDefaultAddressInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartInfraredProtocolId);
+            info = GetDefaultAddressInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartInfraredProtocolId);
             addresses.Add(info.ProtocolId, info);
 
-            info = GetDefaultAddressInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartIpProtocolId);
+            info = GetDefaultAddressInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartIpProtocolId);
             addresses.Add(info.ProtocolId, info);
 
-            info = GetDefaultAddressInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartRs485ProtocolId);
+            info = GetDefaultAddressInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartRs485ProtocolId);
             addresses.Add(info.ProtocolId, info);
 
-            info = GetDefaultAddressInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartWirelessProtocolId);
+            info = GetDefaultAddressInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartWirelessProtocolId);
             addresses.Add(info.ProtocolId, info);
 
             return addresses;
@@ -46,22 +46,22 @@ namespace Dalsavio.MC0310.Dtm.Communication
         protected override Dictionary<System.Guid, NetworkDataInfo> InitializeNetworkDataInfo()
         {
             var networkDatas = new Dictionary<System.Guid, NetworkDataInfo>();
-            NetworkDataInfo networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartBasicProtocolId);
+            NetworkDataInfo networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartBasicProtocolId);
             networkDatas.Add(networkDatainfo.ProtocolId, networkDatainfo);
 
-            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartFskProtocolId);
+            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartFskProtocolId);
             networkDatas.Add(networkDatainfo.ProtocolId, networkDatainfo);
 
-            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartInfraredProtocolId);
+            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartInfraredProtocolId);
             networkDatas.Add(networkDatainfo.ProtocolId, networkDatainfo);
 
-            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartIpProtocolId);
+            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartIpProtocolId);
             networkDatas.Add(networkDatainfo.ProtocolId, networkDatainfo);
 
-            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartRs485ProtocolId);
+            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartRs485ProtocolId);
             networkDatas.Add(networkDatainfo.ProtocolId, networkDatainfo);
 
-            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.MC0310.Dtm.Shared.Constants.HartWirelessProtocolId);
+            networkDatainfo = CreateDefaultNetworkDataInfo(Dalsavio.G0310.Dtm.Shared.Constants.HartWirelessProtocolId);
             networkDatas.Add(networkDatainfo.ProtocolId, networkDatainfo);
 
             return networkDatas;

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.MC0310.Dtm.Shared.Method.Common;
-using Dalsavio.MC0310.Dtm.Shared.Method.BuidIns;
-using Dalsavio.MC0310.Dtm.Shared.Method.BuildIns;
+using Dalsavio.G0310.Dtm.Shared.Method.Common;
+using Dalsavio.G0310.Dtm.Shared.Method.BuidIns;
+using Dalsavio.G0310.Dtm.Shared.Method.BuildIns;
 
 namespace Dalsavio.MC0310.Dtm.ParameterExposure
 {
@@ -45,12 +45,12 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure
             // Every request, response and event type the UI sends or receives must be listed here,
             // or the channel has no known type for it when serializing the return string or
             // deserializing a message. Requests and responses are added in pairs.
-            knownTypes.Add(typeof(Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure.ExecuteMethodRequest));
-            knownTypes.Add(typeof(Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure.ExecuteMethodResponse));
+            knownTypes.Add(typeof(Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.ExecuteMethodRequest));
+            knownTypes.Add(typeof(Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.ExecuteMethodResponse));
             knownTypes.Add(typeof(SendUserInputResultRequest));
             knownTypes.Add(typeof(SendUserInputResultResponse));
-            knownTypes.Add(typeof(Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure.StartExecuteMethodEvent));
-            knownTypes.Add(typeof(Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure.EndExecuteMethodEvent));
+            knownTypes.Add(typeof(Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.StartExecuteMethodEvent));
+            knownTypes.Add(typeof(Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.EndExecuteMethodEvent));
             knownTypes.Add(typeof(ShowAcknowledgeUiEvent));
             knownTypes.Add(typeof(GetMethodParametersRequest));
             knownTypes.Add(typeof(GetMethodParametersResponse));
@@ -60,8 +60,8 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure
             knownTypes.Add(typeof(ApplyMethodParametersChangesResponse));
             knownTypes.Add(typeof(GetParameterValueEvent));
             knownTypes.Add(typeof(ShowSelectFromListUiEvent));
-            knownTypes.Add(typeof(Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure.TerminateMethodExecutionRequest));
-            knownTypes.Add(typeof(Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure.TerminateMethodExecutionResponse));
+            knownTypes.Add(typeof(Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.TerminateMethodExecutionRequest));
+            knownTypes.Add(typeof(Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.TerminateMethodExecutionResponse));
             knownTypes.Add(typeof(ShowDelayUiEvent));
             knownTypes.Add(typeof(ShowDisplayUiEvent));
             return knownTypes;

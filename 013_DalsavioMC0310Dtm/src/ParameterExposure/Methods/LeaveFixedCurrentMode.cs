@@ -19,7 +19,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
 			// The command executor is built on this working copy, so this value is in place before
 			// command 40 is sent.
-			IParameter loopCurrent = MethodWorkingCopy.ParameterAccess.GetParameter("PrimaryVariableLoopCurrent");
+			IParameter loopCurrent = MethodWorkingCopy.ParameterAccess.GetParameter(new Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID()._loopCurrent);
 			((IPropertyAccessor)loopCurrent).SetProperty<float>(17, 0f);
 
 			// Repeats until the device answers with status 0. A response without a command status

@@ -23,7 +23,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
     using SydaRio.DtmManager.Services;
     using log4net;
     using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations.Helper;
-    using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+    using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
     using Fdt.Communication.Hart;
 
     /// <summary>

@@ -1,12 +1,12 @@
 using Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label;
 using Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.Parameter.Types;
 using System;
 
 using Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Help;
 using Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Label;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 
 using Dalsavio.MC0310.Dtm.Device.Variable.SpecialCommand.Help;
 using Dalsavio.MC0310.Dtm.Device.Variable.SpecialCommand.Label;

@@ -1,15 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Fdt.Datatypes;
-using Fdt.Interfaces;
-using Fdt.Shared;
 using Fdt.Dtm.CommonComponent;
 using Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Label;
 using Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Help;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 using UCOMVLabel = Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Label.UniversalCommandVariableLabel;
 using UCOMVHelp = Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Help.UniversalCommandVariableHelp;
-using CCOMVI = Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using CCOMVI = Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using CCOMVL = Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label.CommonCommandVariableLabel;
 using CCOMVH = Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help.CommonCommandVariableHelp;
 using Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label;

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dalsavio.MC0310.Dtm.Device.Variable.Table;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Types;
+using SydaRio.DtmManager.Parameter.Properties;
 using SydaRio.DtmManager.Parameter.Rules;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 

@@ -17,8 +17,8 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Offline
     {
         #region Fields
 
-        private Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID pvID =
-        new Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID();
+        private Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID pvID =
+        new Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID();
 
         #endregion
 

@@ -1,5 +1,4 @@
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-using SydaRio.DtmManager.Manager;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Rules;

@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.SpecialCommandVariableID;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Rules;
 using SydaRio.DtmManager.Parameter.Types;
@@ -30,105 +31,105 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
 
             for (int i = 0; i < 6; i++)
             {
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._Classification,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._Classification,
                   0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._Unit,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._Unit,
                   0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._USL,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._USL,
                   0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._LSL,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._LSL,
                   0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
                 // Unlike its neighbours, this registration carries a name that is unique per
                 // device variable.
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._MinimumSpan,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._MinimumSpan,
                   0, UpdateTargetParamWritePropertyRule, $"UpdateDV{i}MinimumSpanProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._URV,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._URV,
                   0, UpdateTargetParamWriteDynamicPropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._LRV,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._LRV,
                   0, UpdateTargetParamWriteDynamicPropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._default_unit,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._default_unit,
                   0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._modbus_fun_code,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._modbus_fun_code,
                     0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._register_address,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._register_address,
                     0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._modbus_reg_data_type,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._modbus_reg_data_type,
                     0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._scaling_factor,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._scaling_factor,
                     0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
                 #region Range Rule generic
                 // Each range register address depends on three sources, so it is re-evaluated when
                 // the mode, the primary variable selection or the range source changes.
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._lower_register_address,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._lower_register_address,
                     0, UpdateDVRangeWritePropertyRule, $"UpdateDV{i}RangeWritePropertyRule");
                 _onlineDataset.AddReferenceRule(CommonCommandVariableID.primary_variable_code, PropertyIds.VariableValue, DvID[i]._lower_register_address,
                     0, UpdateDVRangeWritePropertyRule, $"UpdateDV{i}RangeWritePropertyRule");
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.pv_range_source, PropertyIds.VariableValue, DvID[i]._lower_register_address,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.pv_range_source, PropertyIds.VariableValue, DvID[i]._lower_register_address,
                     0, UpdateDVRangeWritePropertyRule, $"UpdateDV{i}RangeWritePropertyRule");
 
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._upper_register_address,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, DvID[i]._upper_register_address,
                     0, UpdateDVRangeWritePropertyRule, $"UpdateDV{i}RangeWritePropertyRule");
                 _onlineDataset.AddReferenceRule(CommonCommandVariableID.primary_variable_code, PropertyIds.VariableValue, DvID[i]._upper_register_address,
                     0, UpdateDVRangeWritePropertyRule, $"UpdateDV{i}RangeWritePropertyRule");
-                _onlineDataset.AddReferenceRule(CommonCommandVariableID.pv_range_source, PropertyIds.VariableValue, DvID[i]._upper_register_address,
+                _onlineDataset.AddReferenceRule(SpecialCommandVariableID.pv_range_source, PropertyIds.VariableValue, DvID[i]._upper_register_address,
                     0, UpdateDVRangeWritePropertyRule, $"UpdateDV{i}RangeWritePropertyRule");
                 #endregion
             }
 
             #endregion
             // ModbusFunctionRef
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.modbus_Address,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.modbus_Address,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.modbus_Baud_Rate,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.modbus_Baud_Rate,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.modbus_Data_Bits,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.modbus_Data_Bits,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.modbus_Parity,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.modbus_Parity,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.modbus_Stop_Bits,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.modbus_Stop_Bits,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.modbus_CRC_Order,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.modbus_CRC_Order,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.modbus_Frame_Idle_Time,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.modbus_Frame_Idle_Time,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.device_status_register_address,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.device_status_register_address,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.device_status_bit_pattern,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.device_status_bit_pattern,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
             // The range source itself is writable only in mode 0, the same as the other serial-bus
             // settings.
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.pv_range_source,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.pv_range_source,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.pv_range_opt,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.pv_range_opt,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
-            _onlineDataset.AddReferenceRule(CommonCommandVariableID.operation_mode, PropertyIds.VariableValue, CommonCommandVariableID.pv_range_reg_data_type,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.operation_mode, PropertyIds.VariableValue, SpecialCommandVariableID.pv_range_reg_data_type,
                 0, UpdateTargetParamWritePropertyRule, $"UpdateTargetParamWriteProperty");
 
             //LowAlarmCurrent
-            _onlineDataset.AddReferenceRule(DeviceCommandVariableID.LowAlarmCurrent, PropertyIds.VariableValue, DeviceCommandVariableID.LowSaturationCurrent,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.LowAlarmCurrent, PropertyIds.VariableValue, SpecialCommandVariableID.LowSaturationCurrent,
                 0, UpdateLowSaturationCurrenteRule, $"UpdateTargetParamMinimumValueRule");
 
             //HighAlarmCurrent
-            _onlineDataset.AddReferenceRule(DeviceCommandVariableID.HighAlarmCurrent, PropertyIds.VariableValue, DeviceCommandVariableID.HighSaturationCurrent,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.HighAlarmCurrent, PropertyIds.VariableValue, SpecialCommandVariableID.HighSaturationCurrent,
                 0, UpdateHighSaturationCurrentRule, $"UpdateTargetParamMaximumValueRule");
 
             //LowSaturationCurrent
-            _onlineDataset.AddReferenceRule(DeviceCommandVariableID.LowSaturationCurrent, PropertyIds.VariableValue, DeviceCommandVariableID.LowAlarmCurrent,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.LowSaturationCurrent, PropertyIds.VariableValue, SpecialCommandVariableID.LowAlarmCurrent,
                 0, UpdateLowAlarmCurrentRule, $"UpdateTargetParamMaximumValueRule");
 
             //HighSaturationCurrent
-            _onlineDataset.AddReferenceRule(DeviceCommandVariableID.HighSaturationCurrent, PropertyIds.VariableValue, DeviceCommandVariableID.HighAlarmCurrent,
+            _onlineDataset.AddReferenceRule(SpecialCommandVariableID.HighSaturationCurrent, PropertyIds.VariableValue, SpecialCommandVariableID.HighAlarmCurrent,
                 0, UpdateHighAlarmCurrentRule, $"UpdateTargetParamMinimumValueRule");
         }
 
@@ -140,7 +141,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
         private void UpdateHighAlarmCurrentRule(PropertyChangedInfo propertyChangedInfo, IEnumerable<IParameter> referencingParameters,
                IParameter targetParameter, ushort targetPropertyId, object state)
         {
-            IParameter parameter = referencingParameters.Single(p => p.Id == DeviceCommandVariableID.HighSaturationCurrent);
+            IParameter parameter = referencingParameters.Single(p => p.Id == SpecialCommandVariableID.HighSaturationCurrent);
             float value = parameter.GetProperty<float>(PropertyIds.VariableValue);
             if (targetParameter is IBaseProperties)
             {
@@ -157,7 +158,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
         private void UpdateLowAlarmCurrentRule(PropertyChangedInfo propertyChangedInfo, IEnumerable<IParameter> referencingParameters,
                 IParameter targetParameter, ushort targetPropertyId, object state)
         {
-            IParameter parameter = referencingParameters.Single(p => p.Id == DeviceCommandVariableID.LowSaturationCurrent);
+            IParameter parameter = referencingParameters.Single(p => p.Id == SpecialCommandVariableID.LowSaturationCurrent);
             float value = parameter.GetProperty<float>(PropertyIds.VariableValue);
             if (targetParameter is IBaseProperties)
             {
@@ -173,7 +174,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
         private void UpdateHighSaturationCurrentRule(PropertyChangedInfo propertyChangedInfo, IEnumerable<IParameter> referencingParameters,
                 IParameter targetParameter, ushort targetPropertyId, object state)
         {
-            IParameter parameter = referencingParameters.Single(p => p.Id == DeviceCommandVariableID.HighAlarmCurrent);
+            IParameter parameter = referencingParameters.Single(p => p.Id == SpecialCommandVariableID.HighAlarmCurrent);
             float value = parameter.GetProperty<float>(PropertyIds.VariableValue);
             if (targetParameter is IBaseProperties)
             {
@@ -190,7 +191,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
         private void UpdateLowSaturationCurrenteRule(PropertyChangedInfo propertyChangedInfo, IEnumerable<IParameter> referencingParameters,
                 IParameter targetParameter, ushort targetPropertyId, object state)
         {
-            IParameter parameter = referencingParameters.Single(p => p.Id == DeviceCommandVariableID.LowAlarmCurrent);
+            IParameter parameter = referencingParameters.Single(p => p.Id == SpecialCommandVariableID.LowAlarmCurrent);
             float value = parameter.GetProperty<float>(PropertyIds.VariableValue);
             if (targetParameter is IBaseProperties)
             {
@@ -236,10 +237,10 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
             IParameter primaryVariableCode = referencingParameters.Single(parameter => parameter.Id == CommonCommandVariableID.primary_variable_code);
             byte pvCode = primaryVariableCode.GetProperty<byte>(PropertyIds.VariableValue);
 
-            IParameter mode = referencingParameters.Single(parameter => parameter.Id == CommonCommandVariableID.operation_mode);
+            IParameter mode = referencingParameters.Single(parameter => parameter.Id == SpecialCommandVariableID.operation_mode);
             byte modValue = mode.GetProperty<byte>(PropertyIds.VariableValue);
 
-            IParameter rangeSource = referencingParameters.Single(parameter => parameter.Id == CommonCommandVariableID.pv_range_source);
+            IParameter rangeSource = referencingParameters.Single(parameter => parameter.Id == SpecialCommandVariableID.pv_range_source);
             byte pvValue = rangeSource.GetProperty<byte>(PropertyIds.VariableValue);
 
             // In mode 1 the range addresses are both read-only and not dynamic, whatever the range

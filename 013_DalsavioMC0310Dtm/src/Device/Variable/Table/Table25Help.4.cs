@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FDT.Datatypes.Hart.BASIC.Types;
-using FDT.Datatypes.Hart.FSK.Types;
 using SydaRio.DtmManager.Parameter.Types;
 
 

@@ -1,6 +1,6 @@
 using System;
 using Fdt.Dtm.CommonComponent.Contract;
-using Dalsavio.MC0310.Dtm.Shared.Method.BuidIns;
+using Dalsavio.G0310.Dtm.Shared.Method.BuidIns;
 
 namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods.BuiltIns
 {

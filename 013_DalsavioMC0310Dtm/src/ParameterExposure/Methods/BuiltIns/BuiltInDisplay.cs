@@ -1,6 +1,6 @@
 using Fdt.Dtm.CommonComponent.Contract;
 using System;
-using Dalsavio.MC0310.Dtm.Shared.Method.BuildIns;
+using Dalsavio.G0310.Dtm.Shared.Method.BuildIns;
 
 namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods.BuiltIns
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Threading;
 using Fdt.Dtm.CommonComponent.Contract;
 using Dalsavio.MC0310.Dtm.ParameterExposure.Methods.Exceptions;
-using Dalsavio.MC0310.Dtm.Shared.Method.Common;
+using Dalsavio.G0310.Dtm.Shared.Method.Common;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter.Types;
 

@@ -1,11 +1,7 @@
 using SydaRio.DtmManager.Globalization;
-using SydaRio.DtmManager.HART;
-using SydaRio.DtmManager.StandardParameters;
 
-using Dalsavio.MC0310.Dtm.Device.Variable.Field;
 using Dalsavio.MC0310.Dtm.Device.Variable.Table;
 using Dalsavio.MC0310.Dtm.Resources;
-using Dalsavio.MC0310.Dtm.Shared.Device.Variable;
 
 
 namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
