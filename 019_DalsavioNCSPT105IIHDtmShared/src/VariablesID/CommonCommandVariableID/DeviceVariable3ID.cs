@@ -1,5 +1,3 @@
-using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.Common;
-
 namespace Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.CommonCommandVariableID
 {
     /// <summary>
