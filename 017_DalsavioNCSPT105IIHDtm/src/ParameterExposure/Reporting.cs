@@ -4,12 +4,11 @@ using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.Reporting;
-using Dalsavio.NCS_PT105IIH.Dtm.Device.UserInterface.Layouts;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.ParameterExposure.Reporting;
-using SydaRio.DtmManager.ParameterExposure.UiLayout;
+using SydaRio.DtmManager.ParameterExposure;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure
 {

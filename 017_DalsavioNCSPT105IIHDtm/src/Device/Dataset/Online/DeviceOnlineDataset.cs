@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fdt.Interfaces;
 using Dalsavio.NCS_PT105IIH.Dtm.Device.Variable.CommonCommand.Help;
 using Dalsavio.NCS_PT105IIH.Dtm.Device.Variable.CommonCommand.Label;
 using Dalsavio.NCS_PT105IIH.Dtm.Device.Variable.SpecialCommand.Help;
