@@ -1,3 +1,4 @@
+using Fdt;
 using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using SydaRio.DtmManager.DtmUiMessages;

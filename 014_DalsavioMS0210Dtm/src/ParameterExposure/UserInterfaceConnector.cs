@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Fdt.Dtm.UserInterface;
-using Fdt.Exceptions;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.ParameterExposure;

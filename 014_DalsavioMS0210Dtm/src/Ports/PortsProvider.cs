@@ -1,6 +1,7 @@
 using System;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
+using Fdt.Dtm;
 using Fdt.Dtm.Network;
 using SydaRio.DtmManager.FdtIntegration;
 

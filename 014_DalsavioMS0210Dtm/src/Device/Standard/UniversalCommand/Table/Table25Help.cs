@@ -1,7 +1,5 @@
-using Fdt.Dtm.CommonComponent.Contract.Device;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.StandardParameters.Groups;
 using System.Collections.Generic;
 namespace Dalsavio.MS0210.Dtm.Device.Standard.UniversalCommand.Table
 {
