@@ -167,8 +167,6 @@ namespace Dalsavio.MS0210.Dtm.Device
                 SpecialCommandVariableHelp.ChannelStatusEntries, 0, true, true);
             Enumeration(SpecialCommandVariableID.sensor_2_channel_status, SpecialCommandVariableLabel.sensor_2_channel_status_label, SpecialCommandVariableHelp.sensor_2_channel_status_help,
                 SpecialCommandVariableHelp.ChannelStatusEntries, 0, true, true);
-            Measured(SpecialCommandVariableID.sensor_1_channel_value, SpecialCommandVariableLabel.sensor_1_channel_value_label, C(string.Empty), "");
-            Measured(SpecialCommandVariableID.sensor_2_channel_value, SpecialCommandVariableLabel.sensor_2_channel_value_label, C(string.Empty), "");
             var sensor1Adc = _onlineDataset.AddUIntParameter(SpecialCommandVariableID.sensor_1_ADC_value, SpecialCommandVariableLabel.sensor_1_ADC_value_label, 0, C(string.Empty),
                 readOnly: true, transductorComm: true, workingOnline: false, notAccessibleInOffline: true, updateOnlineValue: true);
             sensor1Adc.Description = SpecialCommandVariableHelp.sensor_1_ADC_value_help;

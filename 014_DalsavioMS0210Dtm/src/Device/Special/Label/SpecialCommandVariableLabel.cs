@@ -25,8 +25,6 @@ namespace Dalsavio.MS0210.Dtm.Device.Special.Label
         public static ResourceToken sensor_calibrate_result_code_label => T("MC_sensor_calibrate_result_code");
         public static ResourceToken sensor_1_channel_status_label => T("MC_sensor_1_channel_status");
         public static ResourceToken sensor_2_channel_status_label => T("MC_sensor_2_channel_status");
-        public static ResourceToken sensor_1_channel_value_label => T("MC_sensor_1_channel_value");
-        public static ResourceToken sensor_2_channel_value_label => T("MC_sensor_2_channel_value");
         public static ResourceToken sensor_1_rj_preset_value_label => T("MC_sensor_1_rj_preset_value");
         public static ResourceToken sensor_2_rj_preset_value_label => T("MC_sensor_2_rj_preset_value");
         public static ResourceToken sensor_1_R0_value_label => T("MC_sensor_1_R0_value");
