@@ -3,7 +3,6 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
     using Fdt;
     using Fdt.Dtm;
 
-    using SydaRio.DtmManager.Configuration;
     using SydaRio.DtmManager.DtmUiMessages;
     using SydaRio.DtmManager.FdtIntegration;
     using SydaRio.DtmManager.ParameterExposure;

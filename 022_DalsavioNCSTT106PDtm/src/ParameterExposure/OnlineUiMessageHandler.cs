@@ -12,7 +12,6 @@ using Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 using Dalsavio.NCS_TT106P.Dtm.Shared.DtmUiMessages;
 using Dalsavio.NCS_TT106P.Dtm.Shared.Method;
-using Dalsavio.NCS_TT106P.Dtm.Shared.Model;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.Communication;
 using SydaRio.DtmManager.Communication.BusMapping;
@@ -144,7 +143,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                 if (result != System.Windows.MessageBoxResult.OK)
                     return;
 
-                var myMethodParameter = new PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
+                var myMethodParameter = new Shared.PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
                 var factoryResetParameter = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(myMethodParameter.FactoryReset);
                 // The value is set on the online dataset's parameter, and WriteParameter sends the
                 // FactoryReset id. The value has to be in place before that call.
@@ -191,7 +190,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                 if (result != System.Windows.MessageBoxResult.OK)
                     return;
 
-                var myMethodParameter = new PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
+                var myMethodParameter = new Shared.PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
                 var factoryResetParameter = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(myMethodParameter.FactoryReset);
                 // The local name is reused from the factory reset method; the command here is
                 // picked by the value 2506.
@@ -236,7 +235,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                 if (result != System.Windows.MessageBoxResult.OK)
                     return;
 
-                var myMethodParameter = new PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
+                var myMethodParameter = new Shared.PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
                 var factoryResetParameter = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(myMethodParameter.FactoryReset);
                 factoryResetParameter.SetProperty((ushort)PaDeviceTable.PaPropertyRanges.ParameterValue, 2712);
 
@@ -279,7 +278,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                 if (result != System.Windows.MessageBoxResult.OK)
                     return;
 
-                var myMethodParameter = new PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
+                var myMethodParameter = new Shared.PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
                 var factoryResetParameter = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(myMethodParameter.FactoryReset);
                 factoryResetParameter.SetProperty((ushort)PaDeviceTable.PaPropertyRanges.ParameterValue, 32768);
 
@@ -322,7 +321,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                 if (result != System.Windows.MessageBoxResult.OK)
                     return;
 
-                var myMethodParameter = new PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
+                var myMethodParameter = new Shared.PaParameterIds.PhysicalBlock.PhysAdditionalParamIds();
                 var factoryResetParameter = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(myMethodParameter.FactoryReset);
                 factoryResetParameter.SetProperty((ushort)PaDeviceTable.PaPropertyRanges.ParameterValue, 32769);
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 using Dalsavio.NCS_TT106P.Dtm.Shared.DtmUiMessages;
 using Dalsavio.NCS_TT106P.Dtm.Shared.Method;
-using Dalsavio.NCS_TT106P.Dtm.Shared.Model;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.ParameterExposure;
 

@@ -4,6 +4,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Ports
 
     using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 	using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
+	using Fdt.Dtm;
 	using Fdt.Dtm.Network;
     using Fdt;
 

@@ -25,5 +25,13 @@ namespace Dalsavio.NCS_TT106P.Dtm.Shared.DtmUiMessages
         /// Load User Default Id
         /// </summary>
         LoadUserDefaultId,
+
+        // The names 022's OnlineUiMessageHandler and 023's FactoryMasterResetViewModel use.
+        FactoryReset = FactoryResetId,
+        WarmStart = WarmStartId,
+        ResetAddressto126 = ResetAddressto126Id,
+        ResetAddressTo126 = ResetAddressto126Id,
+        SaveAsUserdefault = SaveAsUserDefaultId,
+        LoadUserdefault = LoadUserDefaultId,
     }
 }

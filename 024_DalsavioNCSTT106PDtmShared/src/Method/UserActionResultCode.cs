@@ -31,6 +31,11 @@ namespace Dalsavio.NCS_TT106P.Dtm.Shared.Method
         /// <summary>
         /// 取消同意
         /// </summary>
-        No
+        No,
+
+        /// <summary>
+        /// No reply yet (022's BuiltInUiBase starts with it).
+        /// </summary>
+        Initialized = NoResultCode
     }
 }

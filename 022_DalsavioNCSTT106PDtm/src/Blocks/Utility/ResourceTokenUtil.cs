@@ -7,7 +7,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Utility
         /// <summary>
         /// Wraps a fixed literal that is shown as it is, for example the digits in a choice list.
         /// </summary>
-        public static ResourceToken C(string constant)
+        public static ResourceToken C(this string constant)
         {
             return new ResourceToken(constant);
         }

@@ -1,5 +1,4 @@
 using SydaRio.DtmManager.Parameter.Types;
-using Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Dataset;
 using Dalsavio.NCS_TT106P.Dtm.Blocks.ParameterHelp;
 using Dalsavio.NCS_TT106P.Dtm.Blocks.ParameterHelp.PhysicalBlock;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;
@@ -402,6 +401,20 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.PhysicalBlock
         protected override Ds42ParamsHelp GetDs42ParametersHelp()
         {
             return new PhysDs42ParamsHelp();
+        }
+
+        /// <summary>
+        /// The physical block has no batch record: AddBlockParameters asks for it only for function
+        /// blocks (2).
+        /// </summary>
+        protected override Ds67ParamIds GetDs67ParameterIds()
+        {
+            return null;
+        }
+
+        protected override Ds67ParamsHelp GetDs67ParametersHelp()
+        {
+            return null;
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using SydaRio.DtmManager.Parameter.Types;
 using Dalsavio.NCS_TT106P.Dtm.Blocks.Utility;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.FunctionBlock.AI;
-using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.Infrastructure;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.TransducerBlock;
 
 // ReSharper disable once CheckNamespace
@@ -126,12 +125,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
 
 
         /// <summary>
-        /// Parameters that are missing or not FloatOnlineParameter are skipped without error.
+        /// Parameters that are missing or not FloatOfflineParameter are skipped without error.
         /// </summary>
         private void UpdateFloatParamDisplayFormat(string floatParamId, int decimals)
         {
             IParameter parameter = _offlineDataset.ParameterAccess.GetParameter(floatParamId);
-            if (parameter is FloatOnlineParameter floatParameter)
+            if (parameter is FloatOfflineParameter floatParameter)
             {
                 // Standard numeric format, e.g. 2 decimals gives "N2" and 12.345 shows as 12.35; a
                 // negative count yields an invalid format string.

@@ -318,6 +318,20 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.TransducerBlock
         }
 
         /// <summary>
+        /// The transducer block has no batch record: AddBlockParameters asks for it only for function
+        /// blocks (2).
+        /// </summary>
+        protected override Ds67ParamIds GetDs67ParameterIds()
+        {
+            return null;
+        }
+
+        protected override Ds67ParamsHelp GetDs67ParametersHelp()
+        {
+            return null;
+        }
+
+        /// <summary>
         /// The reference rules are built on the same offline dataset the parameters were added to.
         /// </summary>
         protected override ReferenceRulesBase GetReferenceRules()

@@ -369,6 +369,20 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.PhysicalBlock
         }
 
         /// <summary>
+        /// The physical block has no batch record: AddBlockParameters asks for it only for function
+        /// blocks (2).
+        /// </summary>
+        protected override Shared.PaParameterIds.Ds67ParamIds GetDs67ParameterIds()
+        {
+            return null;
+        }
+
+        protected override Ds67ParamsHelp GetDs67ParametersHelp()
+        {
+            return null;
+        }
+
+        /// <summary>
         /// Gets the reference rules.
         /// </summary>
         /// <returns>The reference rules.</returns>

@@ -287,6 +287,20 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.TransducerBlock
         {
             return new TransDs42ParamsHelp();
         }
+
+        /// <summary>
+        /// The transducer block has no batch record: AddBlockParameters asks for it only for function
+        /// blocks (2).
+        /// </summary>
+        protected override Ds67ParamIds GetDs67ParameterIds()
+        {
+            return null;
+        }
+
+        protected override Ds67ParamsHelp GetDs67ParametersHelp()
+        {
+            return null;
+        }
         /// <summary>
         /// The rules receive the same _onlineDataset the parameters were added to, so they can look
         /// those parameters up.

@@ -168,6 +168,14 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication.BlockMapping.PhysicalBlock
       return ParameterIdsFactory.CreatePhysicalBlockDs42ParamIds();
     }
 
+    /// <summary>
+    /// The physical block has no batch record: SetBusMapping maps it only for function blocks (2).
+    /// </summary>
+    protected override Ds67ParamIds GetDs67ParamIds()
+    {
+      return null;
+    }
+
     protected override SimpleStandardParamIds GetSimpleStandardParameterIds()
     {
       return ParameterIdsFactory.CreatePhysicalBlockSimpleParamIds();

@@ -417,6 +417,15 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication.BlockMapping.TransducerBlock
             return ParameterIdsFactory.CreateTransducerBlockDs42ParamIds();
         }
 
+        /// <summary>
+        /// The transducer block has no batch record: SetBusMapping maps it only for function blocks
+        /// (2).
+        /// </summary>
+        protected override Ds67ParamIds GetDs67ParamIds()
+        {
+            return null;
+        }
+
         protected override SimpleStandardParamIds GetSimpleStandardParameterIds()
         {
             return ParameterIdsFactory.CreateTransducerBlockSimpleParamIds();

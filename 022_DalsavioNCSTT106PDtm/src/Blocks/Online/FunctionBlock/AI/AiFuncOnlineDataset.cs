@@ -38,7 +38,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.FunctionBlock.AI {
         protected override void AddBlockAdditionalParameters() {
             // Ids are built from the function type and block number, so each AI block instance
             // gets its own set.
-            AiAdditionalParamIds paramIds = PaParameterIds.ParameterIdsFactory.CreateAiAdditionalParamIds(_funcType, _blockNumber);
+            AiAdditionalParamIds paramIds = Shared.PaParameterIds.ParameterIdsFactory.CreateAiAdditionalParamIds(_funcType, _blockNumber);
 
             AddDs101Parameters(paramIds.Out, new AiOut101ParamsHelp());
 
@@ -110,7 +110,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.FunctionBlock.AI {
             var loLoId = paramIds.LoLoAlm;
             AddDs39Record(loLoId, new LoLoDs39ParamsHelp());
 
-            PaParameterIds.Ds50ParamIds simulateParamIds = paramIds.Simulate;
+            Shared.PaParameterIds.Ds50ParamIds simulateParamIds = paramIds.Simulate;
             AddDs50Parameters(simulateParamIds, new AiDs50ParamsHelp());
 
             StringOnlineParameter outUnitTextParam =
