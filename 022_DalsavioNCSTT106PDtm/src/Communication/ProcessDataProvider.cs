@@ -24,8 +24,8 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
         }
 
         /// <summary>
-        /// Describes one analog input signal, a 4-byte float at slot 1, index 28, API 0, published
-        /// only for the DPV1 protocol.
+        /// Describes one analog input signal, a 4-byte float at slot 1, index 26 (the AI block's
+        /// OUT), API 0, published only for the DPV1 protocol.
         /// </summary>
         protected override Dictionary<Guid, ProcessDataInfo> InitializeProcessDataInfo()
         {
@@ -40,7 +40,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
                 },
                 Api = 0,
                 Slot = 1,
-                Index = 28
+                Index = 26
             };
 
             // The IEC single-precision type must match the 4-byte Profibus float given in the
