@@ -26,12 +26,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
         /// </summary>
         public override void DoExecute()
         {
-            // Unlike the other methods, this one checks Simulate_Value through
-            // IEnumerationProperties rather than Simulate_Enabled.
             var aiDs50 = new AiDs50ParamIds("AI", 1);
 
             // 获取当前设置的仿真状态
-            IEnumerationProperties simulateModeProperties = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(aiDs50.Simulate_Value) as IEnumerationProperties;
+            IEnumerationProperties simulateModeProperties = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(aiDs50.Simulate_Enabled) as IEnumerationProperties;
             int simulateMode = simulateModeProperties.Value;
             // When the mode is 0 the method aborts right away without talking to the device, and
             // any other mode only shows the simulation message.

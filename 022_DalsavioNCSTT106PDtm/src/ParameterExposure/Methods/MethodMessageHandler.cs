@@ -222,13 +222,16 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
         private void InitializeMethodsStore()
         {
             _methodsStore = new System.Collections.Generic.List<IMethod>();
-            // mcTest is created but never added to the store, so GetMethod cannot find it.
             var mcTest = new McTest("McTest", _deviceModel, _currentUiCulture, this);
+            this._methodsStore.Add(mcTest);
             this._methodsStore.Add(new LowPointCalibration("LowPointCalibration", _deviceModel, _currentUiCulture, this));
             this._methodsStore.Add(new HighPointCalibration("HighPointCalibration", _deviceModel, _currentUiCulture, this));
             this._methodsStore.Add(new SetTwoWireComp("SetTwoWireComp", _deviceModel, _currentUiCulture, this));
             this._methodsStore.Add(new ResetTwoWireComp("ResetTwoWireComp", _deviceModel, _currentUiCulture, this));
             this._methodsStore.Add(new ExtPt100TwoWireComp("ExtPt100TwoWireComp", _deviceModel, _currentUiCulture, this));
+            this._methodsStore.Add(new RtdCalibration("RtdCalibration", _deviceModel, _currentUiCulture, this));
+            this._methodsStore.Add(new TcCalibration("TcCalibration", _deviceModel, _currentUiCulture, this));
+            this._methodsStore.Add(new TcFullCompensation("TcFullCompensation", _deviceModel, _currentUiCulture, this));
 
         }
         #endregion
