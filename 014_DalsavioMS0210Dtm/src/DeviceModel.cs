@@ -71,6 +71,9 @@ namespace Dalsavio.MS0210.Dtm
         {
             var networkData = new Communication.NetworkDataProvider(this);
             SetNetworkData(networkData);
+
+            var processData = new Communication.ProcessDataProvider(this);
+            SetProcessData(processData);
         }
 
         /// <summary>

@@ -5,11 +5,11 @@ using SydaRio.DtmManager.FdtIntegration;
 namespace Dalsavio.MS0210.Dtm.Communication
 {
     /// <summary>
-    /// Information about the hardware on the DTM's channel (hardware scan).
+    /// Information about the hardware on the DTM's channel: the HART scan of HartHardwareInformation.
     /// </summary>
-    internal sealed class HardwareInformation : HardwareInformationBase
+    internal sealed class HardwareInformation : HartHardwareInformation
     {
-        public HardwareInformation(DeviceModelBase deviceModel) : base(deviceModel.DtmComponent.DtmOperation, DtmOperationExecutionType.Asynchronous)
+        public HardwareInformation(DeviceModelBase deviceModel) : base(deviceModel, DtmOperationExecutionType.Asynchronous)
         {
         }
     }
