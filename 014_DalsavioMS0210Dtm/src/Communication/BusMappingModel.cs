@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.SpecialCommandVariableID;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
