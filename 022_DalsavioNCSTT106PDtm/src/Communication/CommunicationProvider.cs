@@ -7,7 +7,6 @@ using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.Network;
 using Fdt.Dtm.Network.Profibus;
-using Fdt.Exceptions;
 using Fdt.Profibus;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 using SydaRio.DtmManager.Communication;

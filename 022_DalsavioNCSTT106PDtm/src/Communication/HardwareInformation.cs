@@ -3,10 +3,8 @@ using Fdt;
 using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Fdt.Exceptions;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 using SydaRio.DtmManager.Communication;
-using SydaRio.DtmManager.Diagnostics.Logging;
 using SydaRio.DtmManager.FdtIntegration;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Communication

@@ -9,11 +9,7 @@ using SydaRio.DtmManager.Communication;
 using SydaRio.DtmManager.FdtIntegration;
 using System;
 using System.Collections.Generic;
-using System.Ext;
 using System.Windows;
-using System.Windows.Ext.XmlSerializers;
-using System.Windows.Markup;
-using Dalsavio.NCS_TT106P.Dtm.Properties;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Communication
 {

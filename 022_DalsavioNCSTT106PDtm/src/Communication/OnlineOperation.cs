@@ -1,7 +1,6 @@
 using Fdt;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Fdt.Dtm.DtmUiMessages;
 using Fdt.Frame.AuditTrail;
 using SydaRio.DtmManager.Communication;
 using SydaRio.DtmManager.DtmUiMessages;
@@ -11,7 +10,6 @@ using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using System;
-using System.Ext;
 using System.IO.Compression;
 using System.Linq;
 

@@ -6,7 +6,6 @@ using Fdt.Communication;
 using Fdt.Communication.Profibus;
 using Fdt.Datatypes.Profibus;
 using Fdt.Dtm;
-using Fdt.Exceptions;
 using Fdt.Frame.AuditTrail;
 using Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
