@@ -9,6 +9,8 @@ using Fdt;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.Reporting;
+using SydaRio.DtmManager.Communication;
+using SydaRio.DtmManager.Communication.BusMapping;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
@@ -75,12 +77,49 @@ namespace SydaRio.DtmManager.ParameterExposure.Reporting
         {
             _columns.Add(new KeyValuePair<ColumnIdentifier, ResourceToken>(column, header));
         }
+
+        public void AddColumn(DataGridColumnTypes column, ResourceToken header)
+        {
+            AddColumn(column == DataGridColumnTypes.Identifier ? ColumnIdentifier.Name : column == DataGridColumnTypes.Result ? ColumnIdentifier.ValueAsString : ColumnIdentifier.Unit, header);
+        }
+
+        /// <summary>A column by the property it shows: the label (name), the unit or the value.</summary>
+        public void AddColumn(ushort propertyId, ResourceToken header)
+        {
+            switch ((ParameterPropertyId)propertyId)
+            {
+                case ParameterPropertyId.Label:
+                    AddColumn(ColumnIdentifier.Name, header);
+                    break;
+                case ParameterPropertyId.Unit:
+                    AddColumn(ColumnIdentifier.Unit, header);
+                    break;
+                case ParameterPropertyId.Value:
+                    AddColumn(ColumnIdentifier.ValueAsString, header);
+                    break;
+                case ParameterPropertyId.Description:
+                    AddColumn(ColumnIdentifier.Description, header);
+                    break;
+                default:
+                    throw new ArgumentOutOfRangeException("propertyId", propertyId, "A report has no column of this property.");
+            }
+        }
+    }
+
+    /// <summary>A group of reports, the parent a report is added under.</summary>
+    public class ReportGroup
+    {
+        public ReportGroup(ResourceToken name)
+        {
+            Name = name;
+        }
+
+        public ResourceToken Name { get; private set; }
     }
 }
 
-namespace SydaRio.DtmManager.ParameterExposure
+namespace SydaRio.DtmManager.ParameterExposure.Reporting
 {
-    using SydaRio.DtmManager.ParameterExposure.Reporting;
 
     /// <summary>
     /// The reports of a DTM. InitializeReportInfo adds them (AddExecutableReport) the first time the
@@ -103,7 +142,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         protected abstract void InitializeReportInfo();
 
         /// <summary>Adds a report (parent: the report group it belongs to; null for none).</summary>
-        protected void AddExecutableReport(object parent, ExecutableReportInfo reportInfo)
+        protected void AddExecutableReport(ReportGroup parent, ExecutableReportInfo reportInfo)
         {
             if (_reports.Any(r => r.ReportId == reportInfo.ReportId))
             {
@@ -124,6 +163,10 @@ namespace SydaRio.DtmManager.ParameterExposure
             if (report == null)
             {
                 throw new FdtOperationFailedException(string.Format(CultureInfo.InvariantCulture, "There is no report {0}.", reportId));
+            }
+            if (report.ContainsOnlineData)
+            {
+                ReadFromDevice(report);
             }
             report.WorkingCopy.UndoChanges();
             IParameterPropertyMapper mapper = CreateParameterPropertyMapper();
@@ -156,6 +199,10 @@ namespace SydaRio.DtmManager.ParameterExposure
                 foreach (string parameterId in group.ParameterIds)
                 {
                     IParameter parameter = report.WorkingCopy.ParameterAccess.GetParameter(parameterId);
+                    if (parameter == null)
+                    {
+                        continue;
+                    }
                     html.Append("<tr>");
                     foreach (var column in report.Columns)
                     {
@@ -184,6 +231,22 @@ namespace SydaRio.DtmManager.ParameterExposure
         protected static ResourceToken T(string token)
         {
             return new ResourceToken(string.Empty, token);
+        }
+
+        /// <summary>A report of the device's values reads them from the device first; it needs the DTM online.</summary>
+        private void ReadFromDevice(ExecutableReportInfo report)
+        {
+            if (DeviceModel.CommunicationProvider == null || !DeviceModel.CommunicationProvider.IsDtmOnline())
+            {
+                throw new FdtOperationFailedException(string.Format(CultureInfo.InvariantCulture, "Report {0} shows the device's values: the DTM must be connected to the device.", report.ReportId));
+            }
+            var job = new CommunicationJob(DeviceModel, DeviceModel.OnlineDataset.CreateWorkingCopy(), DtmOperationExecutionType.Synchronous, report.Name);
+            IEnumerable<string> parameterIds = report.Groups.Count > 0 ? report.Groups.SelectMany(g => g.ParameterIds) : report.WorkingCopy.ParameterAccess.AllParameters.Select(p => p.Id);
+            foreach (string parameterId in parameterIds.Where(id => DeviceModel.OnlineDataset.ContainsParameter(id)).Distinct())
+            {
+                job.AddReadRequest(new ParameterReadRequest { ParameterId = parameterId });
+            }
+            job.EndExecute(job.BeginExecute(null, null, null));
         }
 
         public FdtList<ReportInfo> GetReportInfos()
