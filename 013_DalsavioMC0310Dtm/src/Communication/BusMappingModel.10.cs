@@ -9,7 +9,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// each method tie the request and response layouts together, so a change to one field moves it
     /// in every command that holds it.
     /// </summary>
-    internal class BusMappingModel : HartBusMappingModel
+    internal partial class BusMappingModel : HartBusMappingModel
     {
         #region Methods
         /// <summary>

@@ -212,10 +212,10 @@ namespace Dalsavio.MC0310.Dtm.Communication
             comm.ResponseData.Add(WriteProt);
             this.HartCommands.Add(comm);
         }
-        private readonly Shared.VariableID.UniversalCommandVariableID.PVID pvID = new PVID();
-        private readonly Shared.VariableID.UniversalCommandVariableID.SVID svID = new SVID();
-        private readonly Shared.VariableID.UniversalCommandVariableID.TVID tvID = new TVID();
-        private readonly Shared.VariableID.UniversalCommandVariableID.QVID qvID = new QVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID pvID = new PVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.SVID svID = new SVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.TVID tvID = new TVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.QVID qvID = new QVID();
         /// <summary>
         /// This array has six slots, and every element stays null until it is assigned.
         /// </summary>

@@ -1,11 +1,7 @@
 using SydaRio.DtmManager.Communication.Hart;
-using SydaRio.DtmManager.Shared.Hart.CommandDefinition;
-using SydaRio.DtmManager.Shared.Hart;
 using System.Text;
 using System.Xml.XPath;
-using Fdt.Shared.Communication;
 using SydaRio.DtmManager.Communication;
-using SydaRio.DtmManager.Pal;
 
 using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using Dalsavio.G0310.Dtm.Shared.VariableID;

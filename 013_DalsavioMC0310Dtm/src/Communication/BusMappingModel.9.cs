@@ -1,7 +1,5 @@
 using SydaRio.DtmManager.Communication.Hart;
 using System;
-using System.Windows.Controls;
-using Fdt.Exceptions;
 using Dalsavio.G0310.Dtm.Shared;
 using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 

@@ -17,8 +17,8 @@ namespace Dalsavio.MC0310.Dtm.Functions
         }
 
         /// <summary>
-        /// The body is empty, so every function id and argument list is accepted and nothing runs;
-        /// the operation is never completed here.
+        /// The DTM offers no command function: whatever the function id, nothing runs and the
+        /// operation ends with that answer.
         /// </summary>
         protected override void ExecuteCommand(
             ManualDtmOperation<FunctionResult> operation,
@@ -27,6 +27,7 @@ namespace Dalsavio.MC0310.Dtm.Functions
             FdtList<FunctionArgument> parameters,
             Fdt.ProgressCallback progress)
         {
+            operation.SetException(new FdtOperationFailedException(string.Format("Function {0} is not a command function of the DTM.", functionId)));
         }
 
       }

@@ -71,7 +71,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Label
         {
             get
             {
-                return T("");
+                return T("pv_lsl");
             }
         }
 
@@ -111,7 +111,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Label
         {
             get
             {
-                return T("");
+                return T("pv_lrv");
             }
         }
 
