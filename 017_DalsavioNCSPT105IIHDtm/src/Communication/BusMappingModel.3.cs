@@ -19,7 +19,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
             // Same unit slot as the enumerated entry above, but typed as Integer; the response
             // list uses this one and the request list uses the enumerated one.
             HartParameterCommandData Command35RequestData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Integer, pvID._RangeUnit);
-            HartCommand Command35 = new HartCommand(0x23, CommandType.ReadCommand);
+            HartCommand Command35 = new HartCommand(0x23, CommandType.WriteCommand);
             Command35.RequestData.Add(Command35ResponseData0);
             Command35.RequestData.Add(Command35ResponseData1);
             Command35.RequestData.Add(Command35ResponseData2);
@@ -81,13 +81,13 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
             HartParameterCommandData Command34ResponseData0 = new HartParameterCommandData(0, 32, HartCommandDataFormat.Float, pvID._DampingValue);
             // 0x22 is command 34, and it is registered here and again below, first for pvID and
             // then for dv0ID damping.
-            Command35 = new HartCommand(0x22, CommandType.ReadCommand);
+            Command35 = new HartCommand(0x22, CommandType.WriteCommand);
             Command35.RequestData.Add(Command34ResponseData0);
             Command35.ResponseData.Add(Command34ResponseData0);
             HartCommands.Add(Command35);
 
             HartParameterCommandData Command43ResponseData0 = new HartParameterCommandData(0, 32, HartCommandDataFormat.Float, dv0ID._DampingValue);
-            Command35 = new HartCommand(0x22, CommandType.ReadCommand);
+            Command35 = new HartCommand(0x22, CommandType.WriteCommand);
             Command35.RequestData.Add(Command43ResponseData0);
             Command35.ResponseData.Add(Command43ResponseData0);
             HartCommands.Add(Command35);
@@ -100,7 +100,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
             // and the response uses the integer form.
             HartParameterCommandData Command44ResponseData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumerated, pvID._Unit);
             HartParameterCommandData Command44ResponseData1 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Integer, pvID._Unit);
-            Command35 = new HartCommand(0x2c, CommandType.ReadCommand);
+            Command35 = new HartCommand(0x2c, CommandType.WriteCommand);
             Command35.RequestData.Add(Command44ResponseData0);
             Command35.ResponseData.Add(Command44ResponseData1);
             HartCommands.Add(Command35);
@@ -108,7 +108,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
 
             HartParameterCommandData Command47ResponseData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumerated, pvID._transfer_function);
             // 0x2f is command 47; a single byte at offset 0.
-            Command35 = new HartCommand(0x2f, CommandType.ReadCommand);
+            Command35 = new HartCommand(0x2f, CommandType.WriteCommand);
             Command35.RequestData.Add(Command47ResponseData0);
             Command35.ResponseData.Add(Command47ResponseData0);
             HartCommands.Add(Command35);
@@ -116,7 +116,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
 
             HartParameterCommandData Command49ResponseData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumerated, pvID._SerialNumber);
             // 0x31 is command 49; 8 bits at offset 0 map to _SerialNumber.
-            Command35 = new HartCommand(0x31, CommandType.ReadCommand);
+            Command35 = new HartCommand(0x31, CommandType.WriteCommand);
             Command35.RequestData.Add(Command49ResponseData0);
             Command35.ResponseData.Add(Command49ResponseData0);
             HartCommands.Add(Command35);

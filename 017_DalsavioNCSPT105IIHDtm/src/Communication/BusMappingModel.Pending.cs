@@ -1,11 +1,17 @@
-// Stands in for BusMappingModel.cs and its parts while they wait for the HART bus mapping (the
-// online issue): the DTM registers a HART bus mapping without commands. Delete this file when
-// BusMappingModel.cs comes into the build.
-using SydaRio.DtmManager.Communication.BusMapping;
-
+// Stands in for BusMappingModel.cs while that file waits for the HartCommandExecutor of the method
+// support (the methods issue): the same registration order, without the executor factory. Delete
+// this file when BusMappingModel.cs comes into the build.
 namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
 {
-    class BusMappingModel : BusMappingModelBase
+    partial class BusMappingModel
     {
+        public override void SetupBusMapping()
+        {
+            UniversalCommand();
+
+            CommonPriatceCommand();
+
+            SpecialCommand();
+        }
     }
 }
