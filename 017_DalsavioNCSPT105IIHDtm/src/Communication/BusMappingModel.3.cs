@@ -16,9 +16,10 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
             HartParameterCommandData Command35ResponseData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumerated, pvID._RangeUnit);
             HartParameterCommandData Command35ResponseData1 = new HartParameterCommandData(8, 32, HartCommandDataFormat.Float, pvID._upperRange_value);
             HartParameterCommandData Command35ResponseData2 = new HartParameterCommandData(40, 32, HartCommandDataFormat.Float, pvID._lowerRange_value);
-            // Same unit slot as the enumerated entry above, but typed as Integer; the response
-            // list uses this one and the request list uses the enumerated one.
-            HartParameterCommandData Command35RequestData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Integer, pvID._RangeUnit);
+            // Same unit slot as the enumerated entry above, but typed as an unsigned integer (unit
+            // codes go up to 239); the response list uses this one and the request list uses the
+            // enumerated one.
+            HartParameterCommandData Command35RequestData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, pvID._RangeUnit);
             HartCommand Command35 = new HartCommand(0x23, CommandType.WriteCommand);
             Command35.RequestData.Add(Command35ResponseData0);
             Command35.RequestData.Add(Command35ResponseData1);
@@ -97,9 +98,9 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
             HartCommands.Add(Command35);
 
             // Both entries point at pvID._Unit at offset 0; the request uses the enumerated form
-            // and the response uses the integer form.
+            // and the response the unsigned integer form.
             HartParameterCommandData Command44ResponseData0 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumerated, pvID._Unit);
-            HartParameterCommandData Command44ResponseData1 = new HartParameterCommandData(0, 8, HartCommandDataFormat.Integer, pvID._Unit);
+            HartParameterCommandData Command44ResponseData1 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, pvID._Unit);
             Command35 = new HartCommand(0x2c, CommandType.WriteCommand);
             Command35.RequestData.Add(Command44ResponseData0);
             Command35.ResponseData.Add(Command44ResponseData1);
