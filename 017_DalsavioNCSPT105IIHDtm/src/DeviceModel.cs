@@ -59,7 +59,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm
 
         protected override void CreateResources()
         {
-            var resourceTranslator = new ResXResourceTranslator(fileName: "", resourceType: typeof(TextResources));
+            var resourceTranslator = new ResXResourceTranslator("", typeof(TextResources));
             AddResourceTranslator(resourceTranslator);
         }
 
