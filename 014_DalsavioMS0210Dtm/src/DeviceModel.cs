@@ -65,6 +65,9 @@ namespace Dalsavio.MS0210.Dtm
 
             var deviceData = new ParameterExposure.DeviceData(this);
             SetDeviceData(deviceData);
+
+            var reporting = new ParameterExposure.Reporting(this);
+            SetReporting(reporting);
         }
 
         protected override void CreateIOConfigObjects()
@@ -74,6 +77,12 @@ namespace Dalsavio.MS0210.Dtm
 
             var processData = new Communication.ProcessDataProvider(this);
             SetProcessData(processData);
+        }
+
+        protected override void CreatePorts()
+        {
+            var portsProvider = new Ports.PortsProvider(this);
+            SetPorts(portsProvider);
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace Dalsavio.MS0210.Dtm
             configuration.AddSpecialCommandParameters();
 
             new DynamicVariablesRuleOffline(this).SetupReferenceRule();
+            new DeviceVariablesRuleOffline(this).SetupReferenceRule();
             new SensorTypeRuleOffline(this).SetupReferenceRule();
 
             DefaultParameterGroup.Label = C("Offline Parameter");

@@ -29,6 +29,7 @@ namespace Dalsavio.MS0210.Dtm
 
             new DynamicVariablesRuleOnline(this).SetupReferenceRule();
             new DeviceVariablesRuleOnline(this).SetupReferenceRule();
+            new SensorTypeRuleOnline(this).SetupReferenceRule();
 
             DefaultParameterGroup.Label = C("Online Parameter");
             ApplyDefaultValues();

@@ -256,7 +256,7 @@ namespace Dalsavio.MS0210.Dtm.Device
                 readOnly: writable, transductorComm: true, workingOnline: false, notAccessibleInOffline: false, updateOnlineValue: false);
         }
 
-        private StringOnlineParameter String(string id, ResourceToken label, ResourceToken help, int maximumLength)
+        private StringOnlineParameter String(string id, ResourceToken label, ResourceToken help, uint maximumLength)
         {
             var parameter = _onlineDataset.AddStringParameter(id, label, string.Empty, C(string.Empty),
                 readOnly: true, transductorComm: true, workingOnline: false, notAccessibleInOffline: false, updateOnlineValue: false);

@@ -1,3 +1,4 @@
+using Fdt;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;

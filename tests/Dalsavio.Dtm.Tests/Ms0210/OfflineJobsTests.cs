@@ -10,11 +10,12 @@ namespace Dalsavio.Dtm.Tests.Ms0210
         public void OfflineParametersAreEditedRefusedSavedAndLoaded()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            string directory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             try
             {
                 string output = FrameRunner.Run("create MS0210", "set PrimaryVariableDampingValue 2.5", "set PrimaryVariableDampingValue 40",
                     "set sensor_1_type 9", "set tag TT-01", "set sensor_1_type 13", "save " + file, "create MS0210", "load " + file,
-                    "params offline Damping", "info tag", "info sensor_1_type");
+                    "params offline Damping", "info tag", "info sensor_1_type", "report 1 " + directory);
 
                 Assert.Contains("Created a MS0210 DTM (Dalsavio.MS0210.Dtm.DeviceModel).", output);
                 Assert.Contains("function 5: Offline Parameters (Offline, enabled), default", output);
@@ -25,10 +26,17 @@ namespace Dalsavio.Dtm.Tests.Ms0210
                 Assert.Contains("pv_damping_value                         2.500 sec", output);
                 Assert.Contains("tag: tag = TT-01", output);
                 Assert.Contains("sensor_1_type: MC_sensor_1_type = K_TC", output);
+                string report = File.ReadAllText(Path.Combine(directory, "MS0210_1_report1.html"));
+                Assert.Contains("<tr><th>Parameter</th><th>Value</th><th>Unit</th></tr>", report);
+                Assert.Contains("<tr><td>pv_damping_value</td><td>2.500</td><td>sec</td></tr>", report);
             }
             finally
             {
                 File.Delete(file);
+                if (Directory.Exists(directory))
+                {
+                    Directory.Delete(directory, true);
+                }
             }
         }
 
