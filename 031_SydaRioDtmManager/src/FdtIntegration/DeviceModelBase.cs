@@ -9,6 +9,8 @@ using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent;
 using Fdt.Dtm.DataAccess;
 using Fdt.Dtm.Functions;
+using Fdt.Dtm.IO;
+using Fdt.Dtm.Network;
 using Fdt.Dtm.Reporting;
 using Fdt.Dtm.Ui;
 using SydaRio.DtmManager.Communication;
@@ -17,6 +19,7 @@ using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Types;
 using SydaRio.DtmManager.ParameterExposure;
+using SydaRio.DtmManager.ParameterExposure.Reporting;
 
 namespace SydaRio.DtmManager.FdtIntegration
 {
@@ -32,7 +35,9 @@ namespace SydaRio.DtmManager.FdtIntegration
         None,
         UiOffline,
         UiOnline,
-        UiOfflineAndOnline
+        UiOfflineAndOnline,
+
+        NotSupported = None
     }
 
     /// <summary>
@@ -40,7 +45,9 @@ namespace SydaRio.DtmManager.FdtIntegration
     /// resources, communication objects, offline dataset, online dataset, user interface adapter,
     /// messaging connector, parameter exposure objects, IO configuration objects, ports, command
     /// functions; then CustomInitialize. The DTM's class sets what it creates with the Set* and
-    /// Add* methods. The DTM's data is its offline dataset, saved and loaded as XML.
+    /// Add* methods. The DTM's data is its offline dataset, saved and loaded as XML. The frame
+    /// connects the DTM to its device through its communication provider; disconnecting takes the
+    /// DTM offline whoever holds connections.
     /// </summary>
     public abstract class DeviceModelBase : IDtm
     {
@@ -51,6 +58,7 @@ namespace SydaRio.DtmManager.FdtIntegration
         private InstanceDataBase _instanceData;
         private DeviceDataBase _deviceData;
         private ReportingBase _reporting;
+        private Guid _frameConnection;
 
         public DtmComponent DtmComponent { get; private set; }
 
@@ -104,6 +112,27 @@ namespace SydaRio.DtmManager.FdtIntegration
             return _resourceProvider.TranslateToken(token);
         }
 
+        /// <summary>The bus mapping of the first active protocol that has one; the DTM's only bus mapping when none of them has.</summary>
+        public BusMappingModelBase GetActiveBusMappingModel()
+        {
+            if (NetworkData != null)
+            {
+                foreach (BusCategory protocol in NetworkData.ActiveProtocols)
+                {
+                    BusMappingModelBase model;
+                    if (_busMappingModels.TryGetValue(protocol.ProtocolId, out model))
+                    {
+                        return model;
+                    }
+                }
+            }
+            if (_busMappingModels.Count == 1)
+            {
+                return _busMappingModels.Values.First();
+            }
+            throw new FdtOperationFailedException("No bus mapping for the protocols of the DTM's channel.");
+        }
+
         public BusMappingModelBase GetBusMappingModel(Guid protocolId)
         {
             BusMappingModelBase busMappingModel;
@@ -120,7 +149,7 @@ namespace SydaRio.DtmManager.FdtIntegration
             IsDataModified = true;
         }
 
-        /// <summary>Whether user interface function functionId records an audit trail online (true) or offline (false); null when it records none.</summary>
+        /// <summary>Whether user interface function functionId records an audit trail of its device writes; null when the DTM says nothing of it.</summary>
         public bool? GetAuditTrailFunction(int functionId)
         {
             bool online;
@@ -198,11 +227,89 @@ namespace SydaRio.DtmManager.FdtIntegration
             get { return _reporting; }
         }
 
+        /// <summary>Connects to the device; the connection stays open until the frame disconnects.</summary>
+        IAsyncResult IDtm.BeginConnect(AsyncCallback callback, object asyncState)
+        {
+            return DtmComponent.DtmOperation.BeginManual(operation =>
+            {
+                RequireCommunication();
+                if (_frameConnection == Guid.Empty || !CommunicationProvider.IsDtmOnline())
+                {
+                    _frameConnection = CommunicationProvider.EndGetConnection(CommunicationProvider.BeginGetConnection(null, null));
+                }
+                operation.SetCompleted();
+            }, Fdt.Dtm.CommonComponent.Contract.DtmOperations.DtmOperationExecutionType.Synchronous, callback, asyncState);
+        }
+
+        void IDtm.EndConnect(IAsyncResult asyncResult)
+        {
+            ((Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations.ManualDtmOperation)asyncResult).End();
+        }
+
+        IAsyncResult IDtm.BeginDisconnect(AsyncCallback callback, object asyncState)
+        {
+            RequireCommunication();
+            _frameConnection = Guid.Empty;
+            return CommunicationProvider.BeginDisconnect(callback, asyncState);
+        }
+
+        void IDtm.EndDisconnect(IAsyncResult asyncResult)
+        {
+            CommunicationProvider.EndDisconnect(asyncResult);
+        }
+
+        bool IDtm.IsOnline
+        {
+            get { return CommunicationProvider != null && CommunicationProvider.IsDtmOnline(); }
+        }
+
+        IDtmOnlineOperation IDtm.OnlineOperation
+        {
+            get { return OnlineOperations; }
+        }
+
+        INetworkData IDtm.NetworkData
+        {
+            get { return NetworkData; }
+        }
+
+        IHardwareInformation IDtm.HardwareInformation
+        {
+            get { return HardwareInformation; }
+        }
+
+        IProcessData IDtm.ProcessData
+        {
+            get { return ProcessData; }
+        }
+
+        IDtmPorts IDtm.Ports
+        {
+            get { return Ports; }
+        }
+
+        IDtmCommandFunctions IDtm.CommandFunctions
+        {
+            get { return CommandFunction; }
+        }
+
         public virtual void Release()
         {
             if (UserInterfaceAdapter != null)
             {
                 UserInterfaceAdapter.CloseAll();
+            }
+            if (CommunicationProvider != null && CommunicationProvider.IsDtmOnline())
+            {
+                CommunicationProvider.EndDisconnect(CommunicationProvider.BeginDisconnect(null, null));
+            }
+        }
+
+        private void RequireCommunication()
+        {
+            if (CommunicationProvider == null)
+            {
+                throw new FdtOperationFailedException("The DTM does not communicate with a device.");
             }
         }
 
@@ -372,10 +479,10 @@ namespace SydaRio.DtmManager.FdtIntegration
             _functionInfo = functionInfo;
         }
 
-        /// <summary>User interface function functionId records an audit trail of its changes (online: of device writes).</summary>
-        protected void AddSupportedAuditTrailFunction(int functionId, bool online)
+        /// <summary>Whether user interface function functionId records an audit trail of what it writes to the device.</summary>
+        protected void AddSupportedAuditTrailFunction(int functionId, bool isAudited)
         {
-            _auditTrailFunctions[functionId] = online;
+            _auditTrailFunctions[functionId] = isAudited;
         }
 
         protected void SetSupportedAuditTrail(SupportedAuditTrail supportedAuditTrail)
