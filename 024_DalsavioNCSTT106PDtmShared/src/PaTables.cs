@@ -1,4 +1,5 @@
 using SydaRio.DtmManager.Parameter.Properties;
+using SydaRio.DtmManager.Parameter.Types;
 using SydaRio.DtmManager.ParameterExposure.Reporting;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Shared

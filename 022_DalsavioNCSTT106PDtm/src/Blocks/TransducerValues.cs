@@ -1,4 +1,5 @@
 using SydaRio.DtmManager.Parameter.Properties;
+using SydaRio.DtmManager.Parameter.Types;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Blocks
 {
