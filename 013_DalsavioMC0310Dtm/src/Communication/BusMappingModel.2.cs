@@ -14,8 +14,8 @@ namespace Dalsavio.MC0310.Dtm.Communication
             // Offsets and lengths are in bits and the three fields sit end to end: tag 0..47,
             // descriptor 48..143, date 144..167, so the request body is 168 bits, or 21 bytes. If
             // a width changes, every later offset must shift with it.
-            HartParameterCommandData d0 = new HartParameterCommandData(0, 48, HartCommandDataFormat.Ascii, "tag");
-            HartParameterCommandData d1 = new HartParameterCommandData(48, 96, HartCommandDataFormat.Ascii, "Descriptor");
+            HartParameterCommandData d0 = new HartParameterCommandData(0, 48, HartCommandDataFormat.PackedAscii, "tag");
+            HartParameterCommandData d1 = new HartParameterCommandData(48, 96, HartCommandDataFormat.PackedAscii, "Descriptor");
             HartParameterCommandData d2 = new HartParameterCommandData(144, 24, HartCommandDataFormat.Date, "Date");
             HartCommand command18 = new HartCommand(18, CommandType.Write);
             // The same three objects go into both RequestData and ResponseData. The device's echo
@@ -49,16 +49,16 @@ namespace Dalsavio.MC0310.Dtm.Communication
         }
         private void Command20()
         {
-            // This is 256 bits, or 32 bytes, at offset 0 in packed ASCII. Command22 writes the
+            // This is 256 bits, or 32 bytes, at offset 0 in ISO Latin-1. Command22 writes the
             // same LongTag layout and must keep the same width.
-            HartParameterCommandData d0 = new HartParameterCommandData(0, 256, HartCommandDataFormat.PackedAscii, "LongTag");
+            HartParameterCommandData d0 = new HartParameterCommandData(0, 256, HartCommandDataFormat.ASCII, "LongTag");
             HartCommand command20 = new HartCommand(20, CommandType.Configuration);
             command20.ResponseData.Add(d0);
             HartCommands.Add(command20);
         }
         private void Command22()
         {
-            HartParameterCommandData d0 = new HartParameterCommandData(0, 256, HartCommandDataFormat.PackedAscii, "LongTag");
+            HartParameterCommandData d0 = new HartParameterCommandData(0, 256, HartCommandDataFormat.ASCII, "LongTag");
             HartCommand command22 = new HartCommand(22, CommandType.Write);
             command22.RequestData.Add(d0);
             command22.ResponseData.Add(d0);

@@ -4,30 +4,19 @@ using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
-using Dalsavio.G0310.Dtm.Shared.ParameterChangedHandler;
-using SydaRio.DtmManager.Parameter.IntegritySupport;
 using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.G0310.Dtm.Shared.ParameterChangedHandler.Methods;
-using Fdt.Dtm.CommonComponent.Infrastructure.DtmAccess.Core;
 using Fdt;
 using Dalsavio.MC0310.Dtm.Resources;
 using SydaRio.DtmManager.Globalization;
-using Dalsavio.G0310.Dtm.Shared.VariableID.RoutineVariables;
-using Dalsavio.G0310.Dtm.Shared.Routines;
-using Dalsavio.G0310.Dtm.Shared.Routines.HartCommandExecutionRoutines;
-using Dalsavio.G0310.Dtm.Shared.Routines.FdtGuiEventBasedRoutines;
-using Dalsavio.G0310.Dtm.Shared.Routines.OperationGuiEventBasedRoutines;
 using SydaRio.DtmManager.Communication;
 using SydaRio.DtmManager.Communication.Hart;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt.Communication;
 using Fdt.Communication.Hart;
-using Dalsavio.G0310.Dtm.Shared.Method.HART;
 using Dalsavio.G0310.Dtm.Shared.Method.Common;
 using Dalsavio.G0310.Dtm.Shared.Method.BuidIns;
 using Dalsavio.G0310.Dtm.Shared.Method.BuildIns;
 using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
-using Dalsavio.G0310.Dtm.Shared.VariableID.Method.AppliedRerange;
 
 namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 {

@@ -9,7 +9,6 @@ using Fdt;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
-using SydaRio.DtmManager.LogManagement;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Exceptions;
 using SydaRio.DtmManager.Parameter.Rules;

@@ -1,16 +1,11 @@
 using System.Globalization;
 using Fdt.Communication.Hart;
-using Fdt.Communication.Hart.Types;
-using Fdt.Interfaces;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
-using SydaRio.DtmManager.Parameter.ParameterHandling;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.Parameter.Types.Standard;
 using System.Xml.Serialization;
 
-using MC0310.Dtm.EddItems;
 
 namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 {

@@ -2,26 +2,10 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 {
     using System.Globalization;
     using SydaRio.DtmManager.FdtIntegration;
-    using SydaRio.DtmManager.Communication.Bus;
-    using SydaRio.DtmManager.Communication.Service;
     using SydaRio.DtmManager.Parameter;
     using SydaRio.DtmManager.Parameter.ParameterAccess;
     using SydaRio.DtmManager.Parameter.Types;
-    using SydaRio.DtmManager.Parameter.Types.HartTypes;
-    using SydaRio.DtmManager.DeviceSigManager;
-    using Fdt.Exceptions;
-    using Fdt.Dtm.CommonComponent.Contract.Description;
-    using Fdt.Dtm.CommonComponent.Contract.Description.BuiltinTypes;
-    using Fdt.Dtm.CommonComponent.Contract.Description.BuiltinTypes.MethodCommandsTypes;
     using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-    using SydaRio.DtmManager.ServiceInterface.Common;
-    using SydaRio.DtmManager.ServiceInterface.Common.Channel;
-    using SydaRio.DtmManager.GlobalData;
-    using SydaRio.DtmManager.ServiceInterface;
-    using SydaRio.DtmManager.ServiceInterface.Common.Http;
-    using SydaRio.DtmManager.Services;
-    using log4net;
-    using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations.Helper;
     using Fdt.Communication.Hart;
 
     /// <summary>

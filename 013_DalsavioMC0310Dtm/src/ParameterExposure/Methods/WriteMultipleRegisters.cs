@@ -2,13 +2,10 @@ using System;
 using System.Globalization;
 using Fdt.Communication.Hart;
 using Fdt.Datatypes;
-using Fdt.Datatypes.Hart;
-using Fdt.Exceptions;
 using Dalsavio.MC0310.Dtm.ParameterExposure.Methods.BuiltIns;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.StandardParameters;
 
 namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 {
@@ -19,7 +16,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
     /// </summary>
     class WriteMultipleRegisters : HartMethodBase
     {
-        internal WriteMultipleRegisters(string name, DeviceModelBase deviceModel, System.Globalization.CultureInfo currentUiCulture, SydaRio.DtmManager.Globalization.IMethodEnvironment methodEnvironment)
+        internal WriteMultipleRegisters(string name, DeviceModelBase deviceModel, System.Globalization.CultureInfo currentUiCulture, IMethodEnvironment methodEnvironment)
 			: base(name, deviceModel, currentUiCulture, methodEnvironment)
         {
 		}

@@ -1,19 +1,16 @@
 using System.Globalization;
 using Fdt.Communication.Hart;
 using Fdt.Datatypes;
-using Fdt.Datatypes.Hart;
-using Fdt.Exceptions;
 using Dalsavio.MC0310.Dtm.ParameterExposure.Methods.BuiltIns;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.StandardParameters;
 
 namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 {
     class ZeroTrim : HartMethodBase
 	{
-		internal ZeroTrim(string name, DeviceModelBase deviceModel, System.Globalization.CultureInfo currentUiCulture, SydaRio.DtmManager.Globalization.IMethodEnvironment methodEnvironment)
+		internal ZeroTrim(string name, DeviceModelBase deviceModel, System.Globalization.CultureInfo currentUiCulture, IMethodEnvironment methodEnvironment)
 			: base(name, deviceModel, currentUiCulture, methodEnvironment)
 		{
 		}

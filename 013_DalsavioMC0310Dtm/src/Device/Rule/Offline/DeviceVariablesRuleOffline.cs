@@ -6,7 +6,6 @@ using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.Parameter.Properties;
 using SydaRio.DtmManager.Parameter.Rules;
 using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.Globalization;
