@@ -69,6 +69,16 @@ namespace Dalsavio.Dtm.Tests.NcsPt105iih
         }
 
         [Fact]
+        public void TheRangeUploadedWithTheDevicesUnitIsNotConvertedAgain()
+        {
+            string output = Run(Online, "set online PrimaryVariableUnit 7", "set online PrimaryVariableUpperRangeValue 2",
+                "create NCS_PT105IIH", "connect", "upload", "params offline UpperRange");
+
+            Assert.Contains("PrimaryVariableUpperRangeValue = 2.000 bar (in the device)", output);
+            Assert.Contains("PrimaryVariableUpperRangeValue       pv_urv                                   2.000 bar", output);
+        }
+
+        [Fact]
         public void DynamicVariablesComeFromTheDeviceWithTheirUnits()
         {
             string output = Run(Online, "dynvars");
