@@ -8,7 +8,6 @@ using SydaRio.DtmManager;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.ParameterExposure.Reporting;
-using SydaRio.DtmManager.ParameterExposure;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure
 {
