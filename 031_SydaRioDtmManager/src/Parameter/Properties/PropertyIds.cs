@@ -91,6 +91,12 @@ namespace SydaRio.DtmManager.Parameter
         }
     }
 
+    /// <summary>The value's property id, as a method names it.</summary>
+    public enum DtmParameterOperations : ushort
+    {
+        Value = ParameterPropertyId.Value
+    }
+
     /// <summary>The report columns by property id: the caption (name), the unit, the value.</summary>
     public enum ParameterPropertyID : ushort
     {
@@ -139,6 +145,28 @@ namespace SydaRio.DtmManager.Parameter.Types
         public const ushort Label = (ushort)ParameterPropertyId.Unit;
     }
 
+    /// <summary>The value's property id as the methods name it.</summary>
+    public static class DdParameterPropertyTypeIds
+    {
+        public const ushort VoCurrentValue = (ushort)ParameterPropertyId.Value;
+    }
+
+    /// <summary>Property ids of a parameter's communication state as ushort constants.</summary>
+    public static class IParameterProperty
+    {
+        public const ushort ParameterInsecure = (ushort)ParameterPropertyId.IsInsecure;
+        public const ushort ErrorInfo = (ushort)ParameterPropertyId.ErrorInfoText;
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
+        /// <summary>The unit caption shown after the value.</summary>
+        public const ushort Unit = (ushort)ParameterPropertyId.Unit;
+    }
+
+    /// <summary>The value's property id, as the methods that read a device value name it.</summary>
+    public static class AttributeNames
+    {
+        public const ushort DeviceValueAttribute = (ushort)ParameterPropertyId.Value;
+    }
+
     /// <summary>
     /// Property ids as ushort constants. KnownELProperty is the target id of rules whose action
     /// sets the target's editability or limits.
@@ -177,5 +205,27 @@ namespace SydaRio.DtmManager.Parameter.Types
     {
         Value = ParameterPropertyId.Value,
         Unit = ParameterPropertyId.Unit
+    }
+}
+
+namespace SydaRio.DtmManager.Parameter.ParameterAccess
+{
+    using SydaRio.DtmManager.Parameter.Types;
+
+    /// <summary>The value's property id as ushort constant.</summary>
+    public static class ValueProperties
+    {
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
+    }
+}
+
+namespace SydaRio.DtmManager.Parameter.System
+{
+    using SydaRio.DtmManager.Parameter.Types;
+
+    /// <summary>The value's property id as ushort constant.</summary>
+    public static class PropertyId
+    {
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
     }
 }
