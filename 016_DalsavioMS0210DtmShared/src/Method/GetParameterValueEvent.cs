@@ -11,14 +11,14 @@ namespace Dalsavio.MS0210.Dtm.Shared.Method
     public class GetParameterValueEvent : DtmEventMessage
     {
         /// <summary>
-        /// Get-only properties can only be set in the constructor, so both values are validated
-        /// there.
+        /// The properties are set only in the constructor (and by the serializer), so both values
+        /// are validated there.
         /// </summary>
         [DataMember]
-        public string ParameterId { get; }
+        public string ParameterId { get; private set; }
 
         [DataMember]
-        public string ValueType { get; }
+        public string ValueType { get; private set; }
 
         public GetParameterValueEvent(string parameterId, string valueType)
         {
