@@ -6,7 +6,6 @@ using System.Text;
 using Fdt;
 using Fdt.Communication;
 using Fdt.Communication.Profibus;
-using Fdt.Dtm.Communication;
 using SydaRio.DtmManager.Communication.BusMapping;
 using SydaRio.DtmManager.Communication.Profibus.ParameterMapping;
 using SydaRio.DtmManager.Communication.Profibus.Util;

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Windows;
+using Fdt;
 using Fdt.Communication;
 using Fdt.Communication.Profibus;
 using Fdt.Dtm;

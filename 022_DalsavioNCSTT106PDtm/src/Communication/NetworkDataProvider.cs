@@ -1,5 +1,4 @@
 using Fdt;
-using Fdt.Datatypes.Profibus.DPV1;
 using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;

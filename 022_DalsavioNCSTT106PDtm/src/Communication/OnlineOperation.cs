@@ -251,12 +251,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
         #endregion Write data to device
 
         /// <inheritdoc/>
-        protected override void ReadDeviceStatus(ManualDtmOperation<DeviceStatus> operation, ProgressCallback progressCallback)
+        protected override void ReadDeviceStatus(ManualDtmOperation<Fdt.Dtm.DeviceStatus> operation, ProgressCallback progressCallback)
         {          
             if (operation is null)
                 throw new ArgumentNullException(nameof(operation));
             
-            operation.SetResult(new DeviceStatus(Fdt.Dtm.StatusFlag.Normal));
+            operation.SetResult(new Fdt.Dtm.DeviceStatus(Fdt.Dtm.StatusFlag.Normal));
         }
 
         /// <inheritdoc/>

@@ -1,7 +1,6 @@
 using Fdt;
 using Fdt.Datatypes;
 using Fdt.Datatypes.Profibus;
-using Fdt.Datatypes.Profibus.DPV1;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.IO;
 using Fdt.Dtm.IO.Profibus;

@@ -1,6 +1,5 @@
 using Fdt;
 using Fdt.Communication;
-using Fdt.Datatypes.Profibus.DPV1;
 using Fdt.Dtm.Network;
 using Fdt.Dtm.Network.Profibus;
 using Fdt.Profibus;

@@ -228,9 +228,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication.BlockMapping {
         /// </summary>
         protected void SetDs101Mapping(Ds101ParamIds ds101ParamIds, byte index) {
             var indexMapping = this.GetProfibusPaIndexMapping(index);
-            indexMapping.ProfibusParameterData.Add(new ProfibusParameterMapping<float>(ds101ParamIds.Value, 0, 32, ProfibusBusMappingConverters.ConvertToSingle));
-            indexMapping.ProfibusParameterData.Add(new ProfibusParameterMapping<byte>(ds101ParamIds.StatusLimit, 32, 2, ProfibusBusMappingConverters.ConvertToByte));
-            indexMapping.ProfibusParameterData.Add(new ProfibusParameterMapping<byte>(ds101ParamIds.StatusQuality, 34, 6, ProfibusBusMappingConverters.ConvertToByte));
+            // The record is written too: the AI block's OUT is set in manual mode (the AI rules make it writable then).
+            indexMapping.ProfibusParameterData.Add(new ProfibusParameterMapping<float>(ds101ParamIds.Value, 0, 32, ProfibusBusMappingConverters.ConvertToSingle, ProfibusBusMappingConverters.ConvertFromSingle));
+            indexMapping.ProfibusParameterData.Add(new ProfibusParameterMapping<byte>(ds101ParamIds.StatusLimit, 32, 2, ProfibusBusMappingConverters.ConvertToByte, ProfibusBusMappingConverters.ConvertFromByte));
+            indexMapping.ProfibusParameterData.Add(new ProfibusParameterMapping<byte>(ds101ParamIds.StatusQuality, 34, 6, ProfibusBusMappingConverters.ConvertToByte, ProfibusBusMappingConverters.ConvertFromByte));
             this.IndexMappings.Add(indexMapping);
 
         }

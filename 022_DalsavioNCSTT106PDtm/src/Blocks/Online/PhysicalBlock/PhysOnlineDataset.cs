@@ -119,12 +119,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.PhysicalBlock
             diagnosisBit31.Description = PhysAdditionalParamsHelp.DiagnosisBit31Description;
 
 
-            // Unlike the single bits, the extension string has the first flag set to true, and its
-            // default is an empty string. Nothing here derives the bits from the extension or the
-            // reverse. Each is its own parameter.
+            // Like the single bits, the extension string is read from the device only (the bus
+            // mapping has no write for it), and its default is an empty string. Nothing here derives
+            // the bits from the extension or the reverse. Each is its own parameter.
             var diagnosisExtension = _onlineDataset.AddStringParameter(physAdditionalParamIds.DiagnosisExtension,
                                                                 PhysAdditionalParamsHelp.DiagnosisExtensionLabel, "",
-                                                                C(string.Empty), true, true, false, false, true);
+                                                                C(string.Empty), false, true, false, false, true);
             diagnosisExtension.Description = PhysAdditionalParamsHelp.DiagnosisExtensionDescription;
 
             // The mask bits mirror the diagnosis bits one for one, using the same bit numbers and
@@ -191,7 +191,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.PhysicalBlock
             // is false here and true there. Keep the two in step if the diagnosis flags change.
             var diagnosisMaskExtension = _onlineDataset.AddStringParameter(physAdditionalParamIds.DiagnosisMaskExtension,
                                                                 PhysAdditionalParamsHelp.DiagnosisMaskExtensionLabel, "",
-                                                                C(string.Empty), true, true, false, false, false);
+                                                                C(string.Empty), false, true, false, false, false);
             diagnosisMaskExtension.Description = PhysAdditionalParamsHelp.DiagnosisMaskExtensionDescription;
 
             // Certification joins the read-only string pattern, with its default taken from the
