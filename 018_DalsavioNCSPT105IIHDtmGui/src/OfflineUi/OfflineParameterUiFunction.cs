@@ -1,4 +1,3 @@
-using Fdt.Exceptions;
 using Fdt.Dtm.CommonComponent.Contract.Configuration;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Deployment;
@@ -6,7 +5,6 @@ using Fdt.Deployment;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Utils;
-using SydaRio.Utils;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi
 {

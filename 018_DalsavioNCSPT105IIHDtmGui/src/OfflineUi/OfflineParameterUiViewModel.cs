@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.Utils;
 
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.MenuID;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.Resources;
@@ -38,7 +37,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi
 
 		public PageSelectorViewModel PageSelectorViewModel
 		{
-			get { return this.PageSelector; }
+			get { return (PageSelectorViewModel)this.PageSelector; }
 		}
 
 		/// <summary>
@@ -51,6 +50,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi
 		protected override void CreatePageViewModels()
 		{
 			this.AddDeviceSetupPages();
+			this.AddHartOutputPages();
 		}
 		/// <summary>
 		/// Builds the page tree. AddNode takes the parent's Id, so a parent must be added before

@@ -17,7 +17,7 @@ using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.LcdSetup.
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCondition;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCondition.AnalogOutput;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCondition.HartOutput;
-using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Review;
+using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.Review;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalCondition;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DiagService;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.TransmitterReset;
@@ -477,6 +477,8 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi
 
         private void HandleEndExecuteMethodEvent()
         {
+            // The method buttons of the pages start no method while a method runs; it has ended.
+            Shared.Constants.bMethodFlg = false;
             this.RunOnUiThread(_ => CloseMethodExecutionPage());
         }
 

@@ -3,9 +3,7 @@ using Dalsavio.NCS_PT105IIH.Dtm.Gui.Resources;
 using SydaRio;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.interfaces;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared;
-using SydaRio.PMC;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.HartOutput
 {

@@ -1,9 +1,7 @@
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.LcdSetup
 {
     using Fdt.Dtm;
-    using Fdt.Interfaces;
     using SydaRio.DtmManager.Gui.ViewModel;
-    using SydaRio.DtmManager.Renderer;
     using SydaRio.DtmManager.Utils;
 
     /// <summary>

@@ -1,7 +1,5 @@
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio;
-using SydaRio.interfaces;
-using SydaRio.PMC;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.Resources;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared;
 using Fdt.Dtm;

@@ -3,10 +3,8 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.SpecialC
 {
     using Fdt;
     using Fdt.Dtm;
-    using SydaRio.DtmManager.Core.ModelObjects;
     using SydaRio.DtmManager.Gui;
     using SydaRio.DtmManager.Gui.ViewModel;
-    using SydaRio.DtmManager.Gui.IO;
     using SydaRio.DtmManager.Globalization;
     using SydaRio.DtmManager.ParameterExposure;
     

@@ -2,10 +2,7 @@ using System.Windows;
 using Fdt;
 using Fdt.Dtm;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared;
-using SydaRio.DtmManager.Dtm.ParameterExposure;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.Utils;
-using SydaRio.DtmManager.Gui.View.Controls;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 

@@ -1,10 +1,8 @@
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.Temperature
 {
     using Fdt.Dtm;
-    using Fdt.Interfaces;
     using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.CommonCommandVariableID;
     using SydaRio.DtmManager.Gui.ViewModel;
-    using SydaRio.DtmManager.Renderer;
     using SydaRio.DtmManager.Utils;
 
     internal class TemperatureViewModel : PageViewModel

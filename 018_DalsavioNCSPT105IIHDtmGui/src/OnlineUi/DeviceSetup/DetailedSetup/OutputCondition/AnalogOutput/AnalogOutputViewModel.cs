@@ -7,17 +7,10 @@ using Dalsavio.NCS_PT105IIH.Dtm.Shared;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.Method;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.UniversalCommandVariableID;
-using SydaRio.DtmManager.Dtm.ParameterExposure;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.Utils;
-using SydaRio.DtmManager.Gui.View.Controls;
-using SydaRio.DtmManager.Gui.View.Controls.ControlsEvents;
-using SydaRio.DtmManager.Gui.View.Controls.DtmParams;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.Signals;
 
-using SydaRio.DtmManager.Utils.Extensions;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCondition.AnalogOutput
 {

@@ -6,14 +6,9 @@ using Dalsavio.NCS_PT105IIH.Dtm.Shared;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.CommonCommandVariableID;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.UniversalCommandVariableID;
-using SydaRio.DtmManager.Dtm.ParameterExposure;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.Utils;
-using SydaRio.DtmManager.Gui.View.Controls;
-using SydaRio.DtmManager.Gui.View.Controls.DtmParams;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.Signals;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.Pressure
 {

@@ -1,11 +1,8 @@
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.Globalization;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using System;
 // ReSharper disable once RedundantUsingDirective
-using Dalsavio.NCS_PT105IIH.Dtm.Shared.PageValidation;
-using DataType = Fdt.Datatypes.DataType;
 
 // ReSharper disable once CheckNamespace
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.SensorInformation

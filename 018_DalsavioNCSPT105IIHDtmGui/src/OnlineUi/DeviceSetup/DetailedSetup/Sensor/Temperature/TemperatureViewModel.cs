@@ -1,13 +1,10 @@
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.Globalization;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using System;
 using System.Collections.Generic;
 using System.Threading;
 // ReSharper disable once RedundantUsingDirective
-using Dalsavio.NCS_PT105IIH.Dtm.Shared.PageValidation;
-using DataType = Fdt.Datatypes.DataType;
 using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.CommonCommandVariableID;
 
 // ReSharper disable once CheckNamespace

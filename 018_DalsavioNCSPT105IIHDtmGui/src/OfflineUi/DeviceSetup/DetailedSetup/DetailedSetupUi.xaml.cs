@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup
+{
+    /// <summary>
+    /// Interaction logic for DetailedSetupUi.xaml
+    /// </summary>
+    public partial class DetailedSetupUi : UserControl
+    {
+        public DetailedSetupUi()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
+{
+    /// <summary>
+    /// Prompt of a running method (data context: BuiltInAcknowledgeViewModel).
+    /// </summary>
+    public partial class BuiltInAcknowledge : UserControl
+    {
+        public BuiltInAcknowledge()
+        {
+            InitializeComponent();
+        }
+    }
+}
