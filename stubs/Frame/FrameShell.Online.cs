@@ -169,7 +169,7 @@ namespace Frame
             if (list == null)
             {
                 object found = scanInfo == null ? null : scanInfo.GetType().GetProperty("ScanInfo").GetValue(scanInfo);
-                Output.WriteLine("Found: {0}", found ?? "nothing");
+                Output.WriteLine(scanInfo == null ? "Found: nothing" : string.Format(CultureInfo.InvariantCulture, "Found: {0}: {1}", scanInfo.GetType().Name, found));
                 return;
             }
             foreach (HartDeviceScanInfo device in list.ScanInfo)

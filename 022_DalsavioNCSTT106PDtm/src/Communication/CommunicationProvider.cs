@@ -1,13 +1,13 @@
 using System;
 using System.Text;
 using System.Windows;
+using Fdt;
 using Fdt.Communication;
 using Fdt.Communication.Profibus;
 using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.Network;
 using Fdt.Dtm.Network.Profibus;
-using Fdt.Exceptions;
 using Fdt.Profibus;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 using SydaRio.DtmManager.Communication;

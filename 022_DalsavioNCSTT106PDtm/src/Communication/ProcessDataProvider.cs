@@ -1,7 +1,6 @@
 using Fdt;
 using Fdt.Datatypes;
 using Fdt.Datatypes.Profibus;
-using Fdt.Datatypes.Profibus.DPV1;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.IO;
 using Fdt.Dtm.IO.Profibus;
@@ -24,8 +23,8 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
         }
 
         /// <summary>
-        /// Describes one analog input signal, a 4-byte float at slot 1, index 28, API 0, published
-        /// only for the DPV1 protocol.
+        /// Describes one analog input signal, a 4-byte float at slot 1, index 26 (the AI block's
+        /// OUT), API 0, published only for the DPV1 protocol.
         /// </summary>
         protected override Dictionary<Guid, ProcessDataInfo> InitializeProcessDataInfo()
         {
@@ -40,7 +39,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
                 },
                 Api = 0,
                 Slot = 1,
-                Index = 28
+                Index = 26
             };
 
             // The IEC single-precision type must match the 4-byte Profibus float given in the

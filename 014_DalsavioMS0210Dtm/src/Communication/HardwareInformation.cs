@@ -1,0 +1,16 @@
+using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
+using SydaRio.DtmManager.Communication;
+using SydaRio.DtmManager.FdtIntegration;
+
+namespace Dalsavio.MS0210.Dtm.Communication
+{
+    /// <summary>
+    /// Information about the hardware on the DTM's channel: the HART scan of HartHardwareInformation.
+    /// </summary>
+    internal sealed class HardwareInformation : HartHardwareInformation
+    {
+        public HardwareInformation(DeviceModelBase deviceModel) : base(deviceModel, DtmOperationExecutionType.Asynchronous)
+        {
+        }
+    }
+}
