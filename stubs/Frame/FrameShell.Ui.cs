@@ -47,6 +47,7 @@ namespace Frame
 
         private void CloseUiFunction()
         {
+            TerminateRunningMethod();
             if (_uiChannel != null)
             {
                 _uiChannel.Dispose();

@@ -19,6 +19,7 @@ namespace Frame
             RegisterDtmCommands();
             RegisterUiCommands();
             RegisterOnlineCommands();
+            RegisterMethodCommands();
         }
 
         public TextWriter Output { get; private set; }
@@ -33,6 +34,7 @@ namespace Frame
             }
             if (words[0].Equals("quit", StringComparison.OrdinalIgnoreCase) || words[0].Equals("exit", StringComparison.OrdinalIgnoreCase))
             {
+                CloseUiFunction();
                 return false;
             }
             Command command;

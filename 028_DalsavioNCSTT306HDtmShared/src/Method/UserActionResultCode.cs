@@ -16,6 +16,11 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
         Cancel,
         Ok,
         Yes,
-        No
+        No,
+
+        /// <summary>
+        /// What a prompt holds until the user's answer is parsed.
+        /// </summary>
+        Timeout
     }
 }

@@ -126,13 +126,13 @@ namespace Dalsavio.Dtm.Tests.NcsTt306h
         [Fact]
         public void AWriteSendsTheOtherFieldsOfItsCommandAsTheDeviceHoldsThemAndReportsARefusal()
         {
-            string output = Run(Online, "trace on", "set online PrimaryVariableUpperRangeValue 500", "trace off", "set online loopCurrent 12");
+            string output = Run(Online, "trace on", "set online PrimaryVariableUpperRangeValue 500", "trace off", "set online cali_Total_points 3");
 
             // URV goes with the range unit and LRV in command 35: they are read (command 15) first.
             Assert.Contains("HART  15 > -", output);
             Assert.Contains("HART  35 > 20 43 FA 00 00 C3 48 00 00", output);
             Assert.True(output.IndexOf("HART  15 > -") < output.IndexOf("HART  35 >"));
-            Assert.Contains("Refused: The device answered command 40 with response code 64.", output);
+            Assert.Contains("Refused: The device answered command 234 with response code 64.", output);
         }
     }
 }

@@ -2,7 +2,6 @@ using Fdt.Dtm;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.FdtIntegration;
 using System.Collections.Generic;
-using SydaRio.DtmManager.DataAccess;
 using Fdt.Communication.Hart;
 using System.Globalization;
 using System;
@@ -141,7 +140,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
                         {
                             HartStatus status = SendCommand(37, 0);
                             // A missing command status counts as success (0).
-                            byte resCode = status.CommandStatus == null ? (byte)0x00 : status.CommandStatus.Value;
+                            byte resCode = status.CommandStatus == null ? (byte)0x00 : (byte)status.CommandStatus.Value;
                             if(resCode != 0)
                             {
                                 Dictionary<int, string> resCodeErrMap = new Dictionary<int, string>
@@ -194,7 +193,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
                             // Command 36 sets the upper point; its code table differs from command
                             // 37's in codes 0x08 and 0x0E.
                             HartStatus status = SendCommand(36, 0);
-                            byte resCode = status.CommandStatus == null ? (byte)0x00 : status.CommandStatus.Value;
+                            byte resCode = status.CommandStatus == null ? (byte)0x00 : (byte)status.CommandStatus.Value;
                             if(resCode != 0)
                             {
                                 Dictionary<int, string> resCodeErrMap = new Dictionary<int, string>

@@ -48,8 +48,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
         /// </summary>
         private readonly IBusMappingLogger _busMappingLogger;
         /// <summary>
-        /// Optional list of response codes that count as errors for every command; may be null
-        /// because the constructor parameter defaults to null.
+        /// Optional list of response codes that count as errors for every command; empty when the
+        /// constructor gets none.
         /// </summary>
         private readonly HartErrorCodeList _hartErrorCodeList;
 
@@ -84,7 +84,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
             _deviceModel = deviceModel;
             _workingCopy = workingCopy;
             _hartCommands = hartCommands;
-            _hartErrorCodeList = hartErrorCodeList;
+            _hartErrorCodeList = hartErrorCodeList ?? new HartErrorCodeList();
             _requestIdToHartCommandMappings = new Dictionary<string, HartCommand>();
             // The logger is built from the DTM root path and system tag, so the device model and
             // its DtmComponent must not be null here.
@@ -652,9 +652,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
                 {
                     return true;
                 }
-                
-                // _hartErrorCodeList is dereferenced here and above, so when it is null, a
-                // non-zero status with data throws instead of being classified.
+
                 if (this._hartErrorCodeList.IsErrorResponseCode(commandResponseCode.Value))
                 {
                     return true;
@@ -724,8 +722,9 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
         /// <param name="errorInfo">对应的错误信息</param>
         private void UpdateInfluencedParameterState(HartCommandData hartCommandData, string errorInfo)
         {
-            // Only parameter-backed fields carry error information; constant fields are skipped.
-            if (!(hartCommandData is HartParameterCommandData parameterCommandData))
+            // Only parameter-backed fields carry error information; constant fields, and fields
+            // of a parameter the working copy doesn't hold, are skipped.
+            if (!(hartCommandData is HartParameterCommandData parameterCommandData) || _workingCopy.ParameterAccess.GetParameter(parameterCommandData.ParameterId) is null)
             {
                 return;
             }

@@ -12,7 +12,6 @@ using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using Dalsavio.NCS_TT306H.Dtm.Communication;
-using com.obvovio.dtm;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
 {
@@ -38,9 +37,13 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
             // command.
             HartCommandExecutor hartCommandExecutor = model.CreateHartCommandExecutor(this.DeviceModel, MethodWorkingCopy);
             HartStatus hartStatus;
+            // The method sets the values to send in the online dataset: the working copy takes
+            // them first, and what the device answers goes on into the online dataset.
+            ((WorkingCopy)MethodWorkingCopy).Refresh();
             // The byte command number widens to ushort, so only the direct lookup branch (up to
             // 255) is reachable from here.
             hartCommandExecutor.Execute(cmd,transactionId, out hartStatus);
+            MethodWorkingCopy.CommitChanges();
             return hartStatus;
         }
 
@@ -57,9 +60,11 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
             var model = this.DeviceModel.GetBusMappingModel(HartBasicInfo.ProtocolId) as BusMappingModel;
             HartCommandExecutor hartCommandExecutor = model.CreateHartCommandExecutor(this.DeviceModel, MethodWorkingCopy);
             HartStatus hartStatus;
+            ((WorkingCopy)MethodWorkingCopy).Refresh();
             // The response is still mapped into MethodWorkingCopy, just as with the other
             // overload.
             hartCommandExecutor.Execute(cmd, transactionId, out hartStatus, communicationData, out hartResponse);
+            MethodWorkingCopy.CommitChanges();
             return hartStatus;
         }
        

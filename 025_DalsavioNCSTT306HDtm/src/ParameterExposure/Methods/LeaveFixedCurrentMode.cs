@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Globalization;
-using com.obvovio.dtm;
-using SydaRio.DtmManager.Common;
 using SydaRio.DtmManager.FdtIntegration;
 using Dalsavio.NCS_TT306H.Dtm.Resources;
 using SydaRio.DtmManager.Communication;
@@ -24,7 +22,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
 
         public override void DoExecute()
         {
-            IParameter p = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("PrimaryVariableLoopCurrent");
+            IParameter p = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("loopCurrent");
             // The value is set on property tag 17 of the online dataset parameter. GetParameter
             // returning null here would throw.
             p.SetProperty(17, 0.0f);

@@ -5,7 +5,6 @@ using Fdt.Dtm;
 using Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.BuiltIns;
 using Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.Exceptions;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Method.Exceptions;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
 

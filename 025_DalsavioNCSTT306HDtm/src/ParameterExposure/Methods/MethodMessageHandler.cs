@@ -6,7 +6,6 @@ using System.Threading;
 using Fdt;
 using Fdt.Dtm;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Method.Exceptions;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
 

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using Fdt.Dtm;
-using Fdt.Dtm.CommonComponent.Contract.Messaging;
-using Fdt.Dtm.CommonComponent.Contract.Messaging.Events.FunctionEvent;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT306H.Dtm.Shared.Method.Exceptions;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
@@ -111,6 +108,10 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
                 {
                     ParameterInfos = new Dictionary<string, ParameterUiInfo>()
                 };
+
+            // The values the method set in the online dataset meanwhile, where the user has not
+            // changed them.
+            ((WorkingCopy)MethodWorkingCopy).Refresh();
 
             // A missing parameter is logged and left out of the response instead of failing the
             // whole request.

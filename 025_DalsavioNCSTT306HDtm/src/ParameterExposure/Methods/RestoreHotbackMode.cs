@@ -1,15 +1,10 @@
 using System.Globalization;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ObjectBrowsing;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ObjectReference;
-using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonPracticeVariableID;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using SydaRio.DtmManager.Data;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.Communication.Hart.Components.HartCommands;
 using Fdt.Communication.Hart;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods

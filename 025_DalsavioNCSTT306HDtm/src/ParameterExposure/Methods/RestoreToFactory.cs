@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Globalization;
-using Dalsavio.NCS_TT306H.Dtm.Shared.ObjectBrowsing;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
@@ -8,7 +7,6 @@ using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.Communication.Hart.Components.HartCommands;
 using Fdt.Communication.Hart;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using FDT.Datatypes.Hart.BASIC;
 using Fdt.Communication.Hart;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using Dalsavio.NCS_TT306H.Dtm.Shared.VariableID.StandardVariableID.CommonPracticeCommandVariableID;
 using SydaRio.DtmManager.Parameter.Types;
 using System.Threading;
 

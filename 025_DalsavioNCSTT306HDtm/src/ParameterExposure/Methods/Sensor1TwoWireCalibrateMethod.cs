@@ -1,25 +1,13 @@
 using System.Reflection;
 using System.Globalization;
 using System.Threading;
-using SydaRio.DtmManager.DeviceDatabase.PlugIn;
 using SydaRio.DtmManager.Globalization;
-using SydaRio.DtmManager.Parameter.Events;
 using SydaRio.DtmManager.Parameter.Exceptions;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using SydaRio.DtmManager.FdtIntegration;
-using SydaRio.DtmManager.FdtIntegration.VariableListEarlyAccessFDTv12;
-using Fdt.Interfaces;
-using Fdt.Interfaces.ParameterAccess;
-using Fdt.Interfaces.Channels;
-using Fdt.Communication.Dtm;
 using Fdt.Communication.Hart;
-using Fdt.Exceptions;
-using Fdt.Interfaces.FdtIntegration.EventNotification;
-using Fdt.Interfaces.Channels.EventNotification;
 using Dalsavio.NCS_TT306H.Dtm.Resources;
-using SydaRio.DtmManager.FdtIntegration.Enums;
-using SydaRio.DtmManager.HART.Extensions;
 
 
 

@@ -13,4 +13,10 @@ namespace SydaRio.DtmManager.Parameter.ParameterAccess
 
         bool ContainsParameter(string parameterId);
     }
+
+    /// <summary>The parameters of a dataset or working copy by id, as the methods look them up.</summary>
+    public interface IParameterBrowser
+    {
+        IParameter GetParameter(string parameterId);
+    }
 }
