@@ -1,7 +1,7 @@
 using SydaRio.DtmManager.Communication.Hart;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
 using System;
 
 namespace Dalsavio.MC0310.Dtm.Communication
@@ -212,10 +212,10 @@ namespace Dalsavio.MC0310.Dtm.Communication
             comm.ResponseData.Add(WriteProt);
             this.HartCommands.Add(comm);
         }
-        private readonly Shared.VariableID.UniversalCommandVariableID.PVID pvID = new PVID();
-        private readonly Shared.VariableID.UniversalCommandVariableID.SVID svID = new SVID();
-        private readonly Shared.VariableID.UniversalCommandVariableID.TVID tvID = new TVID();
-        private readonly Shared.VariableID.UniversalCommandVariableID.QVID qvID = new QVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID pvID = new PVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.SVID svID = new SVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.TVID tvID = new TVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.QVID qvID = new QVID();
         /// <summary>
         /// This array has six slots, and every element stays null until it is assigned.
         /// </summary>

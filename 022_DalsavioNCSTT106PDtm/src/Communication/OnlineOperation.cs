@@ -1,7 +1,6 @@
 using Fdt;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Fdt.Dtm.DtmUiMessages;
 using Fdt.Frame.AuditTrail;
 using SydaRio.DtmManager.Communication;
 using SydaRio.DtmManager.DtmUiMessages;
@@ -11,7 +10,6 @@ using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using System;
-using System.Ext;
 using System.IO.Compression;
 using System.Linq;
 
@@ -253,12 +251,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
         #endregion Write data to device
 
         /// <inheritdoc/>
-        protected override void ReadDeviceStatus(ManualDtmOperation<DeviceStatus> operation, ProgressCallback progressCallback)
+        protected override void ReadDeviceStatus(ManualDtmOperation<Fdt.Dtm.DeviceStatus> operation, ProgressCallback progressCallback)
         {          
             if (operation is null)
                 throw new ArgumentNullException(nameof(operation));
             
-            operation.SetResult(new DeviceStatus(Fdt.Dtm.StatusFlag.Normal));
+            operation.SetResult(new Fdt.Dtm.DeviceStatus(Fdt.Dtm.StatusFlag.Normal));
         }
 
         /// <inheritdoc/>
