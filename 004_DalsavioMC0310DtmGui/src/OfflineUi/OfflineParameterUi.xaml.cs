@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using SydaRio.DtmManager.Core.GUI.Controls;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi
 {

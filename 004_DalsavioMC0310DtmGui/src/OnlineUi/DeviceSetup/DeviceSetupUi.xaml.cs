@@ -1,17 +1,10 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using Dalsavio.MC0310.Dtm.Gui.Properties;
-using Dalsavio.MC0310.Dtm.Shared;
-using Dalsavio.MC0310.Dtm.Shared.data;
-using Dalsavio.MC0310.Dtm.Shared.data.generated;
+using Dalsavio.G0310.Dtm.Shared;
 
-using SydaRio.dtmMANAGER3Library.Core;
-using SydaRio.dtmMANAGER3Library.Globalization;
-using Fdt.Interfaces;
 using Fdt.Dtm.CommonComponent.Contract;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Fdt.Exceptions;
 using Fdt.Datatypes;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup

@@ -1,9 +1,7 @@
 using SydaRio.DtmManager.Gui.ViewModel;
-using Fdt.Interfaces;
-using SydaRio.DtmManager.Gui.Globalization;
 using SydaRio.DtmManager.ParameterExposure;
 
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;
 

@@ -1,13 +1,9 @@
 using Fdt;
-using Dalsavio.MC0310.Dtm.Shared;
-using Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared.Validator;
-using SydaRio.DtmManager.Comm.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Models.Protocol.BasicHartOperations;
-using SydaRio.DtmManager.Models.Protocol.BasicHartOperations.HartCommands;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Collections.Generic;
 using System.Windows.Input;

@@ -1,15 +1,10 @@
 using Fdt.Dtm;
 using Fdt;
-using Dalsavio.MC0310.Dtm.Shared;
-using Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.MC0310.Dtm.Shared.Validator;
-using SydaRio.DtmManager.Comm.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Models.Protocol.BasicHartOperations;
-using SydaRio.DtmManager.Models.Protocol.BasicHartOperations.HartCommands;
-using SydaRio.DtmManager.Models.Protocol.BasicHartOperations.VariableExposureClasses;
 using SydaRio.DtmManager.ParameterExposure;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.DeviceVariable1

@@ -1,4 +1,3 @@
-using Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus.PvRange.ViewModel;
 using System.Windows.Controls;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus.PvRange

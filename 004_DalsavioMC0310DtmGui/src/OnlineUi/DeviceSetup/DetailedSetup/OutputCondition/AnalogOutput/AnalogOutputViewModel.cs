@@ -1,4 +1,4 @@
-using Dalsavio.MC0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
@@ -9,11 +9,8 @@ using System.Windows.Input;
 using System;
 using Fdt;
 using Fdt.Dtm;
-using Fdt.Exceptions;
-using Fdt.Interfaces;
-using SydaRio.DtmManager.Gui.Globalization;
-using Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCondition.AnalogOutput
 {

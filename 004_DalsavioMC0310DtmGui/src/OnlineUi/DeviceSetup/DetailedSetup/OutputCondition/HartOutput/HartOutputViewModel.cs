@@ -1,11 +1,9 @@
 using System;
 using SydaRio.DtmManager.Gui.ViewModel;
 using Fdt;
-using Fdt.Interfaces;
-using SydaRio.DtmManager.Gui.Globalization;
 using SydaRio.DtmManager.ParameterExposure;
 
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using Fdt.Dtm;
 

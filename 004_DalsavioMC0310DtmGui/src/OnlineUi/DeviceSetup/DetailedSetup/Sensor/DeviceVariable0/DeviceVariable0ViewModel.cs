@@ -1,4 +1,4 @@
-using Dalsavio.MC0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
@@ -8,11 +8,8 @@ using System;
 
 using Fdt;
 using Fdt.Dtm;
-using Fdt.Exceptions;
-using Fdt.Interfaces;
-using SydaRio.DtmManager.Gui.Globalization;
-using Dalsavio.MC0310.Dtm.Shared.Method.Infrastructure;
-using Dalsavio.MC0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.DeviceVariable0
 {

@@ -1,0 +1,119 @@
+using System;
+using Fdt.Dtm.Ui;
+using SydaRio.DtmManager.Globalization;
+using SydaRio.DtmManager.Gui;
+using SydaRio.DtmManager.Gui.ViewModel;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.DeviceInformation;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PvSetup;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceStatus;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.ModbusVariables;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.PvRange;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputCondition;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputCondition.AnalogOutput;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputCondition.HartOutput;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DiagService;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DiagService.TestDevice;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DiagService.TestDevice.Status;
+using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.Review;
+using Dalsavio.MC0310.Dtm.Gui.Resources;
+using Dalsavio.G0310.Dtm.Shared.MenuID;
+using SensorPages = Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor;
+using ModbusPages = Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus;
+
+namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi
+{
+    /// <summary>
+    /// View model of the offline parameter editor: the page tree of the offline data set. Device
+    /// setup is the root and the page shown first; a parent is added before its children, which
+    /// hang below it by its id.
+    /// </summary>
+    public class OfflineParameterUiViewModel : DtmUiViewModel
+    {
+        public OfflineParameterUiViewModel(IUiFunctionState uiFunctionState)
+            : base(uiFunctionState, OperationMode.Offline)
+        {
+        }
+
+        public PageSelectorViewModel PageSelectorViewModel
+        {
+            get { return (PageSelectorViewModel)PageSelector; }
+        }
+
+        protected override void CreateResourceTranslators()
+        {
+            AddResourceTranslator(new ResXResourceTranslator("", typeof(TextResources)));
+        }
+
+        protected override void InitializeFdtDataSource()
+        {
+            SetFdtDataSource(DataSource.OfflineDtm);
+        }
+
+        protected override void CreatePageViewModels()
+        {
+            AddDeviceSetupPages();
+        }
+
+        protected void AddDeviceSetupPages()
+        {
+            var menuId = new MenuID();
+
+            var deviceSetup = AddPage("GuiTR_DeviceSetup", menuId.offline_device_setup, typeof(DeviceSetupUi), new DeviceSetupViewModel(), null);
+            deviceSetup.IsSelected = true;
+
+            // The MenuID of the Shared constants names no offline diagnosis pages; their ids are
+            // given here.
+            var diagService = AddPage("GuiTR_DiagService", "offline_diag_service", typeof(DiagServiceUi), new DiagServiceViewModel(), deviceSetup);
+            var testDevice = AddPage("GuiTR_TestDevice", "offline_test_device", typeof(TestDeviceUi), new TestDeviceViewModel(), diagService);
+            AddPage("GuiTR_Status", "offline_status", typeof(StatusUi), new StatusViewModel(), testDevice);
+
+            var basicSetup = AddPage("GuiTR_BasicSetup", menuId.offline_basic_setup, typeof(BasicSetupUi), new BasicSetupViewModel(), deviceSetup);
+            AddPage("GuiTR_PvSetup", menuId.offline_pv_setup, typeof(PvSetupUi), new PvSetupViewModel(), basicSetup);
+            AddPage("GuiTR_DeviceInformation", menuId.offline_device_info, typeof(DeviceInformationUi), new DeviceInformationViewModel(), basicSetup);
+
+            var detailedSetup = AddPage("GuiTR_DetailedSetup", menuId.offline_detailed_setup, typeof(DetailedSetupUi), new DetailedSetupViewModel(), deviceSetup);
+
+            var sensor = AddPage("GuiTR_Sensor", menuId.offline_sensor, typeof(SensorUi), new SensorViewModel(), detailedSetup);
+            AddPage("GuiTR_DeviceVariable0", menuId.offline_device_0, typeof(SensorPages.DeviceVariable0.DeviceVariable0Ui), new SensorPages.DeviceVariable0.DeviceVariable0ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable5", menuId.offline_device_5, typeof(SensorPages.DeviceVariable5.DeviceVariable5Ui), new SensorPages.DeviceVariable5.DeviceVariable5ViewModel(), sensor);
+
+            // The Modbus device variable pages share their class names with the sensor pages.
+            var modbus = AddPage("GuiTR_Modbus", menuId.offline_modbus, typeof(ModbusUi), new ModbusViewModel(), detailedSetup);
+            AddPage("GuiTR_ModbusVariables", menuId.offline_modbus_variables, typeof(ModbusVariablesUi), new ModbusVariablesViewModel(), modbus);
+            AddPage("GuiTR_DeviceStatus", menuId.offline_device_status, typeof(DeviceStatusUi), new DeviceStatusViewModel(), modbus);
+            AddPage("GuiTR_PvRange", menuId.offline_pv_range, typeof(PvRangeUi), new PvRangeViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable0", menuId.offline_device_variable_0, typeof(ModbusPages.DeviceVariable0.DeviceVariable0Ui), new ModbusPages.DeviceVariable0.DeviceVariable0ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable1", menuId.offline_device_variable_1, typeof(ModbusPages.DeviceVariable1.DeviceVariable1Ui), new ModbusPages.DeviceVariable1.DeviceVariable1ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable2", menuId.offline_device_variable_2, typeof(ModbusPages.DeviceVariable2.DeviceVariable2Ui), new ModbusPages.DeviceVariable2.DeviceVariable2ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable3", menuId.offline_device_variable_3, typeof(ModbusPages.DeviceVariable3.DeviceVariable3Ui), new ModbusPages.DeviceVariable3.DeviceVariable3ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable4", menuId.offline_device_variable_4, typeof(ModbusPages.DeviceVariable4.DeviceVariable4Ui), new ModbusPages.DeviceVariable4.DeviceVariable4ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable5", menuId.offline_device_variable_5, typeof(ModbusPages.DeviceVariable5.DeviceVariable5Ui), new ModbusPages.DeviceVariable5.DeviceVariable5ViewModel(), modbus);
+
+            var outputCondition = AddPage("GuiTR_OutputCondition", menuId.offline_output_condition, typeof(OutputConditionUi), new OutputConditionViewModel(), detailedSetup);
+            AddPage("GuiTR_AnalogOutput", menuId.offline_analog_output, typeof(AnalogOutputUi), new AnalogOutputViewModel(), outputCondition);
+            AddPage("GuiTR_HartOutput", menuId.offline_hart_output, typeof(HartOutputUi), new HartOutputViewModel(), outputCondition);
+
+            AddPage("GuiTR_Review", menuId.offline_review, typeof(ReviewUi), new ReviewViewModel(), deviceSetup);
+        }
+
+        private PageSelectorItemViewModel AddPage(string nameKey, string id, Type pageType, PageViewModel pageViewModel, PageSelectorItemViewModel parent)
+        {
+            var node = new PageSelectorItemViewModel(GuiT(nameKey), id, pageType, pageViewModel, this) { IsSelected = false, IsExpanded = true };
+            if (parent == null)
+            {
+                PageSelectorViewModel.AddNode(node);
+            }
+            else
+            {
+                PageSelectorViewModel.AddNode(node, parent.Id);
+            }
+
+            return node;
+        }
+    }
+}

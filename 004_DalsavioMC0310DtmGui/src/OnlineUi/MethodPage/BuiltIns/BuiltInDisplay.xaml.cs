@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
+{
+    public partial class BuiltInDisplay : UserControl
+    {
+        /// <summary>
+        /// Loads the paired XAML, building the message view before any use.
+        /// </summary>
+        public BuiltInDisplay() => InitializeComponent();
+    }
+}

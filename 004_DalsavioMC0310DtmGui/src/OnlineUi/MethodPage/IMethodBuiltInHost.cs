@@ -1,0 +1,21 @@
+using SydaRio.DtmManager.Gui.ViewModel;
+using SydaRio.DtmManager.Gui;
+
+using System;
+
+namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.MethodPage
+{
+    /// <summary>
+    /// Contract for a page that hosts a built-in device procedure.
+    /// </summary>
+    public interface IMethodBuiltInHost
+    {
+        IDtmUiViewModel DtmUiViewModel { get; }
+
+        Guid InvokeId { get; }
+
+        UiFunctionState CurrentUiState { get; }
+
+        void ClearUserInputContent();
+    }
+}
