@@ -34,8 +34,11 @@ namespace SydaRio.DtmManager.Gui.ViewModel
         InSynchronization,
         Synchronizing = InSynchronization
     }
+}
 
-    /// <summary>Whether the value a control holds is one the DTM accepts.</summary>
+namespace SydaRio.DtmManager.ParameterExposure
+{
+    /// <summary>Whether the value a control holds is one the DTM accepts (a control's State, a page's SummaryState).</summary>
     public enum ParameterState
     {
         Valid,

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Globalization;
+using SydaRio.DtmManager.ParameterExposure;
 
 namespace SydaRio.DtmManager.Gui.ViewModel
 {

@@ -1,6 +1,7 @@
 using System;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Globalization;
+using SydaRio.DtmManager.ParameterExposure;
 
 namespace SydaRio.DtmManager.Gui.ViewModel
 {
