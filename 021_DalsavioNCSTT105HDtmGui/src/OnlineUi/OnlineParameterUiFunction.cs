@@ -5,7 +5,7 @@ using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.Configuration;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 using Fdt.Dtm.Ui;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.Method;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Utils;

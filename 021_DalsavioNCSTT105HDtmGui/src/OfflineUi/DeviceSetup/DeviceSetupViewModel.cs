@@ -1,17 +1,12 @@
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.Utils;
 using Fdt;
-using Fdt.Dtm.CommonComponent.Configuration;
-using SydaRio.DtmManager.CommonComponent.Contract.Infrastructure.ParameterAccess;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.FdtBaseClasses.Variables;
 using SydaRio.DtmManager.ParameterExposure;
 using SydaRio.DtmManager.Gui;
-using Fdt.Interfaces;
-using Fdt.Exceptions;
 using Fdt.Datatypes;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
 using Dalsavio.NCS_TT105H.Dtm.Gui.Resources;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup
@@ -26,7 +21,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup
         {
             // These Ids must match the strings passed to GetControlById in the properties at the
             // end of this class.
-            ControlData.Add(new TextBoxControlViewModel("DeviceTag", TextBoxType.Text));
+            ControlData.Add(new TextBoxControlViewModel("tag", TextBoxType.Text));
             ControlData.Add(new TextBoxControlViewModel("Descriptor", TextBoxType.Text));
             // UInteger limits input to unsigned whole numbers.
             ControlData.Add(new TextBoxControlViewModel("FinalAssemblyNumber", TextBoxType.UInteger));
@@ -75,7 +70,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup
         /// <summary>
         /// Looks the control up by Id on each access rather than holding a field.
         /// </summary>
-        public TextBoxControlViewModel DeviceTag => GetControlById<TextBoxControlViewModel>("DeviceTag");
+        public TextBoxControlViewModel DeviceTag => GetControlById<TextBoxControlViewModel>("tag");
         public TextBoxControlViewModel Descriptor => GetControlById<TextBoxControlViewModel>("Descriptor");
         public TextBoxControlViewModel FinalAssemblyNumber => GetControlById<TextBoxControlViewModel>("FinalAssemblyNumber");
         #endregion

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Threading;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using Fdt;
 using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;

@@ -6,8 +6,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage
 	public partial class MethodExecutionPage : UserControl
 	{
 		/// <summary>
-		/// InitializeComponent loads this page's paired XAML, whose markup declares no child
-		/// elements.
+		/// InitializeComponent loads this page's paired XAML.
 		/// </summary>
 		public MethodExecutionPage() => InitializeComponent();
 	}

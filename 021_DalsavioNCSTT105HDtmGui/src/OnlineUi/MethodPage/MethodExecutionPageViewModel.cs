@@ -7,7 +7,7 @@ using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 
 using Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.Method;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage
 {
@@ -29,6 +29,11 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage
             get => _userInputContentViewModel;
 
             set => SetProperty(ref _userInputContentViewModel, value);
+        }
+
+        /// <summary>The page shows the prompts of a running method, no parameter controls.</summary>
+        protected override void CreateControlData()
+        {
         }
 
         public Guid InvokeId => GetInvokeId();

@@ -1,13 +1,10 @@
 using Fdt;
 using Fdt.Dtm;
-using Fdt.DtmCommonComponent;
-using Fdt.Exceptions;
-using Fdt.Interfaces;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Language;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
+using Shared = Dalsavio.MS0210.Dtm.Shared;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup
 {
@@ -26,15 +23,18 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup
             ControlData.Add(new ComboBoxControlViewModel("sensor_1_cold_compensate"));
             // A Real text box, so the preset temperature can take fractional values.
             ControlData.Add(new TextBoxControlViewModel("sensor_1_rj_preset_value", TextBoxType.Real));
+            ControlData.Add(new TextBoxControlViewModel(DV0._USL, TextBoxType.Real));
+            ControlData.Add(new TextBoxControlViewModel(DV0._LSL, TextBoxType.Real));
+            ControlData.Add(new TextBoxControlViewModel(DV0._MinimumSpan, TextBoxType.Real));
         }
 
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID = new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID=new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID = new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID=new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
 
         /// <summary>
         /// Supplies the control IDs that the alarm limit and minimum span properties look up.
         /// </summary>
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID DV0 = new Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID DV0 = new Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID();
         protected override void CustomInitialize()
         {
             RefreshPageSummaryState();

@@ -1,20 +1,12 @@
-using ComponentManager;
 using Fdt;
 using Fdt.Dtm;
-using HART_COMMAND;
-using Dalsavio.NCS_TT105H.Dtm.Gui.ControlView;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.HartCommand;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
-using SydaRio.DtmManager.Core.Sugar;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.Controls;
-using SydaRio.DtmManager.Gui.ControlView;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Device.CommonCommands;
-using SydaRio.DtmManager.ValueObjects;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup
 {

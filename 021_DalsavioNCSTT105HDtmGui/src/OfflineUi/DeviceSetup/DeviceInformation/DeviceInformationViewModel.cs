@@ -1,8 +1,7 @@
-using Dalsavio.NCS_TT105H.Dtm.Gui.MenuModel;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.Globalization;
 using SydaRio.DtmManager.DtmUiMessages;
+using Fdt;
 using Fdt.Dtm;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DeviceInformation

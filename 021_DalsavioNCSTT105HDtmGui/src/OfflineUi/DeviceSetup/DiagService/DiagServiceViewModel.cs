@@ -1,17 +1,12 @@
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.Utils;
 using Fdt;
-using Fdt.Dtm.CommonComponent.Configuration;
-using SydaRio.DtmManager.CommonComponent.Contract.Infrastructure.ParameterAccess;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.FdtBaseClasses.Variables;
 using SydaRio.DtmManager.ParameterExposure;
 using SydaRio.DtmManager.Gui;
-using Fdt.Interfaces;
-using Fdt.Exceptions;
 using Fdt.Datatypes;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DiagService
 {

@@ -2,15 +2,10 @@ using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using Fdt.Dtm;
 using System;
-using SydaRio.DtmManager.Crypto.Interface;
-using Fdt.Path;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.ViewModel.BaseItems;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID;
-using SydaRio.DtmManager.Crypto.Interface.Parameter;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonpracticeVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
 {

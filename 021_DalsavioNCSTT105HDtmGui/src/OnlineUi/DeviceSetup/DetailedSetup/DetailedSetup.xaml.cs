@@ -1,5 +1,5 @@
 using Fdt;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;

@@ -1,9 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SydaRio.dtmMANAGER3Library.AbstractInterface.Gui;
-using Dalsavio.NCS_TT105H.Dtm.Gui.Utils;
-using Dalsavio.NCS_TT105H.Dtm.Shared.ViewModel;
-using SydaRio.dtmMANAGER3Library.Gui.V376.Components;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService
 {

@@ -1,16 +1,16 @@
 using Fdt;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Windows.Input;
-using PVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID;
-using SVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID;
-using TVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.TVID;
-using QVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.QVID;
+using PVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID;
+using SVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID;
+using TVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.TVID;
+using QVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.QVID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService
 {
@@ -60,9 +60,8 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService
 
             // The flag is set before sending, so a second click during the request is dropped.
             Constants.bMethodFlg = true;
-            // The method is named by its class name, so renaming that class changes the request
-            // sent.
-            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), nameof(RestoreToDefaultFactoryMethod));
+            // The method is named by its name in MethodNames, the one the DTM registers.
+            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), MethodNames.RestoreToDefaultFactoryMethod);
 
             FdtList<DtmRequestMessage> requestMessages = new FdtList<DtmRequestMessage> { executeMethodRequest };
             SendRequestMessages(requestMessages);
@@ -77,7 +76,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService
 
             Constants.bMethodFlg = true;
             // Same guard and request pattern as above, requesting RestoreToFactoryMethod.
-            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), nameof(RestoreToFactoryMethod));
+            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), MethodNames.RestoreToFactoryMethod);
 
             FdtList<DtmRequestMessage> requestMessages = new FdtList<DtmRequestMessage> { executeMethodRequest };
             SendRequestMessages(requestMessages);
@@ -92,7 +91,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService
 
             Constants.bMethodFlg = true;
             // Same guard and request pattern, requesting SaveAsFactoryMethod.
-            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), nameof(SaveAsFactoryMethod));
+            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), MethodNames.SaveAsFactoryMethod);
 
             FdtList<DtmRequestMessage> requestMessages = new FdtList<DtmRequestMessage> { executeMethodRequest };
             SendRequestMessages(requestMessages);

@@ -1,16 +1,16 @@
 using Fdt;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Collections.Generic;
 using System.Threading;
-using PVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID;
-using SVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID;
-using TVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.TVID;
-using QVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.QVID;
+using PVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID;
+using SVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID;
+using TVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.TVID;
+using QVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.QVID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.ProcessVariables
 {

@@ -21,6 +21,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.Review
             ControlData.Add(new ComboBoxControlViewModel("device_type"));
             ControlData.Add(new ComboBoxControlViewModel("private_label_distributor"));
             ControlData.Add(new ComboBoxControlViewModel("WriteProtect"));
+            ControlData.Add(new ComboBoxControlViewModel("polling_address"));
             // Text box types set the accepted range, for example Byte limits the revision fields
             // to 0 to 255.
             ControlData.Add(new TextBoxControlViewModel("device_id", TextBoxType.UInt32));
@@ -120,10 +121,6 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.Review
         {
             get { return GetControlById<TextBoxControlViewModel>("hardware_revision"); }
         }
-        /// <summary>
-        /// No "polling_address" control is added in CreateControlData, so this lookup has no
-        /// control of its own on this page.
-        /// </summary>
         public ComboBoxControlViewModel polling_address
         {
             get { return GetControlById<ComboBoxControlViewModel>("polling_address"); }

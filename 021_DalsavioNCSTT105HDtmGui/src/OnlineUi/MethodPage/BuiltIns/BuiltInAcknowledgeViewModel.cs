@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Input;
 
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method.Utilities;
+using Dalsavio.MS0210.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.Method.Utilities;
 
 using SydaRio.DtmManager.Gui.ViewModel;
 

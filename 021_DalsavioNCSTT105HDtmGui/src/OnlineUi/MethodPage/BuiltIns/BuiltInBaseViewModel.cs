@@ -7,7 +7,7 @@ using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.Method;
 
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Globalization;

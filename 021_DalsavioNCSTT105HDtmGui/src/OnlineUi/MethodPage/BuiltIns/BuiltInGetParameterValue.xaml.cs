@@ -1,18 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
-using Fdt.Dtm.CommonComponent.Contract.Extensions;
-using Fdt.Dtm.CommonComponent.Contract.Services.UserDialog;
-using Fdt.Dtm.CommonComponent.Contract.Services.UserDialog.MEthodExecution;
-using Fdt.Dtm.CommonComponent.Contract.Types;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations.Methods;
-using Fdt.Exceptions;
-using Fdt.Interfaces;
 using Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Core.Helper;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Core.Method;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Core.Types;
-using SydaRio.dtmMANAGER3Library.Core.Interfaces;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
 {
@@ -20,8 +9,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
 	{
 		/// <summary>
 		/// InitializeComponent applies the paired XAML and must precede any constructor code using
-		/// markup-defined content. The markup declares no child elements, so nothing is shown
-		/// inside this control.
+		/// markup-defined content.
 		/// </summary>
 		public BuiltInGetParameterValue() => InitializeComponent();
 	}

@@ -9,8 +9,8 @@ using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method.Utilities;
+using Dalsavio.MS0210.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.Method.Utilities;
 
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui;

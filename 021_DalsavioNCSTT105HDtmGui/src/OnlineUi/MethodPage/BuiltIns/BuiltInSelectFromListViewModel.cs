@@ -3,8 +3,8 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Xml.XPath;
 using SydaRio.DtmManager.Gui.ViewModel;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method.Utilities;
+using Dalsavio.MS0210.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.Method.Utilities;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
 {

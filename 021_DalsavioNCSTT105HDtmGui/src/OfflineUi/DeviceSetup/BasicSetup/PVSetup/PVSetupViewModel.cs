@@ -1,13 +1,10 @@
 using Fdt;
 using Fdt.Dtm;
-using Fdt.DtmCommonComponent;
-using Fdt.Exceptions;
-using Fdt.Interfaces;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Language;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
+using Shared = Dalsavio.MS0210.Dtm.Shared;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PVSetup
 {
@@ -31,8 +28,8 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PVSetup
             ControlData.Add(new ComboBoxControlViewModel(pvID._RangeUnit));
         }
 
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID = new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID = new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID = new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID = new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
 
         protected override void CustomInitialize()
         {

@@ -1,20 +1,11 @@
-using Dalsavio.NCS_TT105H.Dtm.Gui.MenuModel;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.Globalization;
 using SydaRio.DtmManager.Gui;
+using Fdt;
 using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;
-using Dalsavio.NCS_TT105H.Dtm.Gui.Common;
 using System.Windows.Controls;
-using Dalsavio.NCS_TT105H.Dtm.Gui.DeviceCommand;
-using Dalsavio.NCS_TT105H.Dtm.Gui.DeviceManager;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Gui.Helper;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Constants;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.Channel;
-using Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.ViewModel;
-using Dalsavio.NCS_TT105H.Dtm.Gui.Windows;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.AnalogOutput
 {
@@ -23,9 +14,9 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Analog
     /// </summary>
     internal class AnalogOutputViewModel : PageViewModel
     {
-        Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID = new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
+        Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID = new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
 
-        Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID = new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
+        Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID = new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
 
         /// <summary>
         /// 构造方法

@@ -1,14 +1,10 @@
-using ComponentManager;
 using Fdt;
 using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.Controls;
-using SydaRio.DtmManager.Gui.ControlView;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Device.CommonCommands;
-using SydaRio.DtmManager.ValueObjects;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor
 {

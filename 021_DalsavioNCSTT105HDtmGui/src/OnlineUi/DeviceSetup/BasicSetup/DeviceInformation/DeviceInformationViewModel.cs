@@ -1,5 +1,5 @@
 using SydaRio.DtmManager.Gui.ViewModel;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;

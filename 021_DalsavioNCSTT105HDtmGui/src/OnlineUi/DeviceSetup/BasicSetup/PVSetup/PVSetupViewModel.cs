@@ -4,10 +4,10 @@ using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using System.Windows.Input;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.Method;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
 {
@@ -27,6 +27,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
             // CustomInitialize.
             _cyclicReadTimer = new System.Threading.Timer(new System.Threading.TimerCallback(CyclicTimerTick));
             _pageLoaded = false;
+            ApplyRerange = new RelayCommand(ExecuteApplyRerangeMethod);
         }
 
         protected override void CreateControlData() {

@@ -1,20 +1,10 @@
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using Fdt.Dtm;
-using SydaRio.DtmManager.Crypto.Interface;
-using Fdt.Path;
 using SydaRio.DtmManager.DtmUiMessages;
-using Fdt.Interfaces.Adapter;
-using Fdt.Interfaces.Adapter.Event;
-using Fdt.Exceptions;
-using Dalsavio.NCS_TT105H.Dtm.Shared.ParameterAccessMethod;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID;
-using SydaRio.DtmManager.Crypto.Interface.Parameter;
-using SydaRio.DtmManager.Gui.ViewModel.BaseItems;
-using SydaRio.DtmManager.Unit;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonpracticeVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.LcdSetup
 {
@@ -28,6 +18,14 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.LcdSetu
         {
             // "lcd_time" is also the id Lcd_Display_Time looks up, so rename both together.
             ControlData.Add(new TextBoxControlViewModel("lcd_time", TextBoxType.UnsignedInteger));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_source_ui1"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_source_ui2"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_source_ui3"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_source_ui4"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_format_ui1"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_format_ui2"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_format_ui3"));
+            ControlData.Add(new ComboBoxControlViewModel("lcd_format_ui4"));
         }
 
         protected override void CustomInitialize()

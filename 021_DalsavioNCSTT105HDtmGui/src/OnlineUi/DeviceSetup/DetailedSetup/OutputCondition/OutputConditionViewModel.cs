@@ -1,4 +1,5 @@
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
@@ -15,6 +16,8 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputC
         // are an easy way to communicate with the DTM instance attached to this page
         protected override void CreateControlData()
         {
+            ControlData.Add(new TextBoxControlViewModel(pvID._Value, TextBoxType.Float));
+            ControlData.Add(new TextBoxControlViewModel(svID._Value, TextBoxType.Float));
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
 using Fdt;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
@@ -14,14 +14,14 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
     /// </summary>
     internal class SignalConditionViewModel : PageViewModel
     {
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID =
-          new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID =
-      new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID DV0
-    = new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID();
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable1ID DV1
-            = new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable1ID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID =
+          new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID =
+      new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID DV0
+    = new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable0ID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable1ID DV1
+            = new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID.DeviceVariable1ID();
 
         /// <summary>
         /// The timer is used one-shot; each new tick is scheduled only after the previous read's
@@ -92,6 +92,11 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
             ControlData.Add(new TextBoxControlViewModel(pvID._upperRange_value, TextBoxType.SINGLE));
             ControlData.Add(new TextBoxControlViewModel(pvID._lowerRange_value, TextBoxType.SINGLE));
             ControlData.Add(new TextBoxControlViewModel(pvID._DampingValue, TextBoxType.SINGLE));
+            ControlData.Add(new TextBoxControlViewModel(DV0._Value, TextBoxType.SINGLE));
+            ControlData.Add(new ComboBoxControlViewModel("sensor_1_channel_status"));
+            ControlData.Add(new TextBoxControlViewModel(DV1._Value, TextBoxType.SINGLE));
+            ControlData.Add(new ComboBoxControlViewModel("sensor_2_channel_status"));
+            ControlData.Add(new TextBoxControlViewModel("sensor_cold_temperature_value", TextBoxType.SINGLE));
         }
 
         /// <summary>
@@ -115,9 +120,8 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
             // Start cyclic data read polling if page is fully loaded
             lock (_cyclicReadTimer)
             {
-                // Polling starts only if _pageLoaded is true; it is false from construction.
-                if (_pageLoaded)
-                    _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
+                _pageLoaded = true;
+                _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
             }
         }
 

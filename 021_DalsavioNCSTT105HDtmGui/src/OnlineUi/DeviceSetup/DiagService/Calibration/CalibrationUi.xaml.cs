@@ -1,8 +1,5 @@
 using System.Windows.Controls;
-using SydaRio.dtmMANAGER3Library.Gui.V376.Components;
-using Dalsavio.NCS_TT105H.Dtm.Gui.Utils;
 using System.Windows;
-using SydaRio.dtmMANAGER3Library.AbstractInterface.Gui;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibration
 {

@@ -1,6 +1,3 @@
-using Dalsavio.NCS_TT105H.Dtm.Gui.Utils;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Define;
-using SydaRio.dtmMANAGER3Library.AbstractInterface.Gui;
 using System.Windows;
 using System.Windows.Controls;
 

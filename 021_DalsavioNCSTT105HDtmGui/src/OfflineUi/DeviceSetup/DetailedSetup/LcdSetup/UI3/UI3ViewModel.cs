@@ -1,12 +1,9 @@
-using Dalsavio.NCS_TT105H.Dtm.Gui.MenuModel;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.Globalization;
 using SydaRio.DtmManager.DtmUiMessages;
+using Fdt;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Gui.Common;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Constants;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.LcdSetup.UI3
 {

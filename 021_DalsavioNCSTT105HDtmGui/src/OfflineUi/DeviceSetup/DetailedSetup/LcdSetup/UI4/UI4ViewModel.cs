@@ -1,6 +1,5 @@
 using Fdt;
 using Fdt.Dtm;
-using SydaRio.dtmMANAGER3Library.Core;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;

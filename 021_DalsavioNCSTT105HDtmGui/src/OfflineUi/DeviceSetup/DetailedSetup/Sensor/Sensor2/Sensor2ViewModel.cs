@@ -1,21 +1,13 @@
-using ComponentManager;
 using Fdt;
 using Fdt.Dtm;
-using HART_COMMAND;
-using Dalsavio.NCS_TT105H.Dtm.Gui.ControlView;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using SydaRio.DtmManager.Core.Sugar;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.Controls;
-using SydaRio.DtmManager.Gui.ControlView;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Device.CommonCommands;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Device.UniversalCommands;
-using SydaRio.DtmManager.ValueObjects;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.Sensor2
 {
@@ -33,6 +25,9 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor
             // The preset reference value is the only float text box. The three settings before it
             // are combo boxes.
             this.ControlData.Add(new TextBoxControlViewModel("sensor_2_rj_preset_value", TextBoxType.Float));
+            this.ControlData.Add(new TextBoxControlViewModel(DV1._USL, TextBoxType.Float));
+            this.ControlData.Add(new TextBoxControlViewModel(DV1._LSL, TextBoxType.Float));
+            this.ControlData.Add(new TextBoxControlViewModel(DV1._MinimumSpan, TextBoxType.Float));
         }
         protected override void CustomInitialize()
         {

@@ -1,28 +1,12 @@
-using ComponentManager;
 using Fdt;
 using Fdt.Dtm;
-using Fdt.Exceptions;
-using HART_COMMAND;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using SydaRio.DtmManager.Core.MethodExposureProvider;
-using SydaRio.DtmManager.Core.Sugar;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.Controls;
-using SydaRio.DtmManager.Gui.ControlView;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.ParameterExposure.Exposure;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Device;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Device.CommonCommands;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Device.UniversalCommands;
-using SydaRio.DtmManager.ParameterExposure.SpecificCommands.Protocol;
-using SydaRio.DtmManager.Services;
-using SydaRio.DtmManager.Services.ApplicationService;
-using SydaRio.DtmManager.Services.DeviceService;
-using SydaRio.DtmManager.ValueObjects;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DiagService.TransmitterCalibration.Channel2Calibration
 {

@@ -1,20 +1,10 @@
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using Fdt.Dtm;
-using SydaRio.DtmManager.Crypto.Interface;
-using Fdt.Path;
 using SydaRio.DtmManager.DtmUiMessages;
-using Fdt.Interfaces.Adapter;
-using Fdt.Interfaces.Adapter.Event;
-using Fdt.Exceptions;
-using Dalsavio.NCS_TT105H.Dtm.Shared.ParameterAccessMethod;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID;
-using SydaRio.DtmManager.Crypto.Interface.Parameter;
-using SydaRio.DtmManager.Gui.ViewModel.BaseItems;
-using SydaRio.DtmManager.Unit;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonpracticeVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.LcdSetup.UI3
 {

@@ -1,5 +1,5 @@
 using Fdt;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
@@ -72,7 +72,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
             // being sent.
             Constants.bMethodFlg = true;
             // The routine name must match the device method exactly.
-            Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "applied_rerangeMethod");
+            Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "applied_rerangeMethod");
 
             FdtList<Fdt.Dtm.DtmRequestMessage> Methodcommands = new FdtList<Fdt.Dtm.DtmRequestMessage>();
             Methodcommands.Add((Fdt.Dtm.DtmRequestMessage)con);

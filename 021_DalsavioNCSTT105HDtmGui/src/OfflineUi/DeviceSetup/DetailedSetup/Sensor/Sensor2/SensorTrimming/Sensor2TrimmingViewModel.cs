@@ -1,17 +1,14 @@
 using System.Windows.Input;
 using SydaRio.DtmManager.Gui.ViewModel;
-using Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.Common;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID;
 using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;
 using Fdt;
-using SydaRio.dtmMANAGER3Library.Core;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.dtmMANAGER3Library.Gui;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.Sensor2.SensorTrimming
 {
@@ -33,6 +30,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor
         }
         protected override void CreateControlData()
         {
+            this.ControlData.Add(new TextBoxControlViewModel(DV1._Value, TextBoxType.Standard));
             this.ControlData.Add(new TextBoxControlViewModel("sensor_2_R0_value", TextBoxType.Standard));
         }
 

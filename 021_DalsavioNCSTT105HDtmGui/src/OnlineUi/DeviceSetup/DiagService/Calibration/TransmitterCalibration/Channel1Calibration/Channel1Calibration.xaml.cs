@@ -1,5 +1,5 @@
 using Fdt;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
@@ -18,10 +18,10 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
         /// pvID and svID build the parameter IDs of the primary and secondary variable; the
         /// controls on this page use literal IDs instead.
         /// </summary>
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID
-        = new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
-        private Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID
-    = new Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID
+        = new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
+        private Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID svID
+    = new Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID();
 
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
             Constants.bMethodFlg = true;
             // The string names the device routine to start and must match its name exactly, so it
             // is kept as it stands.
-            Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "Sensor12TCCalibrateMethod");
+            Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "Sensor12TCCalibrateMethod");
 
             // SendRequestMessages takes a list, so the single request is wrapped in a one-element
             // list.
@@ -138,7 +138,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
                 return;
             }
             Constants.bMethodFlg = true;
-            Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "Sensor1RTDCalibrateMethod");
+            Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "Sensor1RTDCalibrateMethod");
 
             FdtList<Fdt.Dtm.DtmRequestMessage> Methodcommands = new FdtList<Fdt.Dtm.DtmRequestMessage>();
             Methodcommands.Add((Fdt.Dtm.DtmRequestMessage)con);
@@ -160,7 +160,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
                 return;
             }
             Constants.bMethodFlg = true;
-            Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.NCS_TT105H.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "Sensor1TwoWireCalibrateMethod");
+            Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest con = new Dalsavio.MS0210.Dtm.Shared.Method.ExecuteMethodRequest(this.GetInvokeId(), "Sensor1TwoWireCalibrateMethod");
 
             FdtList<Fdt.Dtm.DtmRequestMessage> Methodcommands = new FdtList<Fdt.Dtm.DtmRequestMessage>();
             Methodcommands.Add((Fdt.Dtm.DtmRequestMessage)con);

@@ -1,9 +1,5 @@
-using Dalsavio.NCS_TT105H.Dtm.Gui.Utils;
-using SydaRio.dtmMANAGER3Library.AbstractInterface.Gui;
-using SydaRio.dtmMANAGER3Library.Gui.V376.Components;
 using System.Windows;
 using System.Windows.Controls;
-using Dalsavio.NCS_TT105H.Dtm.Shared.ViewModel;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibration.TransmitterCalibration.Channel1Calibration
 {

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SydaRio.dtmMANAGER3Library.AbstractInterface.Gui;
-using SydaRio.dtmMANAGER3Library.Gui.V376.Components;
-using Dalsavio.NCS_TT105H.Dtm.Gui.Utils;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibration.TransmitterCalibration.Channel2Calibration
 {

@@ -1,14 +1,14 @@
 using Fdt;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.Method;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.Method;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Windows.Input;
-using PVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID;
-using SVID = Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID;
+using PVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID;
+using SVID = Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID.SVID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibration.TransmitterCalibration.Channel2Calibration
 {
@@ -66,9 +66,8 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
 
             // The flag is set before the request is sent, so repeat clicks are dropped at once.
             Constants.bMethodFlg = true;
-            // The method is identified by its class name, so renaming Sensor2TCCalibrateMethod
-            // changes the request.
-            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), nameof(Sensor2TCCalibrateMethod));
+            // The method is identified by its name in MethodNames, the one the DTM registers.
+            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), MethodNames.Sensor2TCCalibrateMethod);
 
             FdtList<DtmRequestMessage> requestMessages = new FdtList<DtmRequestMessage> { executeMethodRequest };
             SendRequestMessages(requestMessages);
@@ -84,7 +83,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
 
             Constants.bMethodFlg = true;
             // Same guard and request pattern, for the RTD trimming method.
-            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), nameof(Sensor2RTDCalibrateMethod));
+            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), MethodNames.Sensor2RTDCalibrateMethod);
 
             FdtList<DtmRequestMessage> requestMessages = new FdtList<DtmRequestMessage> { executeMethodRequest };
             SendRequestMessages(requestMessages);
@@ -100,7 +99,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.Calibrati
 
             Constants.bMethodFlg = true;
             // Same guard and request pattern, for the two-wire trimming method.
-            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), nameof(Sensor2TwoWireCalibrateMethod));
+            ExecuteMethodRequest executeMethodRequest = new ExecuteMethodRequest(GetInvokeId(), MethodNames.Sensor2TwoWireCalibrateMethod);
 
             FdtList<DtmRequestMessage> requestMessages = new FdtList<DtmRequestMessage> { executeMethodRequest };
             SendRequestMessages(requestMessages);

@@ -1,12 +1,10 @@
 using Fdt;
 using Fdt.Dtm;
-using SydaRio.dtmMANAGER3Library.Core;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.Common;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.Sensor2.SensorTrimming.StandardCalibratePoint
 {

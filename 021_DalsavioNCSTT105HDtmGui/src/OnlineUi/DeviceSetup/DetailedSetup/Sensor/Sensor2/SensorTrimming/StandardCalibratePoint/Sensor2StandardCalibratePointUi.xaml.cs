@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Fdt.Interfaces;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using SydaRio.dtmMANAGER3Library.Gui;
+using Dalsavio.MS0210.Dtm.Shared;
 
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.Sensor2.SensorTrimming.StandardCalibratePoint
 {

@@ -1,8 +1,8 @@
 using Fdt;
 using Fdt.Dtm;
-using Dalsavio.NCS_TT105H.Dtm.Shared;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
-using Dalsavio.NCS_TT105H.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
+using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;

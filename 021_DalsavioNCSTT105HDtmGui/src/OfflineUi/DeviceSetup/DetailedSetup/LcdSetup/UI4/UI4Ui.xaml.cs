@@ -1,9 +1,7 @@
 using System.Windows.Controls;
-using Dalsavio.MS0210.Dtm.Gui.Properties;
 using Dalsavio.MS0210.Dtm.Shared;
-using SydaRio.dtmMANAGER3Library.Gui.V376;
 
-namespace Dalsavio.MS0210.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.LcdSetup.UI4
+namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.LcdSetup.UI4
 {
     /// <summary>
     /// Interaction logic for UI4Ui.xaml
