@@ -30,14 +30,14 @@ namespace Dalsavio.NCS_TT106P.Dtm.Shared.Method
         #region Properties
 
         /// <summary>
-        /// Get-only properties have no setter, and the data contract serializer needs a setter to
-        /// restore a value. Such properties are filled only through the constructor.
+        /// Filled through the constructor; the private setters let the data contract serializer
+        /// restore the values when the event crosses to the user interface.
         /// </summary>
         [DataMember]
-        public string ParameterId { get; }
+        public string ParameterId { get; private set; }
 
         [DataMember]
-        public string ValueType { get; }
+        public string ValueType { get; private set; }
 
         #endregion
     }

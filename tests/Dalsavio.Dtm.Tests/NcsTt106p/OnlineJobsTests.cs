@@ -72,7 +72,7 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
 
                 Assert.Contains("trans1_TT_1_primary_value            MC_Value                                 21.50 unit_1001", output);
                 Assert.Contains("Analog Input 1       Input AI01, REAL", output);
-                Assert.Contains("Found: DeviceScanInfo`1", output);
+                Assert.Contains("Found: PROFIBUS manufacturer 364, ident number 3847, software rev 1.0, hardware rev 1.0, profile 4002 (PA)", output);
                 Assert.Contains("Error: The DTM is not connected to the device.", output);
                 string report = File.ReadAllText(Path.Combine(directory, "TT1_report2.html"));
                 Assert.Contains("<tr><td>MC_phys_tag_desc</td><td>TT106-PA</td><td></td></tr>", report);
@@ -84,6 +84,23 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
                     Directory.Delete(directory, true);
                 }
             }
+        }
+
+        [Fact]
+        public void UploadReadsEveryBlockAndDownloadWritesTheChangesBack()
+        {
+            string output = Run(Online, "upload", "params offline phys_tag_desc", "params offline func_AI_1_out_upper", "set func_AI_2_tag_desc Return",
+                "set trans1_TT_1_lin_type 134", "trace on", "download", "trace off", "create NCS-TT106 TT2", "connect", "upload",
+                "params offline func_AI_2_tag", "params offline trans1_TT_1_lin_type");
+
+            Assert.Contains("Uploaded the device's values into the DTM's data.", output);
+            Assert.Contains("MC_phys_tag_desc                         TT106-PA", output);
+            Assert.Contains("func_out_scale_upper_value               150.00 unit_1001", output);
+            Assert.Contains("DPV1 write 2/18 > 52 65 74 75 72 6E 00", output);
+            Assert.Contains("DPV1 write 3/30 > 86", output);
+            Assert.Contains("Downloaded the DTM's data to the device.", output);
+            Assert.Contains("MC_func_AI_2_tag_desc                    Return", output);
+            Assert.Contains("trans_lin_type                           TC_type_K", output);
         }
     }
 }

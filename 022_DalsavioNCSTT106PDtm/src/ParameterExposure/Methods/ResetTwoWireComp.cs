@@ -14,7 +14,6 @@ using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Rules;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.Parameter.Parameters;
 
 namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
 {

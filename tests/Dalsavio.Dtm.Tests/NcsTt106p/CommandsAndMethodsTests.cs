@@ -1,0 +1,76 @@
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using Xunit;
+
+namespace Dalsavio.Dtm.Tests.NcsTt106p
+{
+    /// <summary>The physical block's commands (job 3) and the methods (job 4) from the online editor.</summary>
+    public class CommandsAndMethodsTests
+    {
+        private static string Run(params string[] lines)
+        {
+            return FrameRunner.Run(string.Join("|", lines).Split('|'));
+        }
+
+        /// <summary>A method runs on its own thread: the frame prints its events as they come, so each step waits for what it expects.</summary>
+        private static string RunMethod(params string[] stepsAndExpected)
+        {
+            var text = new StringWriter();
+            TextWriter output = TextWriter.Synchronized(text);
+            var shell = new global::Frame.FrameShell(output);
+            for (int i = 0; i < stepsAndExpected.Length; i += 2)
+            {
+                shell.Execute(stepsAndExpected[i]);
+                var clock = Stopwatch.StartNew();
+                while (!Read(output, text).Contains(stepsAndExpected[i + 1]) && clock.Elapsed.TotalSeconds < 10)
+                {
+                    Thread.Sleep(20);
+                }
+            }
+            shell.Execute("close");
+            return Read(output, text);
+        }
+
+        private static string Read(TextWriter output, StringWriter text)
+        {
+            lock (output)
+            {
+                return text.ToString();
+            }
+        }
+
+        [Fact]
+        public void PhysicalBlockCommandsAskFirstAndWriteTheirCode()
+        {
+            string output = Run("create NCS-TT106 TT1|device NCS_TT106P|connect|open 6|send init en", "answer cancel", "trace on",
+                "send RunMethodRequest FactoryReset", "answer ok", "send RunMethodRequest WarmStart", "answer ok", "send RunMethodRequest ResetAddressTo126",
+                "answer ok", "send RunMethodRequest SaveAsUserdefault", "answer ok", "send RunMethodRequest LoadUserdefault", "trace off", "close");
+
+            Assert.Contains("[message box Master Reset] factory_reset_PARAMS", output);
+            Assert.Contains("note_connection_will_be_aborted (OKCancel: Cancel)", output);
+            Assert.DoesNotContain("DPV1 write 0/35 > 00 01", output);
+            Assert.Contains("DPV1 write 0/35 > 09 CA", output);
+            Assert.Contains("[message box] note_warm_start_succeeded", output);
+            Assert.Contains("DPV1 write 0/35 > 0A 98", output);
+            Assert.Contains("DPV1 write 0/35 > 80 00", output);
+            Assert.Contains("DPV1 write 0/35 > 80 01", output);
+            Assert.Contains("RunMethodResponse: MethodId=LoadUserDefaultId", output);
+        }
+
+        [Fact]
+        public void AMethodShowsItsPromptsAndIsCancelledOrRefused()
+        {
+            string output = RunMethod("create NCS-TT106 TT1", "", "device NCS_TT106P", "", "connect", "", "upload", "", "open 6", "", "send init en", "",
+                "send ExecuteMethodRequest LowPointCalibration", "ShowAcknowledgeEvent", "send TerminateMethodExecutionRequest", "EndExecuteMethodEvent",
+                "trace on", "", "send ExecuteMethodRequest SetTwoWireComp", "MethodFinishedMessage", "send TerminateMethodExecutionRequest", "EndExecuteMethodEvent",
+                "set online trans1_TT_1_lin_type 134", "", "send ExecuteMethodRequest ResetTwoWireComp", "EndExecuteMethodEvent");
+
+            Assert.Contains("event: ShowAcknowledgeEvent: AcknowledgeMessage=\"MethodAcknowledgeMessage\"", output);
+            Assert.Contains("Exception occurs while executing method 'LowPointCalibration'. (Method execution is cancelled by user.)", output);
+            Assert.Contains("DPV1 write 3/85 > 01", output);
+            Assert.Contains("DPV1 read 3/85", output);
+            Assert.Contains("[message box Identification] The sensor type is not RTD or resistance, or the Sensor Connection is not equal to 2-wire.", output);
+        }
+    }
+}
