@@ -13,7 +13,7 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
             return FrameRunner.Run(string.Join("|", lines).Split('|'));
         }
 
-        /// <summary>A method runs on its own thread: the frame prints its events as they come, so each step waits for what it expects.</summary>
+        /// <summary>A method runs on its own thread: the frame prints its events as they come, so each step waits until what it expects shows once more.</summary>
         private static string RunMethod(params string[] stepsAndExpected)
         {
             var text = new StringWriter();
@@ -21,15 +21,22 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
             var shell = new global::Frame.FrameShell(output);
             for (int i = 0; i < stepsAndExpected.Length; i += 2)
             {
+                string expected = stepsAndExpected[i + 1];
+                int seen = Count(Read(output, text), expected);
                 shell.Execute(stepsAndExpected[i]);
                 var clock = Stopwatch.StartNew();
-                while (!Read(output, text).Contains(stepsAndExpected[i + 1]) && clock.Elapsed.TotalSeconds < 10)
+                while (expected.Length > 0 && Count(Read(output, text), expected) == seen && clock.Elapsed.TotalSeconds < 10)
                 {
                     Thread.Sleep(20);
                 }
             }
             shell.Execute("close");
             return Read(output, text);
+        }
+
+        private static int Count(string text, string expected)
+        {
+            return expected.Length == 0 ? 0 : (text.Length - text.Replace(expected, string.Empty).Length) / expected.Length;
         }
 
         private static string Read(TextWriter output, StringWriter text)

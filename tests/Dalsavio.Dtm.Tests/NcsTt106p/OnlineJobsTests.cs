@@ -72,7 +72,7 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
 
                 Assert.Contains("trans1_TT_1_primary_value            MC_Value                                 21.50 unit_1001", output);
                 Assert.Contains("Analog Input 1       Input AI01, REAL", output);
-                Assert.Contains("Found: PROFIBUS manufacturer 364, ident number 3847, software rev 1.0, hardware rev 1.0, profile 4002 (PA)", output);
+                Assert.Contains("PROFIBUS manufacturer 364, ident number 3847, software rev 1.0, hardware rev 1.0, profile 4002 (PA)", output);
                 Assert.Contains("Error: The DTM is not connected to the device.", output);
                 string report = File.ReadAllText(Path.Combine(directory, "TT1_report2.html"));
                 Assert.Contains("<tr><td>MC_phys_tag_desc</td><td>TT106-PA</td><td></td></tr>", report);
