@@ -71,12 +71,14 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
             string output = RunMethod("create NCS-TT106 TT1", "", "device NCS_TT106P", "", "connect", "", "upload", "", "open 6", "", "send init en", "",
                 "send ExecuteMethodRequest LowPointCalibration", "ShowAcknowledgeEvent", "send TerminateMethodExecutionRequest", "EndExecuteMethodEvent",
                 "trace on", "", "send ExecuteMethodRequest SetTwoWireComp", "MethodFinishedMessage", "send TerminateMethodExecutionRequest", "EndExecuteMethodEvent",
+                "send ExecuteMethodRequest TcCalibration", "MethodFinishedMessage", "send TerminateMethodExecutionRequest", "EndExecuteMethodEvent",
                 "set online trans1_TT_1_lin_type 134", "", "send ExecuteMethodRequest ResetTwoWireComp", "EndExecuteMethodEvent");
 
             Assert.Contains("event: ShowAcknowledgeEvent: AcknowledgeMessage=\"MethodAcknowledgeMessage\"", output);
             Assert.Contains("Exception occurs while executing method 'LowPointCalibration'. (Method execution is cancelled by user.)", output);
             Assert.Contains("DPV1 write 3/85 > 01", output);
             Assert.Contains("DPV1 read 3/85", output);
+            Assert.Contains("DPV1 write 3/85 > 07", output);
             Assert.Contains("[message box Identification] The sensor type is not RTD or resistance, or the Sensor Connection is not equal to 2-wire.", output);
         }
     }
