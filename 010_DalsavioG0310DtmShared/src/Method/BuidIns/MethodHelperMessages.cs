@@ -142,7 +142,7 @@ namespace Dalsavio.G0310.Dtm.Shared.Method.BuidIns
                     "Argument can't be null, empty or white space.", nameof(valueType));
             }
 
-            // These properties are get-only. They can be set only here, so the event cannot be
+            // The properties are set only here (and by the serializer), so the event cannot be
             // changed after construction.
             DisplayMessage = displayMessage;
             ParameterId = parameterId;
@@ -156,7 +156,7 @@ namespace Dalsavio.G0310.Dtm.Shared.Method.BuidIns
         /// The display message.
         /// </value>
         [DataMember]
-        public string DisplayMessage { get; }
+        public string DisplayMessage { get; private set; }
 
         /// <summary>
         /// Gets the id of the parameter to be loaded.
@@ -165,7 +165,7 @@ namespace Dalsavio.G0310.Dtm.Shared.Method.BuidIns
         /// The identifier of the parameter to be loaded.
         /// </value>
         [DataMember]
-        public string ParameterId { get; }
+        public string ParameterId { get; private set; }
 
         /// <summary>
         /// Gets the value type of the parameter to be loaded.
@@ -174,7 +174,7 @@ namespace Dalsavio.G0310.Dtm.Shared.Method.BuidIns
         /// The value type of the parameter to be loaded.
         /// </value>
         [DataMember]
-        public string ValueType { get; }
+        public string ValueType { get; private set; }
     }
 
     #endregion
