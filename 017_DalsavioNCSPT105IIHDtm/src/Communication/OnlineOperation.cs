@@ -8,7 +8,6 @@ using SydaRio.DtmManager.Parameter.Types;
 using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Communication;
-using SydaRio.DtmManager.Communication.BusMapping;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
 
