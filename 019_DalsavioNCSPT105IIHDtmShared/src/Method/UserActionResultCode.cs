@@ -16,6 +16,11 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Shared.Method
         Cancel,
         Ok,
         Yes,
-        No
+        No,
+        /// <summary>
+        /// A prompt's result before the user answers it (a built-in prompt starts with it); last, so
+        /// the members above keep their values.
+        /// </summary>
+        Continue
     }
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Fdt.Communication.Hart;
 using Dalsavio.NCS_PT105IIH.Dtm.Device.Variable.UniversalCommand.Help;
-using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID;
+using UniversalCommandVariableID = Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.UniversalCommandVariableID;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;

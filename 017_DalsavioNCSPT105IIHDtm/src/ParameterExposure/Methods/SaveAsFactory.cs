@@ -4,7 +4,7 @@ using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Types;
-using Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID;
+using UniversalCommandVariableID = Dalsavio.NCS_PT105IIH.Dtm.Shared.VariablesID.UniversalCommandVariableID;
 using Fdt.Communication.Hart;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods 
