@@ -17,6 +17,12 @@ namespace Dalsavio.MS0210.Dtm.Shared.Method
 
         Yes,
 
-        No
+        No,
+
+        /// <summary>The acknowledge prompt's button: go on, as Ok.</summary>
+        Continue = Ok,
+
+        /// <summary>The select-from-list prompt's button: the selection is confirmed, as Ok.</summary>
+        OSC = Ok
     }
 }
