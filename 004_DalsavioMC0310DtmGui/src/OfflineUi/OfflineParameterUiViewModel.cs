@@ -16,9 +16,6 @@ using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputConditio
 using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputCondition.AnalogOutput;
 using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputCondition.HartOutput;
 using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor;
-using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DiagService;
-using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DiagService.TestDevice;
-using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DiagService.TestDevice.Status;
 using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.Review;
 using Dalsavio.MC0310.Dtm.Gui.Resources;
 using Dalsavio.G0310.Dtm.Shared.MenuID;
@@ -65,12 +62,6 @@ namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi
 
             var deviceSetup = AddPage("GuiTR_DeviceSetup", menuId.offline_device_setup, typeof(DeviceSetupUi), new DeviceSetupViewModel(), null);
             deviceSetup.IsSelected = true;
-
-            // The MenuID of the Shared constants names no offline diagnosis pages; their ids are
-            // given here.
-            var diagService = AddPage("GuiTR_DiagService", "offline_diag_service", typeof(DiagServiceUi), new DiagServiceViewModel(), deviceSetup);
-            var testDevice = AddPage("GuiTR_TestDevice", "offline_test_device", typeof(TestDeviceUi), new TestDeviceViewModel(), diagService);
-            AddPage("GuiTR_Status", "offline_status", typeof(StatusUi), new StatusViewModel(), testDevice);
 
             var basicSetup = AddPage("GuiTR_BasicSetup", menuId.offline_basic_setup, typeof(BasicSetupUi), new BasicSetupViewModel(), deviceSetup);
             AddPage("GuiTR_PvSetup", menuId.offline_pv_setup, typeof(PvSetupUi), new PvSetupViewModel(), basicSetup);

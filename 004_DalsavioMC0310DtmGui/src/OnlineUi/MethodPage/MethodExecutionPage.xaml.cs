@@ -1,4 +1,3 @@
-using Dalsavio.MC0310.Dtm.Gui.OnlineUi.MethodPage.BuiltIns;
 using System.Windows.Controls;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi.MethodPage
