@@ -1,5 +1,4 @@
 using SydaRio.DtmManager.Gui.ViewModel;
-using Microsoft.VisualBasic;
 using SydaRio.DtmManager;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.ParameterExposure;
