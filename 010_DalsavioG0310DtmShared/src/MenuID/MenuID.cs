@@ -62,6 +62,9 @@ namespace Dalsavio.G0310.Dtm.Shared.MenuID
         public string online_device_variable_5 { get { return @"online_device_variable_5"; } }
         public string online_analog_output { get { return @"online_analog_output"; } }
         public string online_hart_output { get { return @"online_hart_output"; } }
+        public string online_actuator_variables { get { return @"online_actuator_variables"; } }
+        public string online_actuator_configuration { get { return @"online_actuator_configuration"; } }
+        public string online_actuator_operation { get { return @"online_actuator_operation"; } }
 
 
 
@@ -104,5 +107,8 @@ namespace Dalsavio.G0310.Dtm.Shared.MenuID
         public string offline_device_variable_5 { get { return @"offline_device_variable_5"; } }
         public string offline_analog_output { get { return @"offline_analog_output"; } }
         public string offline_hart_output { get { return @"offline_hart_output"; } }
+        public string offline_actuator_variables { get { return @"offline_actuator_variables"; } }
+        public string offline_actuator_configuration { get { return @"offline_actuator_configuration"; } }
+        public string offline_actuator_operation { get { return @"offline_actuator_operation"; } }
     } // End of class MenuID
 } // End of namespace Dalsavio.G0310.Dtm.Shared.MenuID

@@ -1,7 +1,5 @@
-using Dalsavio.M0310_ACT.Dtm.Definitions;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.Communication.Hart;
-using SydaRio.DtmManager.Core;
 using System;
 
 namespace Dalsavio.M0310_ACT.Dtm.Communication

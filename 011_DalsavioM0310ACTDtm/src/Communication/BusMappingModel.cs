@@ -1,8 +1,7 @@
 using System;
 using SydaRio.DtmManager.Communication.Hart;
-using SydaRio.DtmManager.StandardParameters;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
 namespace Dalsavio.M0310_ACT.Dtm.Communication
 {

@@ -15,7 +15,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// Builds the HART connect request and checks that the connected device has the expected maker,
     /// type and minimum version.
     /// </summary>
-    class CommunicationProvider : CommunicationProviderBase
+    public class CommunicationProvider : CommunicationProviderBase
     {
         [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "FindWindow", SetLastError = true)]
         static extern IntPtr FindWindow(string lpClassName, string lpWindowName);

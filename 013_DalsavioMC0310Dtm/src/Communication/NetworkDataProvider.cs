@@ -10,7 +10,7 @@ using System.Collections.Generic;
 
 namespace Dalsavio.MC0310.Dtm.Communication
 {
-    class NetworkDataProvider : NetworkDataBase
+    public class NetworkDataProvider : NetworkDataBase
     {
         public NetworkDataProvider(DeviceModelBase deviceModel) : base(deviceModel) { }
 

@@ -19,7 +19,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// holds and the bus mapping reads, and copies them into the offline dataset. Download writes the offline values of the
     /// device's configuration.
     /// </summary>
-    internal class OnlineOperation : OnlineOperationBase
+    public class OnlineOperation : OnlineOperationBase
     {
         private CommunicationJob _uploadCommunicationJob;
         private CommunicationJob _downloadCommunicationJob;

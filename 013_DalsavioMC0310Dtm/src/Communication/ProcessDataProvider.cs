@@ -16,7 +16,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// The device's process data: its four dynamic variables and its loop current, each an input
     /// signal whose id is the online parameter that holds its value.
     /// </summary>
-    internal class ProcessDataProvider : ProcessDataBase
+    public class ProcessDataProvider : ProcessDataBase
     {
         /// <summary>HART device variable codes of the loop current and of PV to QV.</summary>
         private const byte LoopCurrentCode = 244;

@@ -20,7 +20,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure
     /// <b>NOTE:</b> register any known type or message in the GetKnownMessageTypes method.
     /// </para>
     /// </summary>
-    internal class UserInterfaceConnector : UserInterfaceConnectorBase
+    public class UserInterfaceConnector : UserInterfaceConnectorBase
     {
         /// <summary>
         /// Constructor.

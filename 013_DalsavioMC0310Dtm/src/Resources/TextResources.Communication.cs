@@ -4,7 +4,7 @@ namespace Dalsavio.MC0310.Dtm.Resources
     /// The texts the HART command executor gives parameters whose response failed. No part of the
     /// DTM holds their text, so each shows its key until the resources hold one.
     /// </summary>
-    internal partial class TextResources
+    public partial class TextResources
     {
         internal static string CommunicationError
         {

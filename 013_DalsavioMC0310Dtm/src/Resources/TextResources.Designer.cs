@@ -1,5 +1,5 @@
 namespace Dalsavio.MC0310.Dtm.Resources {
-    internal partial class TextResources {
+    public partial class TextResources {
         
         internal static string MC_method_restore_to_default_factory {
             get {

@@ -7,7 +7,7 @@ namespace Dalsavio.MC0310.Dtm.Resources
     /// The resource manager behind the TextResources parts: the TextResources.resx embedded in this
     /// assembly. resourceCulture overrides the current UI culture when set.
     /// </summary>
-    internal partial class TextResources
+    public partial class TextResources
     {
         private static ResourceManager resourceMan;
 

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using SydaRio.DtmManager.Parameter.Types;
-using Dalsavio.M0310_ACT.Dtm.Device.Variable.CommonCommand.Help;
-using Dalsavio.M0310_ACT.Dtm.Device.Variable.CommonCommand.Label;
-using Dalsavio.M0310_ACT.Dtm.Device.Variable.UniversalCommand.Help;
-using Dalsavio.M0310_ACT.Dtm.Device.Variable.UniversalCommand.Label;
+using Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help;
+using Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label;
+using Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Help;
+using Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Label;
 using Dalsavio.M0310_ACT.Dtm.Device.Variable.SpecialCommand.Help;
 using Dalsavio.M0310_ACT.Dtm.Device.Variable.SpecialCommand.Label;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.M0310_ACT.Dtm.Device.Dataset.Offline
 {

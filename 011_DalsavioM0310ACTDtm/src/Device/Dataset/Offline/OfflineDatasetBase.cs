@@ -1,4 +1,3 @@
-using SydaRio.DtmManager.Core;
 using SydaRio.DtmManager.Globalization;
 using Dalsavio.M0310_ACT.Dtm.Device.Others;
 

@@ -2,7 +2,7 @@ using SydaRio.DtmManager.Parameter.Interfaces.Base;
 using SydaRio.DtmManager.Parameter.Rules;
 using SydaRio.DtmManager.Parameter.Types;
 using Dalsavio.M0310_ACT.Dtm.Device.Variable.SpecialCommand.Help;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using System;
 using System.Collections.Generic;
 using System.Linq;

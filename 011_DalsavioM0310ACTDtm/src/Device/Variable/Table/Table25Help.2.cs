@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.StandardParameters.Commands.HART.Universal;
 
 namespace Dalsavio.M0310_ACT.Dtm.Device.Variable.Table
 {

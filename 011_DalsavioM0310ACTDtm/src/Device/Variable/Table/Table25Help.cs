@@ -3,10 +3,7 @@ using System.Xml.Serialization;
 using System.Windows;
 
 using SydaRio.DtmManager.Parameter.Types;
-using SydaRio.DtmManager.BaseParameters;
-using SydaRio.DtmManager.StandardParameters;
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.DtmLib;
+using Dalsavio.G0310.Dtm.Shared;
 
 namespace Dalsavio.M0310_ACT.Dtm.Device.Variable.Table
 {

@@ -1,5 +1,4 @@
-using Dalsavio.M0310_ACT.Dtm.Device.Variable.Table;
-using Dalsavio.M0310_ACT.Dtm.Device.Variable.Help;
+using Dalsavio.MC0310.Dtm.Device.Variable.Table;
 using SydaRio.DtmManager.Globalization;
 using System.Collections.Generic;
 using SydaRio.DtmManager.Parameter.Types;

@@ -1,5 +1,5 @@
 using SydaRio.DtmManager.Globalization;
-using Dalsavio.M0310_ACT.Dtm.Device.Variable.Table;
+using Dalsavio.MC0310.Dtm.Device.Variable.Table;
 
 namespace Dalsavio.M0310_ACT.Dtm.Device.Variable.SpecialCommand.Label
 {

@@ -9,7 +9,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help
     /// Help texts for device variable 3. Classes 4 and 5 return the same keys and lists, so a
     /// change meant for all three has to be made in each of them.
     /// </summary>
-    class DeviceVariable3ParamsHelp : DeviceVariableParamsHelp
+    public class DeviceVariable3ParamsHelp : DeviceVariableParamsHelp
     {
         /// <summary>
         /// Only the pressure unit list is offered, so every unit shown for this variable comes from
@@ -55,7 +55,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help
     /// <summary>
     /// Help texts for device variable 4; same keys and lists as device variable 3.
     /// </summary>
-    class DeviceVariable4ParamsHelp : DeviceVariableParamsHelp
+    public class DeviceVariable4ParamsHelp : DeviceVariableParamsHelp
     {
         public List<EnumerationEntry> UnitEntries => Table.Table25Help.units_code_pressure_Entries;
         public List<EnumerationEntry> ClassEntries => Table.Table25Help.device_variable_classification_codes_Entries;
@@ -89,7 +89,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help
     /// <summary>
     /// Help texts for device variable 5; same keys and lists as device variable 3.
     /// </summary>
-    class DeviceVariable5ParamsHelp : DeviceVariableParamsHelp
+    public class DeviceVariable5ParamsHelp : DeviceVariableParamsHelp
     {
         public List<EnumerationEntry> UnitEntries => Table.Table25Help.units_code_pressure_Entries;
         public List<EnumerationEntry> ClassEntries => Table.Table25Help.device_variable_classification_codes_Entries;
@@ -124,7 +124,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help
     /// Supplies the help texts for choosing which device variable is shown as primary, secondary,
     /// tertiary and quaternary, and the six selectable device variable codes from 0 to 5.
     /// </summary>
-    class CommonCommandVariableHelp : Table.Table25Help
+    public class CommonCommandVariableHelp : Table.Table25Help
     {
         /// <summary>
         /// These statics hide same-named members of Table25Help with "new", so they only apply when

@@ -5,7 +5,7 @@ using Dalsavio.MC0310.Dtm.Device.Variable.Table;
 
 namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help
 {
-    class DeviceVariable0ParamsHelp : DeviceVariableParamsHelp
+    public class DeviceVariable0ParamsHelp : DeviceVariableParamsHelp
     {
         public List<EnumerationEntry> UnitEntries => units_code_pressure_Entries;
         public List<EnumerationEntry> ClassEntries => device_variable_classification_codes_Entries;

@@ -5,7 +5,7 @@ using Dalsavio.MC0310.Dtm.Device.Variable.Table;
 
 namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Help
 {
-    abstract class DeviceVariableParamsHelp : Table25Help
+    public abstract class DeviceVariableParamsHelp : Table25Help
     {
         public abstract ResourceToken Value_Help { get; }
         public abstract ResourceToken Unit_Help { get; }

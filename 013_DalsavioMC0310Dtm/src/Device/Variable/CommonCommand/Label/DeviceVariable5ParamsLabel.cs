@@ -2,7 +2,7 @@ using SydaRio.DtmManager.Globalization;
 
 namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
 {
-    class DeviceVariable5ParamsLabel : DeviceVariableParamsLabel
+    public class DeviceVariable5ParamsLabel : DeviceVariableParamsLabel
     {
         public override ResourceToken Value_Label => T("value");
         public override ResourceToken Unit_Label => T("Unit");

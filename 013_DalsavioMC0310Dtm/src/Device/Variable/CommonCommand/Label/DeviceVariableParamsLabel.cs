@@ -12,7 +12,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
     /// five slots they are on. A new setting needs an abstract member here and an override in every
     /// one of the five subclasses; the compiler enforces the second step.
     /// </summary>
-    internal abstract class DeviceVariableParamsLabel : Table25Help
+    public abstract class DeviceVariableParamsLabel : Table25Help
     {
         public abstract ResourceToken Value_Label { get; }
         public abstract ResourceToken Unit_Label { get; }
@@ -45,7 +45,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
     /// same caption for the same setting. A key edited in one class and not the others makes that
     /// slot's caption differ from the rest.
     /// </summary>
-    internal class DeviceVariable0ParamsLabel : DeviceVariableParamsLabel
+    public class DeviceVariable0ParamsLabel : DeviceVariableParamsLabel
     {
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
     /// Captions for slot 1. The keys are identical to slot 0, so any change to a key belongs in all
     /// five classes.
     /// </summary>
-    internal class DeviceVariable1ParamsLabel : DeviceVariableParamsLabel
+    public class DeviceVariable1ParamsLabel : DeviceVariableParamsLabel
     {
         public override ResourceToken Value_Label => T("value");
         public override ResourceToken Unit_Label => T("Unit");
@@ -127,7 +127,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
     /// Captions for slot 2. The keys are identical to slot 0, so any change to a key belongs in all
     /// five classes.
     /// </summary>
-    internal class DeviceVariable2ParamsLabel : DeviceVariableParamsLabel
+    public class DeviceVariable2ParamsLabel : DeviceVariableParamsLabel
     {
         public override ResourceToken Value_Label => T("value");
         public override ResourceToken Unit_Label => T("Unit");
@@ -159,7 +159,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
     /// Captions for slot 3. The keys are identical to slot 0, so any change to a key belongs in all
     /// five classes.
     /// </summary>
-    internal class DeviceVariable3ParamsLabel : DeviceVariableParamsLabel
+    public class DeviceVariable3ParamsLabel : DeviceVariableParamsLabel
     {
         public override ResourceToken Value_Label => T("value");
         public override ResourceToken Unit_Label => T("Unit");
@@ -191,7 +191,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.CommonCommand.Label
     /// Captions for slot 4. The keys are identical to slot 0, so any change to a key belongs in all
     /// five classes.
     /// </summary>
-    internal class DeviceVariable4ParamsLabel : DeviceVariableParamsLabel
+    public class DeviceVariable4ParamsLabel : DeviceVariableParamsLabel
     {
         public override ResourceToken Value_Label => T("value");
         public override ResourceToken Unit_Label => T("Unit");

@@ -14,7 +14,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Variable.UniversalCommand.Help
     /// instance. The inherited list properties are shared across several settings here, so a change
     /// to one of them changes every selector that points at it.
     /// </summary>
-    class UniversalCommandVariableHelp : Table25Help
+    public class UniversalCommandVariableHelp : Table25Help
     {
         #region 数据模块
         #region 表25指导书
