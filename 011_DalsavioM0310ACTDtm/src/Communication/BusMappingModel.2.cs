@@ -10,7 +10,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
     internal partial class BusMappingModel : HartBusMappingModel
     {
         /// <summary>
-        /// Registers the read variants of command 137 for the device configuration.
+        /// Registers the variants of command 137 that write the device configuration and read it back.
         /// </summary>
         private void Command137()
         {
@@ -29,7 +29,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // the second argument that tells the variants of command 137 apart. Each selector
             // value appears exactly once in this method, so no two variants share a key. DVIndex
             // is a byte, so a selector must stay within 0 to 255.
-            HartCommand cmd36 = new(137, DVIndex, CommandType.Get);
+            HartCommand cmd36 = new(137, DVIndex, CommandType.Both);
             // The same data objects go into both RequestData and ResponseData. The parameter is
             // sent at its 8-bit slot, and the value read back in that slot lands on the same named
             // parameter.
@@ -50,7 +50,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // failure stops registration partway, and every variant added before it stays in
             // HartCommands.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[DVIndex])._Classification);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -60,7 +60,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 1;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[DVIndex])._Classification);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -70,7 +70,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 2;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[DVIndex])._Classification);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -80,7 +80,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 3;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[DVIndex])._Classification);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -90,7 +90,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 4;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[DVIndex])._Classification);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -100,7 +100,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 5;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[DVIndex])._Classification);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -113,7 +113,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // The _Unit member of each device variable supplies the parameter name, so the reply
             // updates that variable's unit.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[0])._Unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -123,7 +123,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 7;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[1])._Unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -133,7 +133,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 8;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[2])._Unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -143,7 +143,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 9;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[3])._Unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -153,7 +153,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 10;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[4])._Unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -163,7 +163,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 11;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableIDBase)DvID[5])._Unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -176,7 +176,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // This block casts to DeviceVariableWithModbusIDBase, not DeviceVariableIDBase. The
             // first six DvID entries must therefore be of that derived type, or the cast throws.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[0])._default_unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -186,7 +186,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 13;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[1])._default_unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -196,7 +196,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 14;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[2])._default_unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -206,7 +206,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 15;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[3])._default_unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -216,7 +216,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 16;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[4])._default_unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -226,7 +226,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 17;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[5])._default_unit);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -239,7 +239,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // The parameter name comes from _modbus_reg_data_type, and the cast to
             // DeviceVariableWithModbusIDBase has the same precondition as the default-units block.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[0])._modbus_reg_data_type);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -249,7 +249,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 19;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[1])._modbus_reg_data_type);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -259,7 +259,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 20;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[2])._modbus_reg_data_type);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -269,7 +269,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 21;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[3])._modbus_reg_data_type);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -279,7 +279,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 22;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[4])._modbus_reg_data_type);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -289,7 +289,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 23;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[5])._modbus_reg_data_type);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -300,7 +300,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 24;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "pv_range_source");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -310,7 +310,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 25;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "pv_range_opt");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -324,7 +324,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // format applies only to this one parameter. It changes how the value is shown, not
             // the 8 bits on the wire.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Hex, "modbus_Address");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -337,7 +337,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // stored under modbus_Baud_Rate is therefore the device's own code for the rate and
             // may not be the literal rate.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "modbus_Baud_Rate");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -347,7 +347,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 30;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "modbus_Data_Bits");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -357,7 +357,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 31;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "modbus_Parity");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -367,7 +367,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 33;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "modbus_Stop_Bits");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -377,7 +377,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 34;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "modbus_CRC_Order");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -389,7 +389,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // The frame idle time also uses the common 8-bit slot, so its stored value ranges from
             // 0 to 255.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "modbus_Frame_Idle_Time");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -402,7 +402,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // The parameter name comes from _modbus_fun_code on each DvID entry. This needs the
             // same DeviceVariableWithModbusIDBase type as the other Modbus blocks.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[0])._modbus_fun_code);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -412,7 +412,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 41;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[1])._modbus_fun_code);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -422,7 +422,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 42;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[2])._modbus_fun_code);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -432,7 +432,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 43;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[3])._modbus_fun_code);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -442,7 +442,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 44;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[4])._modbus_fun_code);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -452,7 +452,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 45;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, ((DeviceVariableWithModbusIDBase)DvID[5])._modbus_fun_code);
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -463,7 +463,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 46;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "pv_range_reg_data_type");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -474,7 +474,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 48;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "Act_Register_Data_Type");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -485,7 +485,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             // The actuator type is read as a single byte in Decimal format.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "Actuator_Type");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -497,7 +497,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // The open, close, stop and ESD command values are all shown in Hex. They share the
             // same 8-bit slot at offset 8 as every other variant.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Hex, "Open_Command_Value");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -507,7 +507,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 51;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Hex, "Close_Command_Value");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -517,7 +517,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             DVIndex = 52;
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Hex, "Stop_Command_Value");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -528,7 +528,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             EmbeddedByte36 = new(0, 8, HartCommandDataFormat.Hex, DVIndex);
             // The ESD command value uses selector 53.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Hex, "ESD_Command_Value");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
@@ -540,7 +540,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
             // The initial setpoint value uses the same 8-bit slot as every other variant, so the
             // stored value ranges from 0 to 255.
             modbusFunctionCode = new(8, 8, HartCommandDataFormat.Decimal, "Setpoint_Initial_Value");
-            cmd36 = new(137, DVIndex, CommandType.Get);
+            cmd36 = new(137, DVIndex, CommandType.Both);
             cmd36.RequestData.Add(EmbeddedByte36);
             cmd36.RequestData.Add(modbusFunctionCode);
             cmd36.ResponseData.Add(EmbeddedByte36);
