@@ -60,7 +60,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             {
                 // Command 188 carries the RestoreIndex value, so the index must be set before the
                 // command is sent.
-                IParameter restoreIndex = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter("RestoreIndex");
+                IParameter restoreIndex = MethodWorkingCopy.ParameterAccess.GetParameter("RestoreIndex");
 
                 // Property 17 is the parameter value; 8 picks the restore-to-default action among
                 // the RestoreIndex values 8, 24 and 40 used by these methods.

@@ -57,7 +57,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             int Return_Rel_restore = SELECT_FROM_LIST(message, yes_no, 0);
             if (Return_Rel_restore == 0) //Yes
             {
-                IParameter restoreIndex = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter("RestoreIndex");
+                IParameter restoreIndex = MethodWorkingCopy.ParameterAccess.GetParameter("RestoreIndex");
 
                 // 24 (0x18) selects restore-to-factory; command 188 below sends whatever
                 // RestoreIndex holds, so this write must come first.

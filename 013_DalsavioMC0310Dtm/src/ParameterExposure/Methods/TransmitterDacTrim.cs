@@ -65,7 +65,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
             // The loop-current parameter is sent with command 40 and holds the fixed current in
             // mA.
-            IParameter set_loop_current = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID._loopCurrent);
+            IParameter set_loop_current = MethodWorkingCopy.ParameterAccess.GetParameter(pvID._loopCurrent);
 
             // 4 mA is written before command 40 so the device fixes its output at the lower
             // endpoint.
@@ -153,7 +153,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
                     // The same parameter is fetched again and set to 20 mA, the upper endpoint,
                     // before fixed-current mode is entered again.
-                    set_loop_current = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID._loopCurrent);
+                    set_loop_current = MethodWorkingCopy.ParameterAccess.GetParameter(pvID._loopCurrent);
                     set_loop_current.SetProperty(
                         (ushort)17,     // ParameterProperty.PARAMETER_VALUES = 17
                         (float)20

@@ -69,7 +69,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                     Get_dictionary_string("choices_4_20_other_end", out string yes_no);
                     // Any choice of 3 or higher ends the do-while below.
                     SelctVal = SELECT_FROM_LIST(message, yes_no, 0);//4mA   20mA   other  3S_end
-                    IParameter variable = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID._loopCurrent);
+                    IParameter variable = MethodWorkingCopy.ParameterAccess.GetParameter(pvID._loopCurrent);
                     switch (SelctVal)
                     {
 
@@ -145,7 +145,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             {
                 // On any exception, 0 is written and command 40 is sent again, matching the exit
                 // used in the trim method.
-                IParameter variable = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID._loopCurrent);
+                IParameter variable = MethodWorkingCopy.ParameterAccess.GetParameter(pvID._loopCurrent);
                 variable.SetProperty(
                     (ushort)17,     // ParameterProperty.PARAMETER_VALUES = 17
                     (float)0
