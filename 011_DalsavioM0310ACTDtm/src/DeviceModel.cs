@@ -139,6 +139,7 @@ namespace Dalsavio.M0310_ACT.Dtm
             deviceOfflineDataset.AddDeviceVariableParameters();
             deviceOfflineDataset.AddDynamicVariableParameters();
             deviceOfflineDataset.AddOtherParameters();
+            new Device.Rule.Offline.SpecialVariablesRuleOffline(this).SetupReferenceRule();
 
             this.DefaultParameterGroup.Label = this.C("Offline Parameter");
             this.ApplyDefaultValues();
@@ -161,6 +162,7 @@ namespace Dalsavio.M0310_ACT.Dtm
         {
             var deviceOnlineDataset = new DeviceOnlineDataset(this);
             deviceOnlineDataset.AddSpecialCommandParameters();
+            new Device.Rule.Online.SpecialVariablesRuleOnline(this).SetupReferenceRule();
 
             this.DefaultParameterGroup.Label = this.C("Online Parameter");
             this.ApplyDefaultValues();

@@ -120,6 +120,18 @@ namespace SydaRio.DtmManager.Parameter.Interfaces.V1.Dataset
 
 namespace SydaRio.DtmManager.Parameter.Types
 {
+    /// <summary>Property ids as ushort constants, as M0310_ACT's offline rules name them.</summary>
+    public static class UIP
+    {
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
+    }
+
+    /// <summary>Property ids as ushort constants, as M0310_ACT's online rules name them.</summary>
+    public static class PropertyAccess
+    {
+        public const ushort Value = (ushort)ParameterPropertyId.Value;
+    }
+
     /// <summary>Property ids as ushort constants, as the rules of the online datasets name them.</summary>
     public static class PropertyIds
     {

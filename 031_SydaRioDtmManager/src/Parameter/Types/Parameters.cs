@@ -409,7 +409,7 @@ namespace SydaRio.DtmManager.Parameter.Types
     }
 
     /// <summary>A parameter whose value is the code of one of its entries.</summary>
-    public class EnumerationParameter : EnumerationTypeParameter, IEnumerationProperties
+    public class EnumerationParameter : EnumerationTypeParameter, IEnumerationProperties, IValueProperties<int>
     {
         public EnumerationParameter(string id, ResourceToken label, IEnumerable<EnumerationEntry> entries, EnumerationEntry defaultEntry, ResourceToken unit)
             : base(id, label, unit, defaultEntry != null ? defaultEntry.Value : 0)

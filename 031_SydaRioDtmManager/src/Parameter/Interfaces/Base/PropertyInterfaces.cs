@@ -29,6 +29,12 @@ namespace SydaRio.DtmManager.Parameter.Interfaces.Base
         void SetValue(object value);
     }
 
+    /// <summary>A parameter's value, typed.</summary>
+    public interface IValueProperties<T>
+    {
+        T Value { get; set; }
+    }
+
     /// <summary>An enumeration parameter: its code and its choices.</summary>
     public interface IEnumerationProperties
     {

@@ -1,0 +1,29 @@
+using Xunit;
+
+namespace Dalsavio.Dtm.Tests.M0310Act
+{
+    /// <summary>The special-variable rules: operation mode and actuator type enable or lock the parameters that depend on them.</summary>
+    public class EnablingRulesTests
+    {
+        [Fact]
+        public void ADisabledActuatorLocksTheCommandValuesAndAnOnOffActuatorEnablesThem()
+        {
+            string output = FrameRunner.Run("create M0310_ACT", "set Actuator_Type 1", "set Actuator_Type 0",
+                "set Open_Command_Value 17", "set Actuator_Type 2", "set Open_Command_Value 18");
+
+            Assert.Contains("Refused: MC_Open_Command_Value can't be changed.", output);
+            Assert.Contains("Open_Command_Value = 18", output);
+        }
+
+        [Fact]
+        public void NormalOperationModeLocksTheConfiguration()
+        {
+            string output = FrameRunner.Run("create M0310_ACT", "set Actuator_Type 1", "set operation_mode 1",
+                "set Actuator_Type 2", "set Open_Command_Value 18", "set operation_mode 0", "set Actuator_Type 2");
+
+            Assert.Contains("Refused: MC_Actuator_Type can't be changed.", output);
+            Assert.Contains("Refused: MC_Open_Command_Value can't be changed.", output);
+            Assert.Contains("Actuator_Type = MC_ON_OFF", output);
+        }
+    }
+}
