@@ -1,15 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using Fdt.Interfaces.Gateway.DeviceProcess;
-using Fdt.Interfaces.Graphical.DeviceDevelopment.Dtm;
-using Fdt.Interfaces.Graphical.DeviceOperations;
-using Fdt.Interfaces.CommonComponents;
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.Shared.ProcessData;
-using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations.Service;
-using Dalsavio.M0310_ACT.Dtm.Shared.Device_Id.Model;
-using Fdt.Dtm.CommonComponent.Contract.Model;
+using Dalsavio.G0310.Dtm.Shared;
 using Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi

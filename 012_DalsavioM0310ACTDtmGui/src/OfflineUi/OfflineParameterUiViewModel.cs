@@ -28,12 +28,11 @@ using Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.Devi
 using Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.DeviceVariable5;
 using Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.Review;
 using Dalsavio.M0310_ACT.Dtm.Gui.Resources;
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.Shared.MenuID;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.MenuID;
 
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Gui;
-using SydaRio.DtmManager.Gui.UiForms;
 using SydaRio.DtmManager.Gui.ViewModel;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
@@ -107,7 +106,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_setup,
                     typeof(DeviceSetupUi),
                     pageViewModel: new DeviceSetupViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = true, IsExpanded = true };
             PageSelectorViewModel.AddNode(onlineDeviceSetupVM);
@@ -119,7 +118,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_basic_setup,
                     typeof(BasicSetupUi),
                     pageViewModel: new BasicSetupViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(basicSetupVM, onlineDeviceSetupVM.Id);
@@ -131,7 +130,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_pv_setup,
                     typeof(PvSetupUi),
                     pageViewModel: new PvSetupViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false };
             PageSelectorViewModel.AddNode(PvSetupVM, basicSetupVM.Id);
@@ -141,7 +140,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_info,
                     typeof(DeviceInformationUi),
                     pageViewModel: new DeviceInformationViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false };
             PageSelectorViewModel.AddNode(deviceInformationVM, basicSetupVM.Id);
@@ -153,7 +152,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_detailed_setup,
                     typeof(DetailedSetupUi),
                     pageViewModel: new DetailedSetupViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(detailedSetupVM, onlineDeviceSetupVM.Id);
@@ -163,7 +162,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_sensor,
                     typeof(SensorUi),
                     pageViewModel: new SensorViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(sensorVM, detailedSetupVM.Id);
@@ -175,7 +174,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_0,
                     typeof(DeviceVariable0Ui),
                     pageViewModel: new DeviceVariable0ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable0VM, sensorVM.Id);
@@ -185,7 +184,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_1,
                     typeof(DeviceVariable1Ui),
                     pageViewModel: new DeviceVariable1ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable1VM, sensorVM.Id);
@@ -195,7 +194,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_2,
                     typeof(DeviceVariable2Ui),
                     pageViewModel: new DeviceVariable2ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable2VM, sensorVM.Id);
@@ -205,7 +204,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_3,
                     typeof(DeviceVariable3Ui),
                     pageViewModel: new DeviceVariable3ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable3VM, sensorVM.Id);
@@ -215,7 +214,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_4,
                     typeof(DeviceVariable4Ui),
                     pageViewModel: new DeviceVariable4ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable4VM, sensorVM.Id);
@@ -225,7 +224,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_5,
                     typeof(DeviceVariable5Ui),
                     pageViewModel: new DeviceVariable5ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable5VM, sensorVM.Id);
@@ -237,7 +236,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_modbus,
                     typeof(ModbusUi),
                     pageViewModel: new ModbusViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusVM, detailedSetupVM.Id);
@@ -247,7 +246,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_modbus_variables,
                     typeof(ModbusVariablesUi),
                     pageViewModel: new ModbusVariablesViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusVariablesVM, modbusVM.Id);
@@ -257,7 +256,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_status,
                     typeof(DeviceStatusUi),
                     pageViewModel: new DeviceStatusViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceStatusVM, modbusVM.Id);
@@ -267,7 +266,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_pv_range,
                     typeof(PvRangeUi),
                     pageViewModel: new PvRangeViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(pvRangeVM, modbusVM.Id);
@@ -281,7 +280,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_0,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable0.DeviceVariable0Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable0.DeviceVariable0ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable0VM, modbusVM.Id);
@@ -291,7 +290,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_1,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable1.DeviceVariable1Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable1.DeviceVariable1ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable1VM, modbusVM.Id);
@@ -301,7 +300,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_2,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable2.DeviceVariable2Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable2.DeviceVariable2ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable2VM, modbusVM.Id);
@@ -311,7 +310,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_3,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable3.DeviceVariable3Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable3.DeviceVariable3ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable3VM, modbusVM.Id);
@@ -321,7 +320,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_4,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable4.DeviceVariable4Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable4.DeviceVariable4ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable4VM, modbusVM.Id);
@@ -331,7 +330,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_5,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable5.DeviceVariable5Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable5.DeviceVariable5ViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable5VM, modbusVM.Id);
@@ -342,7 +341,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_actuator_variables,
                     typeof(ActuatorVariablesUi),
                     pageViewModel: new ActuatorVariablesViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(actuatorVariablesVM, detailedSetupVM.Id);
@@ -352,7 +351,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_actuator_configuration,
                     typeof(ActuatorConfigurationUi),
                     pageViewModel: new ActuatorConfigurationViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(actuatorConfigurationVM, actuatorVariablesVM.Id);
@@ -362,7 +361,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_actuator_operation,
                     typeof(ActuatorOperationUi),
                     pageViewModel: new ActuatorOperationViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(actuatorOperationVM, actuatorVariablesVM.Id);
@@ -373,7 +372,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_output_condition,
                     typeof(OutputConditionUi),
                     pageViewModel: new OutputConditionViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(outputConditionVM, detailedSetupVM.Id);
@@ -383,7 +382,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_hart_output,
                     typeof(HartOutputUi),
                     pageViewModel: new HartOutputViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false };
             PageSelectorViewModel.AddNode(hartOutputVM, outputConditionVM.Id);
@@ -394,7 +393,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_review,
                     typeof(ReviewUi),
                     pageViewModel: new ReviewViewModel(),
-                    model: this
+                    owner: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(reviewVM, onlineDeviceSetupVM.Id);

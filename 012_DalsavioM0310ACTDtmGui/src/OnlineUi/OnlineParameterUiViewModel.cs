@@ -18,6 +18,7 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.DeviceInformation;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PvSetup;
+using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.ActuatorVariables;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.ActuatorVariables.ActuatorConfiguration;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.ActuatorVariables.ActuatorOperation;
@@ -38,8 +39,8 @@ using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalCondit
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.Review;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DynamicVariables;
 using Dalsavio.M0310_ACT.Dtm.Gui.Resources;
-using Dalsavio.M0310_ACT.Dtm.Shared.MenuID;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared.MenuID;
+using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.ProcessVariables;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService;

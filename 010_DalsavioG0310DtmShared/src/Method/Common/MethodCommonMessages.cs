@@ -34,6 +34,18 @@ namespace Dalsavio.G0310.Dtm.Shared.Method.Common
         /// No action result code
         /// </summary>
         No = 4,
+        /// <summary>
+        /// The user's answer that lets the method go on (acknowledged, delay or display done): the same as <see cref="Ok"/>.
+        /// </summary>
+        Default = Ok,
+        /// <summary>
+        /// The same as <see cref="Ok"/>.
+        /// </summary>
+        OkClicked = Ok,
+        /// <summary>
+        /// The same as <see cref="Cancel"/>.
+        /// </summary>
+        CancelClicked = Cancel,
     }
 
     #region User Input

@@ -1,18 +1,13 @@
 using System.Collections.Generic;
 using System.Threading;
-using SydaRio.DtmManager.DataRequest;
-using SydaRio.DtmManager.DtmGenericUnmanagedManager.ConstantDefinition;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt;
-using Fdt.Datatypes.Codings;
-using Fdt.Datatypes.ResponseCodes;
 using Fdt.Dtm;
-using Fdt.Exceptions;
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DynamicVariables
 {

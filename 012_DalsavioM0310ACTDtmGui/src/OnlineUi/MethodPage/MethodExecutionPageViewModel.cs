@@ -1,7 +1,7 @@
 using Fdt;
 using Fdt.Dtm;
 using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage.BuiltIns;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.BuidIns;
+using Dalsavio.G0310.Dtm.Shared.Method.BuidIns;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using System;
@@ -114,9 +114,9 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage
                     HandleShowDelayUiEvent((ShowDelayUiEvent)dtmEvent);
                 }
 
-                if (dtmEvent is Dalsavio.M0310_ACT.Dtm.Shared.Method.BuildIns.ShowDisplayUiEvent)
+                if (dtmEvent is Dalsavio.G0310.Dtm.Shared.Method.BuildIns.ShowDisplayUiEvent)
                 {
-                    HandleShowDisplayUiEvent((Dalsavio.M0310_ACT.Dtm.Shared.Method.BuildIns.ShowDisplayUiEvent)dtmEvent);
+                    HandleShowDisplayUiEvent((Dalsavio.G0310.Dtm.Shared.Method.BuildIns.ShowDisplayUiEvent)dtmEvent);
                 }
             }
 
@@ -169,7 +169,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage
             Content = delayViewModel;
         }
 
-        private void HandleShowDisplayUiEvent(Dalsavio.M0310_ACT.Dtm.Shared.Method.BuildIns.ShowDisplayUiEvent showDisplayUiEvent)
+        private void HandleShowDisplayUiEvent(Dalsavio.G0310.Dtm.Shared.Method.BuildIns.ShowDisplayUiEvent showDisplayUiEvent)
         {
             var displayMessage = showDisplayUiEvent.DisplayMessage;
             var displayViewModel = new BuiltInDisplayViewModel(displayMessage, this);
@@ -177,6 +177,11 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage
         }
 
         #endregion
+
+        /// <summary>The page shows the method's prompts, not parameter controls.</summary>
+        protected override void CreateControlData()
+        {
+        }
 
         #region IMethodBuiltInHost Implementation
         

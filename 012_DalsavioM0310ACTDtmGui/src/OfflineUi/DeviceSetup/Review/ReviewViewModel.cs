@@ -1,4 +1,4 @@
-using Dalsavio.M0310_ACT.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared;
 using SydaRio.DtmManager.Gui.ViewModel;
 using Fdt;
 using Fdt.Dtm;

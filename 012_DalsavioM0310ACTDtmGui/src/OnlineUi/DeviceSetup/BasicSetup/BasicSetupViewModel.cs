@@ -1,4 +1,4 @@
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
 {

@@ -1,9 +1,6 @@
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Gui.View;
 using Microsoft.VisualBasic;
-using SydaRio.DtmManager.Base;
 using SydaRio.DtmManager;
-using SydaRio.DtmManager.Gui.DialogUi;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt;

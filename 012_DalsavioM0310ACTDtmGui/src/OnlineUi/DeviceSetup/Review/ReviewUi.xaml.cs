@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Dalsavio.M0310_ACT.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.Review
 {

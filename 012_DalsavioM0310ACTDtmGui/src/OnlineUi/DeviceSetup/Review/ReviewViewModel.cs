@@ -4,8 +4,6 @@ using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt;
-using Fdt.Datatypes.Codings;
-using Fdt.Datatypes.ResponseCodes;
 using Fdt.Dtm;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.Review

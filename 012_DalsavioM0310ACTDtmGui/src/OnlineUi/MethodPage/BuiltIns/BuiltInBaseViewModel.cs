@@ -6,7 +6,7 @@ using Fdt;
 using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Common;
+using Dalsavio.G0310.Dtm.Shared.Method.Common;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.Globalization;
 

@@ -1,5 +1,5 @@
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Common;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Utilities;
+using Dalsavio.G0310.Dtm.Shared.Method.Common;
+using Dalsavio.G0310.Dtm.Shared.Method.Utilities;
 using SydaRio.DtmManager.Gui.ViewModel;
 using System.Windows.Input;
 

@@ -8,13 +8,12 @@ using Fdt;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.BuidIns;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Common;
+using Dalsavio.G0310.Dtm.Shared.Method.BuidIns;
+using Dalsavio.G0310.Dtm.Shared.Method.Common;
 
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Gui;
-using SydaRio.DtmManager.Gui.UtilityFunctionality.Logging;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 
@@ -202,11 +201,11 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
 
         private String BuildUserInputResult(Boolean cancelClicked)
         {
-            XmlDocument xmlDocument = Shared.Method.Utilities.UserInputResultXmlHelper.GetUserInputResultTemplate();
+            XmlDocument xmlDocument = Dalsavio.G0310.Dtm.Shared.Method.Utilities.UserInputResultXmlHelper.GetUserInputResultTemplate();
 
             UserActionResultCode userActionResultCode = cancelClicked ? UserActionResultCode.CancelClicked : UserActionResultCode.OkClicked;
             // 设置标准输入动作
-            Shared.Method.Utilities.UserInputResultXmlHelper.SetStandardInputAction(ref xmlDocument, userActionResultCode);
+            Dalsavio.G0310.Dtm.Shared.Method.Utilities.UserInputResultXmlHelper.SetStandardInputAction(ref xmlDocument, userActionResultCode);
 
             return xmlDocument.OuterXml;
         }
@@ -349,7 +348,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
             }
         }
 
-        private Shared.Method.Common.MethodUserInputRequestBase CreateGetMethodParametersRequest()
+        private Dalsavio.G0310.Dtm.Shared.Method.Common.MethodUserInputRequestBase CreateGetMethodParametersRequest()
         {
             var parameterIds = new List<String>
 			                       {
@@ -364,7 +363,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
             };
         }
 
-        private Shared.Method.Common.MethodUserInputRequestBase CreateSetMethodParameterRequest(ParameterControlViewModel parameterControlViewModel)
+        private Dalsavio.G0310.Dtm.Shared.Method.Common.MethodUserInputRequestBase CreateSetMethodParameterRequest(ParameterControlViewModel parameterControlViewModel)
         {
             return new SetMethodParameterRequest(MethodUserInputContentHost.InvokeId)
             {
@@ -373,7 +372,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
             };
         }
 
-        private Shared.Method.Common.MethodUserInputRequestBase CreateApplyMethodParametersChanges(Boolean applyChanges)
+        private Dalsavio.G0310.Dtm.Shared.Method.Common.MethodUserInputRequestBase CreateApplyMethodParametersChanges(Boolean applyChanges)
         {
             return new ApplyMethodParametersChangesRequest(MethodUserInputContentHost.InvokeId)
             {

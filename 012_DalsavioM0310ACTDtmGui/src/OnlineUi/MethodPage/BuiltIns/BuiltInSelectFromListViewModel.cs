@@ -7,8 +7,8 @@ using System.Xml;
 
 using Fdt;
 
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Common;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Utilities;
+using Dalsavio.G0310.Dtm.Shared.Method.Common;
+using Dalsavio.G0310.Dtm.Shared.Method.Utilities;
 
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;

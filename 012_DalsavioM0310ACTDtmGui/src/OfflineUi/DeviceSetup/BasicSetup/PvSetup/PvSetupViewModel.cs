@@ -1,5 +1,5 @@
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 
@@ -8,7 +8,7 @@ using Fdt.Dtm;
 
 using Fdt;
 
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PvSetup
 {
@@ -64,7 +64,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PvSetup
             base.PageControlLoaded();
             // This runs after the base load so the controls show current offline data each time
             // the page appears.
-            RefreshControlData();
+            RefreshControlData(SydaRio.DtmManager.ParameterExposure.DataSource.Offline);
         }
 
         public ComboBoxControlViewModel Pv_unit => GetControlById<ComboBoxControlViewModel>(pvID._Unit);
@@ -91,7 +91,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PvSetup
                 // types are handled only by the base call above.
                 if (eventMessage is OfflineDataUpdateMessage)
                 {
-                    RefreshControlData();
+                    RefreshControlData(SydaRio.DtmManager.ParameterExposure.DataSource.Offline);
                 }
             }
         }

@@ -2,7 +2,7 @@ using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
 
 

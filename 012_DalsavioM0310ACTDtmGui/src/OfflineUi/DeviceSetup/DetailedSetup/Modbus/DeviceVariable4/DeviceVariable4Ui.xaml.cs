@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Fdt.Interfaces.OfflineUserInterface;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable4
 {

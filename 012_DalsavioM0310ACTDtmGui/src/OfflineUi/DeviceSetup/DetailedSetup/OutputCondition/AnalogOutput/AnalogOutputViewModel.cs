@@ -6,9 +6,9 @@ using SydaRio.DtmManager.ParameterExposure;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Input;
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Infrastructure;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.UniversalCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputCondition.AnalogOutput
 {
@@ -55,7 +55,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputC
                 {
                     // A period of -1 makes each tick one-shot. Rearming only after a read
                     // completes keeps reads from overlapping.
-                    _cyclicReadTimer.Change(Shared.Constants.dueTime, -1);
+                    _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
                 }
             }
         }
@@ -85,8 +85,8 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputC
             lock (_cyclicReadTimer)
             {
                 _pageLoaded = true;
-                // Starts the cycle. The first tick fires after Shared.Constants.dueTime.
-                _cyclicReadTimer.Change(Shared.Constants.dueTime, -1);
+                // Starts the cycle. The first tick fires after Dalsavio.G0310.Dtm.Shared.Constants.dueTime.
+                _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
             }
         }
 

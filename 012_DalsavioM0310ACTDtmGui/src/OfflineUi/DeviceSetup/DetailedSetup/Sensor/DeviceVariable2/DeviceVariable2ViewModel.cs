@@ -3,8 +3,7 @@ using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
-using SydaRio.DtmManager.ProcessPortal.Messages;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using System;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.DeviceVariable2

@@ -5,7 +5,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus.D
   using SydaRio.DtmManager.DtmUiMessages;
   using SydaRio.DtmManager.Gui.ViewModel;
   using SydaRio.DtmManager.ParameterExposure;
-  using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+  using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
   /// <summary>
   /// Page for device variable 3's Modbus mapping. Every control is keyed by an ID from

@@ -65,7 +65,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus.D
         /// CreateControlData and the getters below take their ids from this one object, so they
         /// cannot drift apart the way repeated string literals can.
         /// </summary>
-        private readonly Shared.VariableID.CommonCommandVariableID.DeviceVariable5ID dvID = new Shared.VariableID.CommonCommandVariableID.DeviceVariable5ID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID.DeviceVariable5ID dvID = new Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID.DeviceVariable5ID();
 
         public ComboBoxControlViewModel Default_unit
         {

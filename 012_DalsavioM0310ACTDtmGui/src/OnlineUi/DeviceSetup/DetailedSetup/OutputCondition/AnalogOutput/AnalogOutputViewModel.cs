@@ -56,7 +56,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCo
             {
                 if (_pageLoaded)
                 {
-                    _cyclicReadTimer.Change(Shared.Constants.dueTime, -1);
+                    _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCo
                 _pageLoaded = true;
                 // A period of -1 makes the timer one-shot, and CyclicReadMessageHandler rearms it
                 // after each read.
-                _cyclicReadTimer.Change(Shared.Constants.dueTime, -1);
+                _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCo
         /// A field initializer runs before any constructor body, so this is already set if
         /// CreateControlData is called during construction.
         /// </summary>
-        private readonly Shared.VariableID.UniversalCommandVariableID.PVID pvID = new Shared.VariableID.UniversalCommandVariableID.PVID();
+        private readonly Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID pvID = new Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID.PVID();
 
         public TextBoxControlViewModel Pv_loopCurrent
         {
@@ -134,7 +134,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCo
 
         private void ExecuteTransmitterLoopTestMethod(object param)
         {
-            var request = new Shared.Method.Infrastructure.ExecuteMethodRequest(GetInvokeId(), "TransmitterLoopTestMethod");
+            var request = new Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.ExecuteMethodRequest(GetInvokeId(), "TransmitterLoopTestMethod");
 
             SendRequestMessages(new Fdt.FdtList<Fdt.Dtm.DtmRequestMessage> { request });
         }
@@ -143,7 +143,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCo
 
         private void ExecuteDacTrimMethod(object param)
         {
-            var request = new Shared.Method.Infrastructure.ExecuteMethodRequest(GetInvokeId(), "DacTrimMethod");
+            var request = new Dalsavio.G0310.Dtm.Shared.Method.Infrastructure.ExecuteMethodRequest(GetInvokeId(), "DacTrimMethod");
 
             SendRequestMessages(new Fdt.FdtList<Fdt.Dtm.DtmRequestMessage> { request });
         }

@@ -1,7 +1,6 @@
 using Fdt.Dtm;
-using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations.CommonCommand;
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;

@@ -5,12 +5,11 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.D
     using System.Collections.Generic;
     using System.Threading;
     using Fdt.Dtm;
-    using Fdt.Exceptions;
     using SydaRio.DtmManager.DtmUiMessages;
     using SydaRio.DtmManager.Gui.ViewModel;
     using SydaRio.DtmManager.ParameterExposure;
-    using Dalsavio.M0310_ACT.Dtm.Shared;
-    using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+    using Dalsavio.G0310.Dtm.Shared;
+    using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
     #endregion
     #region class Definition
     /// <summary>

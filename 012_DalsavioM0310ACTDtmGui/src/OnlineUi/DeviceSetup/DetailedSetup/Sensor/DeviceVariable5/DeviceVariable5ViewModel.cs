@@ -1,9 +1,7 @@
 using Fdt;
 using Fdt.Dtm;
-using Fdt.Dtm.DataStorage.QueryContract.Response;
-using Fdt.Exceptions;
-using Dalsavio.M0310_ACT.Dtm.Shared;
-using Dalsavio.M0310_ACT.Dtm.Shared.VariableID.CommonCommandVariableID;
+using Dalsavio.G0310.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;

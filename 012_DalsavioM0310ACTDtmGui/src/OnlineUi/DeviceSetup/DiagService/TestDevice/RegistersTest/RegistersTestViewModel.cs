@@ -1,13 +1,10 @@
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Gui.View;
 using Microsoft.VisualBasic;
-using SydaRio.DtmManager.Base;
 using SydaRio.DtmManager;
-using SydaRio.DtmManager.Gui.DialogUi;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Windows.Input;
-using Dalsavio.M0310_ACT.Dtm.Shared.Method.Infrastructure;
+using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
 using Fdt;
 using Fdt.Dtm;
 

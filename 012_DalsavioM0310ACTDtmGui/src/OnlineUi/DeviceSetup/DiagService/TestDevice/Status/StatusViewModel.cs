@@ -1,18 +1,16 @@
 using System;
 using System.Collections.Generic;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.Gui.View;
 using Microsoft.VisualBasic;
-using SydaRio.DtmManager.Base;
 using System.Threading;
 using SydaRio.DtmManager;
-using SydaRio.DtmManager.Gui.DialogUi;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Windows.Input;
 using Fdt;
 using Fdt.Dtm;
-using Dalsavio.M0310_ACT.Dtm.Shared;
+using Dalsavio.G0310.Dtm.Shared;
+using Constants = Dalsavio.G0310.Dtm.Shared.Constants;
 
 namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.TestDevice.Status
 {
