@@ -319,31 +319,13 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             }
         }
 
+        /// <summary>
+        /// The framework's converter of the format: a value that is not text goes as an unsigned
+        /// integer in a text format.
+        /// </summary>
         private byte[] GetByteData(object value, int bitLength, HartCommandDataFormat format)
         {
-            switch (format)
-            {
-                case HartCommandDataFormat.Float:
-                    return HartBusMappingConverters.GetFloatBytes(value, bitLength);
-                case HartCommandDataFormat.Enum:
-                    return HartBusMappingConverters.GetEnumBytes(value, bitLength);
-                case HartCommandDataFormat.Bit:
-                    return HartBusMappingConverters.GetBitBytes(value, bitLength);
-                case HartCommandDataFormat.Integer:
-                    return HartBusMappingConverters.GetIntegerBytes(value, bitLength);
-                case HartCommandDataFormat.UnsignedInteger:
-                    return HartBusMappingConverters.GetUnsignedIntegerBytes(value, bitLength);
-                case HartCommandDataFormat.PackedAscii:
-                    return HartBusMappingConverters.GetPackedAsciiBytes(value, bitLength);
-                case HartCommandDataFormat.Latin1:
-                    return HartBusMappingConverters.GetLatin1Bytes(value, bitLength);
-                case HartCommandDataFormat.Time:
-                    return HartBusMappingConverters.GetTimeBytes(value, bitLength);
-                case HartCommandDataFormat.Date:
-                    return HartBusMappingConverters.GetDateBytes(value, bitLength);
-                default:
-                    return null;
-            }
+            return HartBusMappingConverters.GetBytes(format, value, bitLength);
         }
 
         /// <summary>
@@ -420,7 +402,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                     //extract parameter value from response data object.
                     try
                     {
-                        object value = GetParameterValue(hartTransactionResponse.CommunicationData, hartCommandData.BitPosition, hartCommandData.BitLength, hartCommandData.Format);
+                        object value = GetParameterValue(hartTransactionResponse.CommunicationData, hartCommandData.BitPosition, hartCommandData.BitLength, hartCommandData.Format, GetValueType(hartCommandData));
                         hartCommandData.SetValue(value, _workingCopy);
                     }
                     catch (Exception e)
@@ -491,31 +473,20 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             }
         }
 
-        private object GetParameterValue(byte[] communicationData, int bitPosition, int bitLength, HartCommandDataFormat format)
+        /// <summary>
+        /// The framework's converter of the format, for the type of the field's parameter: a text
+        /// format gives a parameter that is a number its unsigned integer.
+        /// </summary>
+        private object GetParameterValue(byte[] communicationData, int bitPosition, int bitLength, HartCommandDataFormat format, Type valueType)
         {
-            switch (format)
-            {
-                case HartCommandDataFormat.Float:
-                    return HartBusMappingConverters.ExtractFloat(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.Enum:
-                    return HartBusMappingConverters.ExtractEnum(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.Bit:
-                    return HartBusMappingConverters.ExtractBit(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.Integer:
-                    return HartBusMappingConverters.ExtractInteger(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.UnsignedInteger:
-                    return HartBusMappingConverters.ExtractUnsignedInteger(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.PackedAscii:
-                    return HartBusMappingConverters.ExtractPackedAscii(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.Latin1:
-                    return HartBusMappingConverters.ExtractLatin1(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.Time:
-                    return HartBusMappingConverters.ExtractTime(communicationData, bitPosition, bitLength);
-                case HartCommandDataFormat.Date:
-                    return HartBusMappingConverters.ExtractDate(communicationData, bitPosition, bitLength);
-                default:
-                    return null;
-            }
+            return HartBusMappingConverters.Extract(format, communicationData, bitPosition, bitLength, valueType);
+        }
+
+        private Type GetValueType(HartCommandData hartCommandData)
+        {
+            var parameterCommandData = hartCommandData as HartParameterCommandData;
+            var parameter = parameterCommandData == null ? null : _workingCopy.ParameterAccess.GetParameter(parameterCommandData.ParameterId) as ParameterBase;
+            return parameter == null ? null : parameter.ValueType;
         }
 
         private void UpdateInfluencedParametersState(HartCommand hartCommand, string errorMessage)
