@@ -1,5 +1,4 @@
 using Fdt;
-using Fdt.Datatypes.Profibus.DPV1;
 using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
@@ -9,11 +8,7 @@ using SydaRio.DtmManager.Communication;
 using SydaRio.DtmManager.FdtIntegration;
 using System;
 using System.Collections.Generic;
-using System.Ext;
 using System.Windows;
-using System.Windows.Ext.XmlSerializers;
-using System.Windows.Markup;
-using Dalsavio.NCS_TT106P.Dtm.Properties;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Communication
 {
