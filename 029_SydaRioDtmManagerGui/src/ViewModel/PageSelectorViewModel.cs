@@ -98,7 +98,7 @@ namespace SydaRio.DtmManager.Gui.ViewModel
         }
 
         /// <summary>Runs the action on every node, parents before their children, in the order they were added.</summary>
-        public void Iterate(Action<IPageSelectorNode, object> action, object state)
+        public void Iterate(Action<IPageSelectorNode, object> action, object state = null)
         {
             foreach (var node in _nodes)
             {

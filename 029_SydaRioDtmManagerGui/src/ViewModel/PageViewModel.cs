@@ -127,6 +127,15 @@ namespace SydaRio.DtmManager.Gui.ViewModel
             });
         }
 
+        /// <summary>Reads all the page's parameter controls from where the user interface rereads its values (StoredDataSource).</summary>
+        public void RefreshControlData()
+        {
+            if (_dtmUiViewModel != null)
+            {
+                RefreshControlData(_dtmUiViewModel.StoredDataSource);
+            }
+        }
+
         /// <summary>The same read; the GUIs name the predicate and the handler in several ways.</summary>
         public void RefreshControlData(DataSource dataSource, Func<ControlViewModel, bool> readFilter, Action<IEnumerable<DtmResponseMessage>> readMessageHandler)
         {
