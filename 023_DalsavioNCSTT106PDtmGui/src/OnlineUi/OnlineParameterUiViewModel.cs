@@ -16,6 +16,7 @@ using Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring.AlarmStatus.Transduc
 using Dalsavio.NCS_TT106P.Dtm.Gui.Resources;
 using Dalsavio.NCS_TT106P.Dtm.Shared.Method;
 using SydaRio.DtmManager;
+using DtmUiMessages = SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Gui;
 using SydaRio.DtmManager.Gui.Controls;

@@ -1,4 +1,3 @@
-using Fdt.Dtm.CommonComponent.Contract.IDeviceParams;
 
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;

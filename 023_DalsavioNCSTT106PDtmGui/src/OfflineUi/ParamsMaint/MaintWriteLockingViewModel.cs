@@ -1,6 +1,7 @@
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;
+using PhysicalBlock = Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.PhysicalBlock;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OfflineUi.ParamsMaint
 {

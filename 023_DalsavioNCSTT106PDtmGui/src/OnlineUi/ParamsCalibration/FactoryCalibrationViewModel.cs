@@ -1,5 +1,4 @@
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.NamedObject;
 
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;

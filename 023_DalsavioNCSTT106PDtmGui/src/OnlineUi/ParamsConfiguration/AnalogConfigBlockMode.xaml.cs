@@ -1,10 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
-using SydaRio.dtmMANAGER3Library.Gui._3;
 
-using SydaRio.dtmMANAGER3Library.Gui._4;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
-using GlobalResources = SydaRio.dtmMANAGER3Library.Gui._4.GlobalResources;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsConfiguration
 {           

@@ -1,8 +1,5 @@
-using Fdt.Dtm.CommonComponent.Contract.ViewModels;
-using SydaRio.dtmMANAGER3Library.Gui._3;
 using System.Windows;
 using System.Windows.Controls;
-using SydaRio.dtmMANAGER3Library.Gui._4;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsConfiguration
 {

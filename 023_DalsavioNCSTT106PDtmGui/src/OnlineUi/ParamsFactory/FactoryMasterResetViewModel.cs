@@ -1,6 +1,5 @@
 using System.Windows.Input;
 using Fdt.Dtm;
-using Fdt.Dtm.Gui;
 using Dalsavio.NCS_TT106P.Dtm.Shared.DtmUiMessages;
 using System.Windows.Controls;
 using System.Windows;

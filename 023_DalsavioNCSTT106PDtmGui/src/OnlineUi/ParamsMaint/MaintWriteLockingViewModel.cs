@@ -1,5 +1,4 @@
 using Fdt.Dtm;
-using Fdt.Dtm.Gui;
 using Dalsavio.NCS_TT106P.Dtm.Shared.DtmUiMessages;
 using System.Windows.Controls;
 using System.Windows;

@@ -1,7 +1,6 @@
 using System;
 using SydaRio.DtmManager.ParameterExposure;
 using SydaRio.DtmManager.Gui.ViewModel;
-using Dalsavio.NCS_TT106P.Dtm.Shared.DemoDevProvider;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring

@@ -1,9 +1,5 @@
 using System.Windows.Controls;
-using SydaRio.dtmMANAGER3Library.Globalization;
-using SydaRio.dtmMANAGER3Library.Gui.Services.Notifications;
 using System.Windows;
-using Fdt.Dtm.CommonComponent.Contract.DeviceDtm;
-using SydaRio.dtmMANAGER3Library.GuiFramework.IHostGuiFramework;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring
 {

@@ -1,8 +1,4 @@
 using System.Windows.Controls;
-using Fdt.Dtm.CommonComponent.Contract.DeviceDtm;
-using SydaRio.dtmMANAGER3Library.Globalization;
-using SydaRio.dtmMANAGER3Library.Gui.Services.Notifications;
-using SydaRio.dtmMANAGER3Library.GuiFramework.IHostGuiFramework;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring
 {

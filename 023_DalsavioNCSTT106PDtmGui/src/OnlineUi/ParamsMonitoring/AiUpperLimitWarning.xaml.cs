@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
-using Fdt.Dtm.CommonComponent.Contract.OnlineUi.MmParameterGui.V410;
-using Fdt.Dtm.CommonComponent.Contract.OnlineUi.MmParameterGui.V410.BaseClasses;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring
 {

@@ -13,6 +13,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring
         {
            
         }
+
+        protected override void CreateControlData()
+        {
+        }
        
     }
   

@@ -1,4 +1,3 @@
-using Fdt.Dtm.CommonComponent.Contract.OnlineUi.MmParameterGui.V410.BaseClasses;
 using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,25 +1,14 @@
 using System.Collections.Generic;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
-using Dalsavio.NCS_TT106P.Dtm.Shared.Entities;
-using Dalsavio.NCS_TT106P.Dtm.Shared.Entities.Options;
 
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.PhysicalBlock;
-using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.AnalogInput;
-using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.FlowTotalizer;
-using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.TemperatureTotalizer;
 
-using SydaRio.DtmManager.DeviceIntegration.ParametricDtm.Builders;
-using SydaRio.DtmManager.DeviceIntegration.ParametricDtm.Control;
-using SydaRio.DtmManager.DeviceIntegration.ParameterOperations;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.Constants;
-using SydaRio.DtmManager.Gui.Enums;
-using SydaRio.DtmManager.Gui.Plot;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.ParameterDataAccess.Constants.GeneralProperties;
 using SydaRio.DtmManager.ParameterExposure;
 using System.Threading;
+using Fdt;
 using Fdt.Dtm;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring

@@ -3,15 +3,8 @@ using Dalsavio.NCS_TT106P.Dtm.Shared;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.PhysicalBlock;
 
-using SydaRio.DtmManager.DeviceIntegration.ParametricDtm.Builders;
-using SydaRio.DtmManager.DeviceIntegration.ParametricDtm.Control;
-using SydaRio.DtmManager.DeviceIntegration.ParametricDtm.Helpers;
-using SydaRio.DtmManager.DeviceIntegration.ParameterOperations;
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.Constants;
-using SydaRio.DtmManager.Gui.UsageHelpers.Logging;
 using SydaRio.DtmManager.Gui.ViewModel;
-using SydaRio.DtmManager.ImportExport.ParameterFileFormat;
 using SydaRio.DtmManager.ParameterExposure;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring

@@ -1,4 +1,3 @@
-using SydaRio.DtmManager.Gui.UserControlIds;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 

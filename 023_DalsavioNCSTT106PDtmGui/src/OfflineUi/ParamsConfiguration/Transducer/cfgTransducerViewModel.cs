@@ -1,7 +1,6 @@
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using SydaRio.DtmManager.Gui;
-using Fdt.Interfaces;
 
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OfflineUi.ParamsConfiguration.Transducer

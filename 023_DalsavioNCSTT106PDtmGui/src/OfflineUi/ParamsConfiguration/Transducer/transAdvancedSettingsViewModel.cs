@@ -2,6 +2,7 @@ using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;
+using TransducerBlock = Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.TransducerBlock;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OfflineUi.ParamsConfiguration.Transducer
 {

@@ -1,7 +1,6 @@
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 
-using Fdt.Dtm.CommonComponent.Contract.IDeviceParams;
 
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds.TransducerBlock;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;

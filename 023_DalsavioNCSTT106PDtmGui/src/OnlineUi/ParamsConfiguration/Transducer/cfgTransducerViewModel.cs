@@ -1,15 +1,10 @@
 using System.Windows;
 using Fdt.Dtm.CommonComponent.Contract;
 using Fdt.Datatypes;
-using SydaRio.DtmManager.ObjectModel;
-using SydaRio.DtmManager.Utilities;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using Fdt.Dtm;
 using SydaRio.DtmManager.DtmUiMessages;
-using Fdt.Dtm.CommonComponent.Contract.Diagnosis;
-using SydaRio.dtmMANAGER3Library.Core;
-using Dalsavio.NCS_TT106P.Dtm.Entity;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 
 namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsConfiguration.Transducer

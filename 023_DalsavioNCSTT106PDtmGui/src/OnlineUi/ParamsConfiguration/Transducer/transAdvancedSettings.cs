@@ -1,5 +1,3 @@
-using SydaRio.dtmMANAGER3Library.Gui._3;
-using SydaRio.dtmMANAGER3Library.Gui._4;
 using Dalsavio.NCS_TT106P.Dtm.Shared;
 using System.Windows.Controls;
 using System.Windows.Markup;

@@ -6,7 +6,6 @@ using Fdt;
 using Fdt.Dtm;
 
 using SydaRio.DtmManager.DtmUiMessages;
-using SydaRio.DtmManager.Gui.UserControlIds;
 using SydaRio.DtmManager.Gui.ViewModel;
 using Fdt.Datatypes;
 using Dalsavio.NCS_TT106P.Dtm.Shared.PaParameterIds;

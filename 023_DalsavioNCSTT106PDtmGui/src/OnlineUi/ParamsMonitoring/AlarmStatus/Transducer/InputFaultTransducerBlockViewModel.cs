@@ -1,4 +1,3 @@
-using SydaRio.DtmManager.Gui.UserControlIds;
 using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 
@@ -11,6 +10,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsMonitoring.AlarmStatus.Tran
 	/// </summary>
 	internal class InputFaultTransducerBlockViewModel : PageViewModel
 	{
+		protected override void CreateControlData()
+		{
+		}
+
 		protected override void CustomInitialize()
 		{
 			RefreshPageSummaryState();

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace Dalsavio.NCS_TT106P.Dtm.Gui.OnlineUi.ParamsCalibration
+{
+    /// <summary>
+    /// FactoryCalibration page; its controls are the page view model's ControlData, shown by the page host.
+    /// </summary>
+    public partial class FactoryCalibration : UserControl
+    {
+        public FactoryCalibration()
+        {
+            InitializeComponent();
+        }
+    }
+}
