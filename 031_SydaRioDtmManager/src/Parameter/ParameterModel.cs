@@ -44,7 +44,7 @@ namespace SydaRio.DtmManager.Parameter
     /// Parameters in the order they were added, and the rules that run in this set when a watched
     /// property of one of them changes. Datasets and working copies are parameter sets.
     /// </summary>
-    public abstract class ParameterSet : IParameterAccess, IParameterBrowser, IParameterOwner
+    public abstract class ParameterSet : IParameterAccess, IParameterBrowser, IParameterModel, IParameterOwner
     {
         private readonly List<ParameterBase> _parameters = new List<ParameterBase>();
         private readonly Dictionary<string, ParameterBase> _parametersById = new Dictionary<string, ParameterBase>(StringComparer.Ordinal);

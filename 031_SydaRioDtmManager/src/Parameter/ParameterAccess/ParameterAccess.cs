@@ -19,4 +19,10 @@ namespace SydaRio.DtmManager.Parameter.ParameterAccess
     {
         IParameter GetParameter(string parameterId);
     }
+
+    /// <summary>A dataset or working copy, as the methods reach its parameters.</summary>
+    public interface IParameterModel
+    {
+        IParameterAccess ParameterAccess { get; }
+    }
 }
