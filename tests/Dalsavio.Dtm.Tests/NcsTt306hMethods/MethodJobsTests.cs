@@ -13,9 +13,18 @@ namespace Dalsavio.Dtm.Tests.NcsTt306hMethods
     {
         private const string Online = "create NCS_TT306H TT1|device NCS_TT306H|connect|open 6|send init|trace on";
 
+        /// <summary>Runs the frame commands; the method's thread prints its events while the frame prints the responses: one synchronized writer.</summary>
         private static string Run(params string[] lines)
         {
-            return FrameRunner.Run(string.Join("|", lines).Split('|'));
+            var output = new StringWriter();
+            var shell = new global::Frame.FrameShell(TextWriter.Synchronized(output));
+            foreach (string line in string.Join("|", lines).Split('|'))
+            {
+                shell.Execute(line);
+            }
+            // A method still waiting at a prompt is terminated when the function closes.
+            shell.Execute("quit");
+            return output.ToString();
         }
 
         /// <summary>The device of the stand-in's data file with a command it doesn't answer (no reply given), or another reply.</summary>
