@@ -1,7 +1,11 @@
 using Dalsavio.MS0210.Dtm.Shared.VariableID.SpecialCommandVariableID;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
+using System.Collections.Generic;
+using Dalsavio.MS0210.Dtm.ParameterExposure.Methods;
 using SydaRio.DtmManager.Communication.Hart;
+using SydaRio.DtmManager.FdtIntegration;
+using SydaRio.DtmManager.Parameter;
 
 namespace Dalsavio.MS0210.Dtm.Communication
 {
@@ -192,6 +196,16 @@ namespace Dalsavio.MS0210.Dtm.Communication
             base.HartCommands.Add(new HartCommand(36, CommandType.Write));
             base.HartCommands.Add(new HartCommand(37, CommandType.Write));
 
+            // Command 40 fixes the loop current (0 leaves the fixed current mode); 45 and 46 trim it at 4 and 20 mA to the current measured.
+            HartParameterCommandData float_loop_current = new HartParameterCommandData(0, 32, HartCommandDataFormat.IEEEFloat, pvID._loopCurrent);
+            foreach (byte commandNumber in new byte[] { 40, 45, 46 })
+            {
+                HartCommand command = new HartCommand(commandNumber, CommandType.Write);
+                command.RequestData.Add(float_loop_current);
+                command.ResponseData.Add(float_loop_current);
+                base.HartCommands.Add(command);
+            }
+
             HartParameterCommandData bit_pv_unit = new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumeration, pvID._Unit);
             HartCommand command_44 = new HartCommand(44, CommandType.ReadAndWrite);
             command_44.RequestData.Add(bit_pv_unit);
@@ -262,6 +276,13 @@ namespace Dalsavio.MS0210.Dtm.Communication
                 command_138.ResponseData.Add(new HartParameterCommandData(8, 8, HartCommandDataFormat.UnsignedInteger, resultCodes[index]));
                 base.HartCommands.Add(command_138);
             }
+
+            // Command 188: save, restore or default the factory settings (the reset code).
+            HartParameterCommandData bit_device_reset = new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumeration, SpecialCommandVariableID.device_reset_code);
+            HartCommand command_188 = new HartCommand(188, CommandType.ReadAndWrite);
+            command_188.RequestData.Add(bit_device_reset);
+            command_188.ResponseData.Add(bit_device_reset);
+            base.HartCommands.Add(command_188);
 
             AddReadWrite(185, 186, new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumeration, SpecialCommandVariableID.hotbackmode));
             AddReadWrite(217, 218, new HartParameterCommandData(0, 8, HartCommandDataFormat.Enumeration, SpecialCommandVariableID.alarm_code));
@@ -374,6 +395,12 @@ namespace Dalsavio.MS0210.Dtm.Communication
             }
             base.HartCommands.Add(read);
             base.HartCommands.Add(write);
+        }
+
+        /// <summary>The executor of the commands a method sends, mapping them to and from the method's working copy.</summary>
+        public HartCommandExecutor CreateHartCommandExecutor(DeviceModelBase deviceModel, IWorkingCopy workingCopy)
+        {
+            return new HartCommandExecutor(deviceModel, workingCopy, ((List<HartCommand>)HartCommands).AsReadOnly(), null);
         }
     }
 }

@@ -204,6 +204,9 @@ namespace Dalsavio.MS0210.Dtm.Device
             Float(SpecialCommandVariableID.sensor_1_standard_100mv_value, SpecialCommandVariableLabel.sensor_1_standard_100mv_value_label, SpecialCommandVariableHelp.standard_100mv_value_help, 15, "miliVolts", true);
             Float(SpecialCommandVariableID.sensor_2_standard_100mv_value, SpecialCommandVariableLabel.sensor_2_standard_100mv_value_label, SpecialCommandVariableHelp.standard_100mv_value_help, 15, "miliVolts", true);
 
+            // What the factory setting methods send with command 188.
+            Enumeration(SpecialCommandVariableID.device_reset_code, SpecialCommandVariableLabel.device_reset_code_label, SpecialCommandVariableHelp.device_reset_code_help,
+                SpecialCommandVariableHelp.RestoreIndexEntries, 0, true);
             Enumeration(SpecialCommandVariableID.hotbackmode, SpecialCommandVariableLabel.hotbackmode_label, SpecialCommandVariableHelp.hotbackmode_help,
                 SpecialCommandVariableHelp.HotBackModeEntries, 0, true);
             Enumeration(SpecialCommandVariableID.alarm_code, SpecialCommandVariableLabel.alarm_code_label, SpecialCommandVariableHelp.alarm_code_help,

@@ -19,6 +19,9 @@ namespace Dalsavio.MS0210.Dtm.Shared.Method
 
         No,
 
+        /// <summary>What a prompt holds until the user's answer is parsed.</summary>
+        Timeout,
+
         /// <summary>The acknowledge prompt's button: go on, as Ok.</summary>
         Continue = Ok,
 

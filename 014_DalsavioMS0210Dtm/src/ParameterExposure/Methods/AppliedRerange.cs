@@ -78,10 +78,10 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             ResourceToken applynewma20 = new ResourceToken("", "apply_new_20ma_input");
             string applynewma20Token = DeviceModel.ResourceProvider.TranslateToken(applynewma20);
 
-            // The method's working copy receives the replies of the commands it sends (command 3
-            // below), so the PV is read from it; it starts as a copy of the online dataset.
-            SydaRio.DtmManager.Parameter.Types.IParameter value = MethodWorkingCopy.ParameterAccess.GetParameter(processvair._Value);
-            SydaRio.DtmManager.Parameter.Types.IParameter unit = MethodWorkingCopy.ParameterAccess.GetParameter(processvair._Unit);
+            SydaRio.DtmManager.Parameter.Types.IParameter value = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(processvair._Value);
+            SydaRio.DtmManager.Parameter.Types.IParameter unit = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(processvair._Unit);
+            // The PV value and unit come from the online dataset as stored; no read command is
+            // sent before this point.
             float choose = value.GetProperty<float>((ushort)DtmParameterOperations.Value);
             float unitchoose = unit.GetProperty<float>((ushort)DtmParameterOperations.Value);
             // The unit code is cast from float to int; codes 32 to 37 choose a unit label and any

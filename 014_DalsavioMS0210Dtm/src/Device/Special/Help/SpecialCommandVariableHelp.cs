@@ -29,6 +29,7 @@ namespace Dalsavio.MS0210.Dtm.Device.Special.Help
         public static ResourceToken sensor_1_ADC_value_help => T("MC_sensor_1_ADC_value_help");
         public static ResourceToken sensor_2_ADC_value_help => T("MC_sensor_2_ADC_value_help");
         public static ResourceToken hotbackmode_help => T("MC_hotbackmode");
+        public static ResourceToken device_reset_code_help => T("MC_device_reset_code");
         public static ResourceToken alarm_code_help => T("MC_alarm_code");
         public static ResourceToken low_current_alarm_value_help => T("MC_low_current_alarm_value_help");
         public static ResourceToken high_current_alarm_value_help => T("MC_high_current_alarm_value_help");
@@ -186,6 +187,20 @@ namespace Dalsavio.MS0210.Dtm.Device.Special.Help
                 {
                     new EnumerationEntry(0, T("MC_DISENABLE")),
                     new EnumerationEntry(1, T("MC_ENABLE"))
+                };
+            }
+        }
+
+        /// <summary>What the reset command (188) does: 0x28 saves the settings as factory settings, 0x18 restores them, 0x08 restores the default factory settings.</summary>
+        public static List<EnumerationEntry> RestoreIndexEntries
+        {
+            get
+            {
+                return new List<EnumerationEntry>
+                {
+                    new EnumerationEntry(0x28, T("MC_save_as_factory")),
+                    new EnumerationEntry(0x18, T("MC_restore_to_factory")),
+                    new EnumerationEntry(0x08, T("MC_restore_to_default_factory"))
                 };
             }
         }
