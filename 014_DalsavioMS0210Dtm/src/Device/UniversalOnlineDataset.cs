@@ -53,7 +53,11 @@ namespace Dalsavio.MS0210.Dtm.Device
                 UniversalCommandVariableHelp.PrimaryVariableAlarmSelectionCodeEntries, 0, false);
             Enumeration(pvID._loop_flags, UniversalCommandVariableLabel.PrimaryVariableAnalogChannelFlags_Label, UniversalCommandVariableHelp.PrimaryVariableAnalogChannelFlags_Help,
                 UniversalCommandVariableHelp.PrimaryVariableAnalogChannelFlagsEntries, 1, false);
-            Measured(pvID._loopCurrent, UniversalCommandVariableLabel.loopCurrent_Label, UniversalCommandVariableHelp.loopCurrent_Help, "milliamperes");
+            // The loop current is measured, and the loop test and DAC trim methods fix and trim it (commands 40, 45, 46).
+            var loopCurrent = _onlineDataset.AddFloatParameter(pvID._loopCurrent, UniversalCommandVariableLabel.loopCurrent_Label, 0, T("milliamperes"),
+                readOnly: true, transductorComm: true, workingOnline: false, notAccessibleInOffline: true, updateOnlineValue: true);
+            loopCurrent.Description = UniversalCommandVariableHelp.loopCurrent_Help;
+            loopCurrent.DisplayFormat = "N3";
             Measured(pvID._percentRange, UniversalCommandVariableLabel.percentRange_Label, UniversalCommandVariableHelp.percentRange_Help, "Percent");
 
             var svID = new SVID();

@@ -722,8 +722,9 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
         /// <param name="errorInfo">对应的错误信息</param>
         private void UpdateInfluencedParameterState(HartCommandData hartCommandData, string errorInfo)
         {
-            // Only parameter-backed fields carry error information; constant fields are skipped.
-            if (!(hartCommandData is HartParameterCommandData parameterCommandData))
+            // Only parameter-backed fields carry error information; constant fields, and fields
+            // of a parameter the working copy doesn't hold, are skipped.
+            if (!(hartCommandData is HartParameterCommandData parameterCommandData) || _workingCopy.ParameterAccess.GetParameter(parameterCommandData.ParameterId) is null)
             {
                 return;
             }
