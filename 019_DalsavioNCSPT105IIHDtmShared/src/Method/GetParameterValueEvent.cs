@@ -38,13 +38,13 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Shared.Method
         #region Properties (2) 
 
         /// <summary>
-        /// These are get-only auto-properties, so only the constructor can set them.
+        /// The properties are set only through the constructor (and by the serializer).
         /// </summary>
         [DataMember]
-        public string ParameterId { get; }
+        public string ParameterId { get; private set; }
 
         [DataMember]
-        public string ValueType { get; }
+        public string ValueType { get; private set; }
 
         #endregion Properties 
     }
