@@ -71,6 +71,10 @@ namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi
 
             var sensor = AddPage("GuiTR_Sensor", menuId.offline_sensor, typeof(SensorUi), new SensorViewModel(), detailedSetup);
             AddPage("GuiTR_DeviceVariable0", menuId.offline_device_0, typeof(SensorPages.DeviceVariable0.DeviceVariable0Ui), new SensorPages.DeviceVariable0.DeviceVariable0ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable1", menuId.offline_device_1, typeof(SensorPages.DeviceVariable1.DeviceVariable1Ui), new SensorPages.DeviceVariable1.DeviceVariable1ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable2", menuId.offline_device_2, typeof(SensorPages.DeviceVariable2.DeviceVariable2Ui), new SensorPages.DeviceVariable2.DeviceVariable2ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable3", menuId.offline_device_3, typeof(SensorPages.DeviceVariable3.DeviceVariable3Ui), new SensorPages.DeviceVariable3.DeviceVariable3ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable4", menuId.offline_device_4, typeof(SensorPages.DeviceVariable4.DeviceVariable4Ui), new SensorPages.DeviceVariable4.DeviceVariable4ViewModel(), sensor);
             AddPage("GuiTR_DeviceVariable5", menuId.offline_device_5, typeof(SensorPages.DeviceVariable5.DeviceVariable5Ui), new SensorPages.DeviceVariable5.DeviceVariable5ViewModel(), sensor);
 
             // The Modbus device variable pages share their class names with the sensor pages.
