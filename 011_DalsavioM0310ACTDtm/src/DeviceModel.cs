@@ -29,7 +29,7 @@ namespace Dalsavio.M0310_ACT.Dtm
         protected override void CreateCommunicationObjects()
         {
             this.SetCommunicationProvider(new CommunicationProvider(this));
-            var busMappingModel = new BusMappingModel();
+            var busMappingModel = new Communication.BusMappingModel();
             busMappingModel.SetupBusMapping();
             this.AddBusMappingModel(Fdt.Hart.HartBasicInfo.ProtocolId, busMappingModel);
             this.AddBusMappingModel(Fdt.Hart.HartFskInfo.ProtocolId, busMappingModel);
@@ -147,7 +147,8 @@ namespace Dalsavio.M0310_ACT.Dtm
     }
 
     /// <summary>
-    /// Online counterpart of OfflineDataset, built in the same order.
+    /// Online counterpart of OfflineDataset, built in the same order: the actuator parameters and the
+    /// special-variable rules are this DTM's, the other parameters and their rules the gateway's.
     /// </summary>
     internal class OnlineDataset : OnlineParameterModel
     {
@@ -160,8 +161,14 @@ namespace Dalsavio.M0310_ACT.Dtm
 
         public void SetupParameters()
         {
-            var deviceOnlineDataset = new DeviceOnlineDataset(this);
-            deviceOnlineDataset.AddSpecialCommandParameters();
+            var gatewayOnlineDataset = new MC0310.Dtm.Device.Dataset.Online.DeviceOnlineDataset(this);
+            gatewayOnlineDataset.AddSpecialCommandParameters();
+            new DeviceOnlineDataset(this).AddActuatorParameters();
+            gatewayOnlineDataset.AddDeviceVariableParameters();
+            gatewayOnlineDataset.AddDynamicVariableParameters();
+            gatewayOnlineDataset.AddOtherParameters();
+            new MC0310.Dtm.Device.Rule.Online.DynamicVariablesRuleOnline(this).SetupReferenceRule();
+            new MC0310.Dtm.Device.Rule.Online.DeviceVariablesRuleOnline(this).SetupReferenceRule();
             new Device.Rule.Online.SpecialVariablesRuleOnline(this).SetupReferenceRule();
 
             this.DefaultParameterGroup.Label = this.C("Online Parameter");

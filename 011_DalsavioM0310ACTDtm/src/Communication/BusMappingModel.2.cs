@@ -7,12 +7,12 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
     /// <summary>
     /// Implements a specific bus mapping model according to the FDT specification.
     /// </summary>
-    internal partial class BusMappingModel : HartBusMappingModel
+    internal partial class BusMappingModel : MC0310.Dtm.Communication.BusMappingModel
     {
         /// <summary>
         /// Registers the variants of command 137 that write the device configuration and read it back.
         /// </summary>
-        private void Command137()
+        protected override void Command137()
         {
             byte DVIndex = 0;
             // Every variant registered below has the same layout: the selector byte at bit offset

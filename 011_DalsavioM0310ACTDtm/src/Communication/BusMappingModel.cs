@@ -5,7 +5,7 @@ using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
 namespace Dalsavio.M0310_ACT.Dtm.Communication
 {
-    partial class BusMappingModel : HartBusMappingModel
+    partial class BusMappingModel : MC0310.Dtm.Communication.BusMappingModel
     {
         #region Command Mapping
         /// <summary>
@@ -15,7 +15,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Communication
         /// name. All commands are only added to HartCommands here, so the order of Add calls is the
         /// order of registration.
         /// </summary>
-        private void Command136()
+        protected override void Command136()
         {
             HartCommand hartCommand = null;
             #region std

@@ -9,7 +9,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// each method tie the request and response layouts together, so a change to one field moves it
     /// in every command that holds it.
     /// </summary>
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         #region Methods
         /// <summary>

@@ -219,7 +219,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
         /// <summary>
         /// This array has six slots, and every element stays null until it is assigned.
         /// </summary>
-        private readonly DeviceVariableID[] DvID = new DeviceVariableID[6];
+        protected readonly DeviceVariableID[] DvID = new DeviceVariableID[6];
         private readonly UniversalCommandVariableID univID = new UniversalCommandVariableID();
     }
 }

@@ -7,7 +7,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// <summary>
     /// 定义从站变量、参数等映射数据
     /// </summary>
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         private void Command18()
         {

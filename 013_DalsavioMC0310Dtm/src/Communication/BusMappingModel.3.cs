@@ -3,7 +3,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     using SydaRio.DtmManager.Communication.Hart;
     using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         /// <summary>
         /// Registers thirty variants of command 130, one for each selector byte from 0 to 29. The

@@ -7,7 +7,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// HART用户定义命令映射模型，HART命令封装，请求命令和响应命令结构在映射模型内部添加
     /// 关键字建议：用户定义命令 CommandNUMBER=131
     /// </summary>
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         /// <summary>
         /// 用户定义命令1,数据读写操作

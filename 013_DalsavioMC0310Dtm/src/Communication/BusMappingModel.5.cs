@@ -3,7 +3,7 @@ using SydaRio.DtmManager.Communication.Hart;
 
 namespace Dalsavio.MC0310.Dtm.Communication
 {
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         /// <summary>
         /// Registers one read command per device variable, 0x84 (132) with index bytes 0x00 to

@@ -6,7 +6,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
     /// <summary>
     /// 表述设备的命令集、设备描述项和命令的映射关系模型类
     /// </summary>
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         /// <summary>
         /// 命令134

@@ -2,7 +2,7 @@ namespace Dalsavio.MC0310.Dtm.Communication;
 
 using SydaRio.DtmManager.Communication.Hart;
 using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
-internal partial class BusMappingModel : HartBusMappingModel
+public partial class BusMappingModel : HartBusMappingModel
 {
     /// <summary>
     /// Registers twenty variants of command 135 and tells them apart only by a subcommand byte.

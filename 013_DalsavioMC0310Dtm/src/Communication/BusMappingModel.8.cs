@@ -10,7 +10,7 @@ using Dalsavio.G0310.Dtm.Shared.VariableID;
 
 namespace Dalsavio.MC0310.Dtm.Communication
 {
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         /// <summary>
         /// Registers one HART command 136 entry per request code. Each entry pairs the same 8-wide
@@ -19,7 +19,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
         /// entries or indexing throws. The parameter field for code 28 is read as an unsigned
         /// integer; every other one uses the Ascii format.
         /// </summary>
-        private void Command136()
+        protected virtual void Command136()
         {
             byte req = 0;
             HartConstantCommandData<byte> hartConstantCommandData = new HartConstantCommandData<byte>(0, 8, HartCommandDataFormat.UnsignedInteger, req);

@@ -5,7 +5,7 @@ using Dalsavio.G0310.Dtm.Shared.VariableID.CommonCommandVariableID;
 
 namespace Dalsavio.MC0310.Dtm.Communication
 {
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
 
         /// <summary>
@@ -14,7 +14,7 @@ namespace Dalsavio.MC0310.Dtm.Communication
         /// argument and also written as a constant into the first data field. Each variant binds
         /// one device setting to the data field that follows.
         /// </summary>
-        private void Command137()
+        protected virtual void Command137()
         {
             byte operation_mode = 0;
             // The selector field is 8 bits at offset 0 in both request and response, so any

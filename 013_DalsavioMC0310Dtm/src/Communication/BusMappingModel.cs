@@ -10,7 +10,7 @@ using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;
 
 namespace Dalsavio.MC0310.Dtm.Communication {
-    internal partial class BusMappingModel : HartBusMappingModel
+    public partial class BusMappingModel : HartBusMappingModel
     {
         //变量生成
         public override void SetupBusMapping()

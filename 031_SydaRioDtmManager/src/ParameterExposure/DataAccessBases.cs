@@ -251,12 +251,17 @@ namespace SydaRio.DtmManager.ParameterExposure
             base.Write(operation, cancellationToken, writeRequests, progressCallback);
         }
 
-        /// <summary>Writes the accepted values, and those the rules changed with them, to the device; a value the device did not take answers why.</summary>
+        /// <summary>
+        /// Writes the accepted values, and those the rules changed with them that a command of the bus
+        /// mapping writes, to the device; a value the device did not take answers why.
+        /// </summary>
         protected override void CommitWrites(WorkingCopy workingCopy, FdtList<ResponseInfo> responses)
         {
             var mapper = new DefaultParameterPropertyMapper(DeviceModel.ResourceProvider, DeviceModel.CurrentCulture);
             var job = new CommunicationJob(DeviceModel, workingCopy, DtmOperationExecutionType.Synchronous, new ResourceToken("Write device data"));
-            foreach (string parameterId in workingCopy.ChangedParameterIds.Where(id => ((ParameterBase)workingCopy.GetParameter(id)).IsWriteable))
+            BusMappingModelBase busMapping = DeviceModel.GetActiveBusMappingModel();
+            foreach (string parameterId in workingCopy.ChangedParameterIds.Where(id => ((ParameterBase)workingCopy.GetParameter(id)).IsWriteable
+                && (responses.Any(r => r.Id == id) || busMapping.CanWrite(id))))
             {
                 job.AddWriteRequest(new ParameterWriteRequest { ParameterId = parameterId });
             }

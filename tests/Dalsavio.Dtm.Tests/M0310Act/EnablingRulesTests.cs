@@ -25,5 +25,16 @@ namespace Dalsavio.Dtm.Tests.M0310Act
             Assert.Contains("Refused: MC_Open_Command_Value can't be changed.", output);
             Assert.Contains("Actuator_Type = MC_ON_OFF", output);
         }
+
+        /// <summary>Online the device takes the mode, and the lock follows, though the actuator parameters it unlocks have no command of their own.</summary>
+        [Fact]
+        public void NormalOperationModeLocksTheConfigurationOnline()
+        {
+            string output = FrameRunner.Run("create M0310_ACT", "device M0310_ACT", "connect", "upload",
+                "set online operation_mode 1", "set online Open_Command_Value 5", "set online operation_mode 0", "set online Open_Command_Value 6");
+
+            Assert.Contains("Refused: MC_Open_Command_Value can't be changed.", output);
+            Assert.Contains("Open_Command_Value = 6 (in the device)", output);
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace Dalsavio.Dtm.Tests.M0310Act
         {
             string output = FrameRunner.Run("create M0310_ACT ACT1", "device OtherDeviceType", "connect", "functions",
                 "device M0310_ACT", "connect", "upload", "info Actuator_Type",
-                "set online Open_Command_Value 9", "set Stop_Command_Value 33", "download", "params online Stop_Command_Value", "scan");
+                "set online Open_Command_Value 9", "set Stop_Command_Value 33", "download", "params online Stop_Command_Value", "scan", "dynvars");
 
             Assert.Contains("function 6: Online Parameters (Online, disabled)", output);
             Assert.Contains("Connected: the DTM is online.", output);
@@ -18,6 +18,7 @@ namespace Dalsavio.Dtm.Tests.M0310Act
             Assert.Contains("Open_Command_Value = 9 (in the device)", output);
             Assert.Contains("Stop_Command_Value                   MC_Stop_Command_Value                    33", output);
             Assert.Contains("device type 0xE188", output);
+            Assert.Contains("PV  Primary variable     PrimaryVariable      101.300 kpascals", output);
         }
     
         /// <summary>Command 136 reads an actuator setting by its selector alone; command 137 writes it after the selector, and no read sends 137.</summary>

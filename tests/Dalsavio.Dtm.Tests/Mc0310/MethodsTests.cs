@@ -20,15 +20,15 @@ namespace Dalsavio.Dtm.Tests.Mc0310
         }
 
         /// <summary>
-        /// Connects to the stand-in, opens the online editor and runs each method given as "name:answers": the answers go one per
+        /// Connects to the stand-in of the device type, opens the online editor and runs each method given as "name:answers": the answers go one per
         /// prompt as it comes ("ok", "cancel", "-" for an OK without the selection a list needs, or the number of a list entry).
         /// </summary>
-        private static string RunMethods(params string[] methods)
+        internal static string RunMethods(string deviceType, params string[] methods)
         {
             var text = new StringWriter();
             TextWriter output = TextWriter.Synchronized(text);
             var shell = new global::Frame.FrameShell(output);
-            foreach (string line in new[] { "create MC0310 GW1", "device MC0310", "connect", "open 6", "send init", "trace on" })
+            foreach (string line in new[] { "create " + deviceType + " GW1", "device " + deviceType, "connect", "open 6", "send init", "trace on" })
             {
                 shell.Execute(line);
             }
@@ -74,7 +74,7 @@ namespace Dalsavio.Dtm.Tests.Mc0310
         [Fact]
         public void EachMethodRunsWithItsPrompts()
         {
-            string output = RunMethods("applied_rerangeMethod:ok,0,ok,0,9,ok", "DacTrimMethod:ok,ok,ok,ok,0,ok,ok,0",
+            string output = RunMethods("MC0310", "applied_rerangeMethod:ok,0,ok,0,9,ok", "DacTrimMethod:ok,ok,ok,ok,0,ok,ok,0",
                 "LeaveFixedCurrentMode:ok,ok", "ReturnToNormal:ok", "TransmitterLoopTestMethod:ok,1,ok,3", "zero_trim:ok,ok,ok,ok,ok,ok",
                 "RestoreToDefaultFactory:ok,0,ok,ok", "RestoreToFactory:ok,0,ok,ok", "SaveAsFactory:ok,0,ok,ok",
                 "ReadCoils:ok,0,ok,ok,ok,1,ok", "ReadDiscreteInputs:ok,0,ok,ok,ok,1,ok", "WriteSingleCoil:ok,0,ok,ok,ok,1,ok",
@@ -97,7 +97,7 @@ namespace Dalsavio.Dtm.Tests.Mc0310
         [Fact]
         public void LoopTestFixesTheChosenCurrentAndACancelLeavesIt()
         {
-            string output = RunMethods("TransmitterLoopTestMethod:ok,0,ok,1,cancel");
+            string output = RunMethods("MC0310", "TransmitterLoopTestMethod:ok,0,ok,1,cancel");
 
             Assert.Contains("HART  40 > 40 80 00 00", output);
             Assert.Contains("HART  40 > 41 A0 00 00", output);
@@ -107,7 +107,7 @@ namespace Dalsavio.Dtm.Tests.Mc0310
         [Fact]
         public void ACancelledAndAFailingMethodEnd()
         {
-            string output = RunMethods("zero_trim:cancel", "RestoreToFactory:ok,-");
+            string output = RunMethods("MC0310", "zero_trim:cancel", "RestoreToFactory:ok,-");
 
             Assert.Contains("Method 'zero_trim' execution cancelled.", output);
             Assert.DoesNotContain("HART  43", output);
@@ -119,7 +119,7 @@ namespace Dalsavio.Dtm.Tests.Mc0310
         [Fact]
         public void ModbusMethodsBuildTheirRequests()
         {
-            string output = RunMethods("ReturnToNormalOperationMode:ok", "ReadCoils:ok,ok,0,ok,ok,ok,1,ok,ok", "WriteSingleCoil:ok,ok,0,ok,ok,ok,1,ok,ok");
+            string output = RunMethods("MC0310", "ReturnToNormalOperationMode:ok", "ReadCoils:ok,ok,0,ok,ok,ok,1,ok,ok", "WriteSingleCoil:ok,ok,0,ok,ok,ok,1,ok,ok");
 
             Assert.Contains("HART 137 > 1A 01", output);
             Assert.Contains("HART 136 > 1A\r\n           < 1A 01".Replace("\r\n", System.Environment.NewLine), output);

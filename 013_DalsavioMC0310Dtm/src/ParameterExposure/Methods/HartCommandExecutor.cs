@@ -24,7 +24,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
     /// positions and reply fields are read back the same way. A field that can't be read gets error
     /// info instead of a value.
     /// </summary>
-    internal class HartCommandExecutor
+    public class HartCommandExecutor
     {
         /// <summary>
         /// Command numbers above 255 are carried through the command 31 definitions, which are

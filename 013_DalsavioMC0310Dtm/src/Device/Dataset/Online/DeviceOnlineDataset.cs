@@ -23,9 +23,9 @@ namespace Dalsavio.MC0310.Dtm.Device.Dataset.Online
     /// device. Each parameter is keyed by its ID string, so the same ID must not be added twice
     /// across these methods.
     /// </summary>
-    class DeviceOnlineDataset : OnlineDatasetBase
+    public class DeviceOnlineDataset : OnlineDatasetBase
     {
-        public DeviceOnlineDataset(OnlineDataset onlineDataset) : base(onlineDataset) { }
+        public DeviceOnlineDataset(SydaRio.DtmManager.Parameter.OnlineParameterModel onlineDataset) : base(onlineDataset) { }
 
         /// <summary>
         /// Adds the HART dynamic variables. These are the primary variable with its range, unit,

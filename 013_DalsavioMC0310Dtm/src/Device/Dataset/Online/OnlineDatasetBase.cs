@@ -1,4 +1,5 @@
 using SydaRio.DtmManager.Globalization;
+using SydaRio.DtmManager.Parameter;
 using Dalsavio.MC0310.Dtm.Device.Others;
 
 namespace Dalsavio.MC0310.Dtm.Device.Dataset.Online
@@ -8,15 +9,15 @@ namespace Dalsavio.MC0310.Dtm.Device.Dataset.Online
     /// 包含操作时所需的在线数据集的引用，
     /// 还提供一些公共的方法。
     /// </summary>
-    internal class OnlineDatasetBase
+    public class OnlineDatasetBase
     {
         /// <summary>
         /// Shared by derived online data-access classes; assigned once in the constructor and never
         /// replaced afterwards.
         /// </summary>
-        protected readonly OnlineDataset _onlineDataset;
+        protected readonly OnlineParameterModel _onlineDataset;
 
-        protected OnlineDatasetBase(OnlineDataset onlineDataset)
+        protected OnlineDatasetBase(OnlineParameterModel onlineDataset)
         {
             _onlineDataset = onlineDataset;
         }

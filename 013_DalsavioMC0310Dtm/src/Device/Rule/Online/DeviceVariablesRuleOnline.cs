@@ -15,7 +15,7 @@ using System.Linq;
 
 namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
 {
-    class DeviceVariablesRuleOnline : RuleBaseOnline
+    public class DeviceVariablesRuleOnline : RuleBaseOnline
     {
         private static int ispans = 0;
 
@@ -30,7 +30,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
         private readonly TVID tvID = new TVID();
         private readonly QVID qvID = new QVID();
 
-        public DeviceVariablesRuleOnline(OnlineDataset onlineDataset) : base(onlineDataset)
+        public DeviceVariablesRuleOnline(OnlineParameterModel onlineDataset) : base(onlineDataset)
         {
             for (int i = 0; i < 6; i++)
             {

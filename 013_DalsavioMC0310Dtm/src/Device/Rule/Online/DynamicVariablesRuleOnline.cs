@@ -10,7 +10,7 @@ using SydaRio.DtmManager.Parameter.Types;
 
 namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
 {
-    internal class DynamicVariablesRuleOnline : RuleBaseOnline
+    public class DynamicVariablesRuleOnline : RuleBaseOnline
     {
         #region Member
 
@@ -23,7 +23,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
 
         #region Construct
 
-        public DynamicVariablesRuleOnline(OnlineDataset onlineDataset) : base(onlineDataset)
+        public DynamicVariablesRuleOnline(SydaRio.DtmManager.Parameter.OnlineParameterModel onlineDataset) : base(onlineDataset)
         {
 
         }
@@ -172,11 +172,11 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
     /// Holds the dataset that derived rules register with. The base SetupReferenceRule registers
     /// nothing.
     /// </summary>
-    internal class RuleBaseOnline
+    public class RuleBaseOnline
     {
-        protected readonly OnlineDataset _onlineDataset;
+        protected readonly SydaRio.DtmManager.Parameter.OnlineParameterModel _onlineDataset;
 
-        public RuleBaseOnline(OnlineDataset onlineDataset)
+        public RuleBaseOnline(SydaRio.DtmManager.Parameter.OnlineParameterModel onlineDataset)
         {
             _onlineDataset = onlineDataset;
         }
