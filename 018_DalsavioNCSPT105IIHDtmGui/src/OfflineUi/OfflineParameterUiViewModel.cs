@@ -24,6 +24,7 @@ using Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.T
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PVSetup;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup;
+using LanguageSelection = Dalsavio.NCS_TT105H.Dtm.Gui.LanguageSelection;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.Gui.OfflineUi
 {

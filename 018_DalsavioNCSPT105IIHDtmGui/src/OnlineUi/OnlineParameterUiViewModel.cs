@@ -38,6 +38,7 @@ using PressureViewModel =
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.Pressure;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.Temperature;
 using Dalsavio.NCS_PT105IIH.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.SensorInformation;
+using LanguageSelection = Dalsavio.NCS_TT105H.Dtm.Gui.LanguageSelection;
 
 #pragma warning disable SA1600 // Elements must be documented. Since the file is in a net framework bracket,
 // the documentation is only generated in the net core version.

@@ -10,7 +10,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
     /// Maps a parameter's value type name to the matching input control view model for
     /// guided-procedure input.
     /// </summary>
-    class ParameterControlCreator
+    public class ParameterControlCreator
     {
         /// <summary>
         /// Create <see cref="ParameterControlViewModel"/> according to value type.

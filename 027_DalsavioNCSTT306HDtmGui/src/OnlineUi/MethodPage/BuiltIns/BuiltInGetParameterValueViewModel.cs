@@ -12,6 +12,7 @@ using SydaRio.DtmManager.Gui.ViewModel;
 using SydaRio.DtmManager.ParameterExposure;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method;
 using Dalsavio.NCS_TT306H.Dtm.Shared.Method.Utilities;
+using ParameterControlCreator = Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns.ParameterControlCreator;
 
 namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
 {
