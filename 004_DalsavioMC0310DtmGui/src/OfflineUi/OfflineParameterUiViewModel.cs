@@ -17,10 +17,22 @@ using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputConditio
 using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputCondition.HartOutput;
 using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor;
 using Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.Review;
-using Dalsavio.MC0310.Dtm.Gui.Resources;
 using Dalsavio.G0310.Dtm.Shared.MenuID;
 using SensorPages = Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor;
 using ModbusPages = Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus;
+using DeviceSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DeviceSetupViewModel;
+using BasicSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.BasicSetupViewModel;
+using PvSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PvSetup.PvSetupViewModel;
+using DeviceInformationViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.DeviceInformation.DeviceInformationViewModel;
+using DetailedSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.DetailedSetupViewModel;
+using SensorViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.SensorViewModel;
+using ModbusVariablesViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.ModbusVariables.ModbusVariablesViewModel;
+using DeviceStatusViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceStatus.DeviceStatusViewModel;
+using PvRangeViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.PvRange.PvRangeViewModel;
+using ReviewViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.Review.ReviewViewModel;
+using ActSensorPages = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor;
+using ActModbusPages = Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus;
+using TextResources = Dalsavio.M0310_ACT.Dtm.Gui.Resources.TextResources;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi
 {
@@ -72,22 +84,22 @@ namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi
             var sensor = AddPage("GuiTR_Sensor", menuId.offline_sensor, typeof(SensorUi), new SensorViewModel(), detailedSetup);
             AddPage("GuiTR_DeviceVariable0", menuId.offline_device_0, typeof(SensorPages.DeviceVariable0.DeviceVariable0Ui), new SensorPages.DeviceVariable0.DeviceVariable0ViewModel(), sensor);
             AddPage("GuiTR_DeviceVariable1", menuId.offline_device_1, typeof(SensorPages.DeviceVariable1.DeviceVariable1Ui), new SensorPages.DeviceVariable1.DeviceVariable1ViewModel(), sensor);
-            AddPage("GuiTR_DeviceVariable2", menuId.offline_device_2, typeof(SensorPages.DeviceVariable2.DeviceVariable2Ui), new SensorPages.DeviceVariable2.DeviceVariable2ViewModel(), sensor);
-            AddPage("GuiTR_DeviceVariable3", menuId.offline_device_3, typeof(SensorPages.DeviceVariable3.DeviceVariable3Ui), new SensorPages.DeviceVariable3.DeviceVariable3ViewModel(), sensor);
-            AddPage("GuiTR_DeviceVariable4", menuId.offline_device_4, typeof(SensorPages.DeviceVariable4.DeviceVariable4Ui), new SensorPages.DeviceVariable4.DeviceVariable4ViewModel(), sensor);
-            AddPage("GuiTR_DeviceVariable5", menuId.offline_device_5, typeof(SensorPages.DeviceVariable5.DeviceVariable5Ui), new SensorPages.DeviceVariable5.DeviceVariable5ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable2", menuId.offline_device_2, typeof(SensorPages.DeviceVariable2.DeviceVariable2Ui), new ActSensorPages.DeviceVariable2.DeviceVariable2ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable3", menuId.offline_device_3, typeof(SensorPages.DeviceVariable3.DeviceVariable3Ui), new ActSensorPages.DeviceVariable3.DeviceVariable3ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable4", menuId.offline_device_4, typeof(SensorPages.DeviceVariable4.DeviceVariable4Ui), new ActSensorPages.DeviceVariable4.DeviceVariable4ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable5", menuId.offline_device_5, typeof(SensorPages.DeviceVariable5.DeviceVariable5Ui), new ActSensorPages.DeviceVariable5.DeviceVariable5ViewModel(), sensor);
 
             // The Modbus device variable pages share their class names with the sensor pages.
             var modbus = AddPage("GuiTR_Modbus", menuId.offline_modbus, typeof(ModbusUi), new ModbusViewModel(), detailedSetup);
             AddPage("GuiTR_ModbusVariables", menuId.offline_modbus_variables, typeof(ModbusVariablesUi), new ModbusVariablesViewModel(), modbus);
             AddPage("GuiTR_DeviceStatus", menuId.offline_device_status, typeof(DeviceStatusUi), new DeviceStatusViewModel(), modbus);
             AddPage("GuiTR_PvRange", menuId.offline_pv_range, typeof(PvRangeUi), new PvRangeViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable0", menuId.offline_device_variable_0, typeof(ModbusPages.DeviceVariable0.DeviceVariable0Ui), new ModbusPages.DeviceVariable0.DeviceVariable0ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable1", menuId.offline_device_variable_1, typeof(ModbusPages.DeviceVariable1.DeviceVariable1Ui), new ModbusPages.DeviceVariable1.DeviceVariable1ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable2", menuId.offline_device_variable_2, typeof(ModbusPages.DeviceVariable2.DeviceVariable2Ui), new ModbusPages.DeviceVariable2.DeviceVariable2ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable3", menuId.offline_device_variable_3, typeof(ModbusPages.DeviceVariable3.DeviceVariable3Ui), new ModbusPages.DeviceVariable3.DeviceVariable3ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable4", menuId.offline_device_variable_4, typeof(ModbusPages.DeviceVariable4.DeviceVariable4Ui), new ModbusPages.DeviceVariable4.DeviceVariable4ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable5", menuId.offline_device_variable_5, typeof(ModbusPages.DeviceVariable5.DeviceVariable5Ui), new ModbusPages.DeviceVariable5.DeviceVariable5ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable0", menuId.offline_device_variable_0, typeof(ModbusPages.DeviceVariable0.DeviceVariable0Ui), new ActModbusPages.DeviceVariable0.DeviceVariable0ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable1", menuId.offline_device_variable_1, typeof(ModbusPages.DeviceVariable1.DeviceVariable1Ui), new ActModbusPages.DeviceVariable1.DeviceVariable1ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable2", menuId.offline_device_variable_2, typeof(ModbusPages.DeviceVariable2.DeviceVariable2Ui), new ActModbusPages.DeviceVariable2.DeviceVariable2ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable3", menuId.offline_device_variable_3, typeof(ModbusPages.DeviceVariable3.DeviceVariable3Ui), new ActModbusPages.DeviceVariable3.DeviceVariable3ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable4", menuId.offline_device_variable_4, typeof(ModbusPages.DeviceVariable4.DeviceVariable4Ui), new ActModbusPages.DeviceVariable4.DeviceVariable4ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable5", menuId.offline_device_variable_5, typeof(ModbusPages.DeviceVariable5.DeviceVariable5Ui), new ActModbusPages.DeviceVariable5.DeviceVariable5ViewModel(), modbus);
 
             var outputCondition = AddPage("GuiTR_OutputCondition", menuId.offline_output_condition, typeof(OutputConditionUi), new OutputConditionViewModel(), detailedSetup);
             AddPage("GuiTR_AnalogOutput", menuId.offline_analog_output, typeof(AnalogOutputUi), new AnalogOutputViewModel(), outputCondition);

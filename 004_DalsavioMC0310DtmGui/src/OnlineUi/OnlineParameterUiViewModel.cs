@@ -30,13 +30,35 @@ using Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.TestDevice.Status
 using Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.ProcessVariables;
 using Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.Review;
 using Dalsavio.MC0310.Dtm.Gui.OnlineUi.DynamicVariables;
-using Dalsavio.MC0310.Dtm.Gui.OnlineUi.MethodPage;
-using Dalsavio.MC0310.Dtm.Gui.Resources;
+using Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage;
 using Dalsavio.G0310.Dtm.Shared.MenuID;
 using Dalsavio.G0310.Dtm.Shared.Method.Infrastructure;
 using ParameterDataSource = SydaRio.DtmManager.ParameterExposure.DataSource;
 using SensorPages = Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor;
 using ModbusPages = Dalsavio.MC0310.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus;
+using DynamicVariablesViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DynamicVariables.DynamicVariablesViewModel;
+using DeviceSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DeviceSetupViewModel;
+using ProcessVariablesViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.ProcessVariables.ProcessVariablesViewModel;
+using DiagServiceViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.DiagServiceViewModel;
+using TestDeviceViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.TestDevice.TestDeviceViewModel;
+using StatusViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.TestDevice.Status.StatusViewModel;
+using CoilsTestViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.TestDevice.CoilsTest.CoilsTestViewModel;
+using RegistersTestViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.TestDevice.RegistersTest.RegistersTestViewModel;
+using FactoryResetViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DiagService.FactoryReset.FactoryResetViewModel;
+using BasicSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.BasicSetupViewModel;
+using PvSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PvSetup.PvSetupViewModel;
+using DeviceInformationViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.DeviceInformation.DeviceInformationViewModel;
+using DetailedSetupViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.DetailedSetupViewModel;
+using SensorUi = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.SensorUi;
+using SensorViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.SensorViewModel;
+using ModbusVariablesViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus.ModbusVariables.ModbusVariablesViewModel;
+using DeviceStatusViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus.DeviceStatus.DeviceStatusViewModel;
+using PvRangeViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus.PvRange.PvRangeViewModel;
+using SignalConditionViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalCondition.SignalConditionViewModel;
+using ReviewViewModel = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.Review.ReviewViewModel;
+using ActSensorPages = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor;
+using ActModbusPages = Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Modbus;
+using TextResources = Dalsavio.M0310_ACT.Dtm.Gui.Resources.TextResources;
 
 namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi
 {
@@ -120,21 +142,21 @@ namespace Dalsavio.MC0310.Dtm.Gui.OnlineUi
 
             var sensor = AddPage("GuiTR_Sensor", menuId.online_sensor, typeof(SensorUi), new SensorViewModel(), detailedSetup);
             AddPage("GuiTR_DeviceVariable0", menuId.online_device_0, typeof(SensorPages.DeviceVariable0.DeviceVariable0Ui), new SensorPages.DeviceVariable0.DeviceVariable0ViewModel(), sensor);
-            AddPage("GuiTR_DeviceVariable1", menuId.online_device_1, typeof(SensorPages.DeviceVariable1.DeviceVariable1Ui), new SensorPages.DeviceVariable1.DeviceVariable1ViewModel(), sensor);
-            AddPage("GuiTR_DeviceVariable2", menuId.online_device_2, typeof(SensorPages.DeviceVariable2.DeviceVariable2Ui), new SensorPages.DeviceVariable2.DeviceVariable2ViewModel(), sensor);
-            AddPage("GuiTR_DeviceVariable3", menuId.online_device_3, typeof(SensorPages.DeviceVariable3.DeviceVariable3Ui), new SensorPages.DeviceVariable3.DeviceVariable3ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable1", menuId.online_device_1, typeof(SensorPages.DeviceVariable1.DeviceVariable1Ui), new ActSensorPages.DeviceVariable1.DeviceVariable1ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable2", menuId.online_device_2, typeof(SensorPages.DeviceVariable2.DeviceVariable2Ui), new ActSensorPages.DeviceVariable2.DeviceVariable2ViewModel(), sensor);
+            AddPage("GuiTR_DeviceVariable3", menuId.online_device_3, typeof(SensorPages.DeviceVariable3.DeviceVariable3Ui), new ActSensorPages.DeviceVariable3.DeviceVariable3ViewModel(), sensor);
 
             // The Modbus device variable pages share their class names with the sensor pages.
             var modbus = AddPage("GuiTR_Modbus", menuId.online_modbus, typeof(ModbusUi), new ModbusViewModel(), detailedSetup);
             AddPage("GuiTR_ModbusVariables", menuId.online_modbus_variables, typeof(ModbusVariablesUi), new ModbusVariablesViewModel(), modbus);
             AddPage("GuiTR_DeviceStatus", menuId.online_device_status, typeof(DeviceStatusUi), new DeviceStatusViewModel(), modbus);
             AddPage("GuiTR_PvRange", menuId.online_pv_range, typeof(PvRangeUi), new PvRangeViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable0", menuId.online_device_variable_0, typeof(ModbusPages.DeviceVariable0.DeviceVariable0Ui), new ModbusPages.DeviceVariable0.DeviceVariable0ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable1", menuId.online_device_variable_1, typeof(ModbusPages.DeviceVariable1.DeviceVariable1Ui), new ModbusPages.DeviceVariable1.DeviceVariable1ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable2", menuId.online_device_variable_2, typeof(ModbusPages.DeviceVariable2.DeviceVariable2Ui), new ModbusPages.DeviceVariable2.DeviceVariable2ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable3", menuId.online_device_variable_3, typeof(ModbusPages.DeviceVariable3.DeviceVariable3Ui), new ModbusPages.DeviceVariable3.DeviceVariable3ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable4", menuId.online_device_variable_4, typeof(ModbusPages.DeviceVariable4.DeviceVariable4Ui), new ModbusPages.DeviceVariable4.DeviceVariable4ViewModel(), modbus);
-            AddPage("GuiTR_DeviceVariable5", menuId.online_device_variable_5, typeof(ModbusPages.DeviceVariable5.DeviceVariable5Ui), new ModbusPages.DeviceVariable5.DeviceVariable5ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable0", menuId.online_device_variable_0, typeof(ModbusPages.DeviceVariable0.DeviceVariable0Ui), new ActModbusPages.DeviceVariable0.DeviceVariable0ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable1", menuId.online_device_variable_1, typeof(ModbusPages.DeviceVariable1.DeviceVariable1Ui), new ActModbusPages.DeviceVariable1.DeviceVariable1ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable2", menuId.online_device_variable_2, typeof(ModbusPages.DeviceVariable2.DeviceVariable2Ui), new ActModbusPages.DeviceVariable2.DeviceVariable2ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable3", menuId.online_device_variable_3, typeof(ModbusPages.DeviceVariable3.DeviceVariable3Ui), new ActModbusPages.DeviceVariable3.DeviceVariable3ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable4", menuId.online_device_variable_4, typeof(ModbusPages.DeviceVariable4.DeviceVariable4Ui), new ActModbusPages.DeviceVariable4.DeviceVariable4ViewModel(), modbus);
+            AddPage("GuiTR_DeviceVariable5", menuId.online_device_variable_5, typeof(ModbusPages.DeviceVariable5.DeviceVariable5Ui), new ActModbusPages.DeviceVariable5.DeviceVariable5ViewModel(), modbus);
 
             AddPage("GuiTR_SignalCondition", menuId.online_signal_condition, typeof(SignalConditionUi), new SignalConditionViewModel(), detailedSetup);
 
