@@ -31,5 +31,17 @@ namespace Dalsavio.Dtm.Tests.M0310Act
             Assert.Contains("HART 137 > 35 07", output);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "HART 137"));
         }
+
+        [Fact]
+        public void OnlineEditorAnswersTheMessagesOfItsGui()
+        {
+            string output = FrameRunner.Run("create M0310_ACT ACT1", "device M0310_ACT", "connect", "open 6", "send init en",
+                "send register online_actuator_configuration", "send read online_actuator_configuration device Actuator_Type PrimaryVariable",
+                "send write online_actuator_configuration Stop_Command_Value 12", "send read online_actuator_configuration device Stop_Command_Value");
+
+            Assert.Contains("Actuator_Type: MC_Actuator_Type = MC_Position_Control", output);
+            Assert.Contains("PrimaryVariable: primary_variable = 101.300 kpascals", output);
+            Assert.Contains("Stop_Command_Value: MC_Stop_Command_Value = 12", output);
+        }
     }
 }
