@@ -2,7 +2,7 @@ using Dalsavio.MS0210.Dtm.Shared.VariableID.SpecialCommandVariableID;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.CommonCommandVariableID;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 using System.Collections.Generic;
-using Dalsavio.MS0210.Dtm.ParameterExposure.Methods;
+using Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods;
 using SydaRio.DtmManager.Communication.Hart;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter;

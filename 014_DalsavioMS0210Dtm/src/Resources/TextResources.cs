@@ -30,27 +30,5 @@ namespace Dalsavio.MS0210.Dtm.Resources
             get { return resourceCulture; }
             set { resourceCulture = value; }
         }
-
-        // The texts the HART command executor gives parameters whose response failed.
-
-        internal static string CommunicationError
-        {
-            get { return ResourceManager.GetString("CommunicationError", resourceCulture); }
-        }
-
-        internal static string CommandError
-        {
-            get { return ResourceManager.GetString("CommandError", resourceCulture); }
-        }
-
-        internal static string CommError_InvalidResponse
-        {
-            get { return ResourceManager.GetString("CommError_InvalidResponse", resourceCulture); }
-        }
-
-        internal static string FailedToExtractParameterValueFromResponse
-        {
-            get { return ResourceManager.GetString("FailedToExtractParameterValueFromResponse", resourceCulture); }
-        }
     }
 }

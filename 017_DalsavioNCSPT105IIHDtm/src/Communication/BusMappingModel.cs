@@ -21,12 +21,12 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
             //如果需要添加类似于镇气泡命令，清零累计流量等特殊命令,可在此继续顺序添加
             SpecialCommand();
         }
-        public Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods.HartCommandExecutor CreateHartCommandExecutor(DeviceModelBase deviceModel, IWorkingCopy workingCopy)
+        public Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.HartCommandExecutor CreateHartCommandExecutor(DeviceModelBase deviceModel, IWorkingCopy workingCopy)
         {
             // The cast assumes HartCommands is a List; any other collection type throws
             // InvalidCastException here. AsReadOnly keeps the executor from altering the
             // registered commands.
-            var resolver = new Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods.HartCommandExecutor(deviceModel, workingCopy, ((List<HartCommand>)HartCommands).AsReadOnly(), null);
+            var resolver = new Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.HartCommandExecutor(deviceModel, workingCopy, ((List<HartCommand>)HartCommands).AsReadOnly(), null);
             return resolver;
         }
 

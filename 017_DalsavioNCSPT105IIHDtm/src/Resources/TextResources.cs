@@ -31,25 +31,5 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Resources
             get { return resourceCulture; }
             set { resourceCulture = value; }
         }
-
-        internal static string CommunicationError
-        {
-            get { return ResourceManager.GetString("CommunicationError", resourceCulture) ?? "CommunicationError"; }
-        }
-
-        internal static string CommandError
-        {
-            get { return ResourceManager.GetString("CommandError", resourceCulture) ?? "CommandError"; }
-        }
-
-        internal static string CommError_InvalidResponse
-        {
-            get { return ResourceManager.GetString("CommError_InvalidResponse", resourceCulture) ?? "CommError_InvalidResponse"; }
-        }
-
-        internal static string FailedToExtractParameterValueFromResponse
-        {
-            get { return ResourceManager.GetString("FailedToExtractParameterValueFromResponse", resourceCulture) ?? "FailedToExtractParameterValueFromResponse"; }
-        }
     }
 }

@@ -12,6 +12,7 @@ using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using Dalsavio.MS0210.Dtm.Communication;
+using Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods;
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 
 namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods

@@ -12,6 +12,7 @@ using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.ParameterAccess;
 using SydaRio.DtmManager.Parameter.Types;
 using Dalsavio.NCS_PT105IIH.Dtm.Communication;
+using Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
 {

@@ -21,7 +21,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
     /// <summary>
     /// 执行HART指令的工具类
     /// </summary>
-    internal class HartCommandExecutor
+    public class HartCommandExecutor
     {
         /// <summary>
         /// 指令码
