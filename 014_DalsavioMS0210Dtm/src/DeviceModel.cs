@@ -22,7 +22,7 @@ namespace Dalsavio.MS0210.Dtm
             busMappingModel.SetupBusMapping();
             AddBusMappingModel(Fdt.Hart.HartBasicInfo.ProtocolId, busMappingModel);
 
-            var onlineOperation = new Communication.OnlineOperation(this);
+            var onlineOperation = new MC0310.Dtm.Communication.OnlineOperation(this);
             SetOnlineOperations(onlineOperation);
         }
 

@@ -26,7 +26,7 @@ namespace Dalsavio.NCS_TT306H.Dtm
             // communication.
             AddBusMappingModel(Fdt.Hart.HartBasicInfo.ProtocolId, busMappingModel);
 
-            var onlineOperation = new Communication.OnlineOperation(this);
+            var onlineOperation = new MC0310.Dtm.Communication.OnlineOperation(this);
             SetOnlineOperations(onlineOperation);
         }
 
