@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Fdt.Dtm;
 using Dalsavio.MS0210.Dtm.ParameterExposure.Methods.BuiltIns;
-using Dalsavio.MS0210.Dtm.ParameterExposure.Methods.Exceptions;
+using Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.Exceptions;
 using Dalsavio.MS0210.Dtm.Shared.Method;
 using SydaRio.DtmManager.DtmUiMessages;
 using SydaRio.DtmManager.FdtIntegration;
