@@ -165,10 +165,11 @@ namespace Frame
             var controlData = message as GetControlDataResponse;
             if (controlData != null)
             {
-                var lines = controlData.ParameterUiInfos.Values.Select(i => string.Format("  {0}: {1} = {2}{3}{4}{5}{6}", i.ParameterId, i.Label,
+                var lines = controlData.ParameterUiInfos.Values.Select(i => string.Format("  {0}: {1} = {2}{3}{4}{7}{5}{6}", i.ParameterId, i.Label,
                     i.ValueText, string.IsNullOrEmpty(i.Unit) ? string.Empty : " " + i.Unit, i.Enabled == false ? " (disabled)" : string.Empty,
                     i.IsValid ? string.Empty : " (invalid: " + i.ValidationMessage + ")",
-                    i.EnumerationEntries == null ? string.Empty : " [" + string.Join(", ", i.EnumerationEntries.Select(e => e.Value + "=" + e.Text)) + "]"));
+                    i.EnumerationEntries == null ? string.Empty : " [" + string.Join(", ", i.EnumerationEntries.Select(e => e.Value + "=" + e.Text)) + "]",
+                    i.Refreshing ? " (refreshing)" : string.Empty));
                 var errors = (controlData.Errors ?? new Dictionary<string, string>()).Select(e => "  " + e.Key + ": " + e.Value);
                 return "GetControlDataResponse" + Environment.NewLine + string.Join(Environment.NewLine, lines.Concat(errors));
             }

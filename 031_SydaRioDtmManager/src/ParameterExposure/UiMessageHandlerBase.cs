@@ -196,6 +196,9 @@ namespace SydaRio.DtmManager.ParameterExposure
                 }
                 var info = new ParameterUiInfo();
                 uiMapper.CreateControlData(source.ParameterAccess.GetParameter(looking.ParameterId), info);
+                // Whichever source was read, the value refreshes as the handler's own parameter does (an
+                // online editor's offline read keeps its live values refreshing).
+                info.Refreshing = Dataset.ContainsParameter(looking.ParameterId) && UiMapper.IsRefreshing(Dataset.GetParameter(looking.ParameterId));
                 response.ParameterUiInfos[looking] = info;
             }
             return response;

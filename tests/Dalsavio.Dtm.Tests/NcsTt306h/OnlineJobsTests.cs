@@ -84,7 +84,8 @@ namespace Dalsavio.Dtm.Tests.NcsTt306h
         {
             string output = Run(Online, "open 6", "send init en", "send register p1", "send read p1 device PrimaryVariableDampingValue",
                 "send write p1 PrimaryVariableDampingValue 40",
-                "send write p1 PrimaryVariableDampingValue 3", "send write p1 PrimaryVariable 5", "send read p1 device PrimaryVariableDampingValue");
+                "send write p1 PrimaryVariableDampingValue 3", "send write p1 PrimaryVariable 5", "send read p1 device PrimaryVariableDampingValue",
+                "send read p1 offline PrimaryVariable");
 
             Assert.Contains("InitializeDtmUiResponse: line 1 \"Temperature\", line 2 \"TT1\", Online, online", output);
             Assert.Contains("Error: The value 40 is out of range: it must be between 0 and 32.", output);
@@ -92,6 +93,8 @@ namespace Dalsavio.Dtm.Tests.NcsTt306h
             Assert.Contains("SetControlDataResponse: PrimaryVariableDampingValue", output);
             Assert.Contains("Error: primary_variable can't be changed.", output);
             Assert.Contains("PrimaryVariableDampingValue: pv_damping_value = 3.000 sec", output);
+            // An offline read keeps a live value refreshing, so the dynamic variables page's cyclic read goes on.
+            Assert.Contains("PrimaryVariable: primary_variable = 0.000 degreesC (disabled) (refreshing)", output);
         }
 
         [Fact]
