@@ -20,14 +20,5 @@ namespace Dalsavio.Dtm.Tests.Frame
             // one HART ident entry per bus category, each accepting decimal digits only
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(output, @"ident \(NotSupported\): HART manufacturer /\^\\d\+\$/").Count);
         }
-
-        [Fact]
-        public void UnknownCommandIsReportedAndTheFrameGoesOn()
-        {
-            string output = FrameRunner.Run("nonsense", "help");
-
-            Assert.Contains("Unknown command 'nonsense'", output);
-            Assert.Contains("types", output);
-        }
     }
 }

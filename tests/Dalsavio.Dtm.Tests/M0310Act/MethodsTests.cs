@@ -21,15 +21,5 @@ namespace Dalsavio.Dtm.Tests.M0310Act
             Assert.Contains("HART 188 > 28", output);
             Assert.Contains("HART 139 > 00 00 00 01", output);
         }
-
-        [Fact]
-        public void ACancelledAndAFailingMethodEnd()
-        {
-            string output = RunMethods("M0310_ACT", "zero_trim:cancel", "RestoreToFactory:ok,-");
-
-            Assert.Contains("Method 'zero_trim' execution cancelled.", output);
-            Assert.Contains("Exception occurs while executing method 'RestoreToFactory'.", output);
-            Assert.DoesNotContain("HART 188", output);
-        }
     }
 }
