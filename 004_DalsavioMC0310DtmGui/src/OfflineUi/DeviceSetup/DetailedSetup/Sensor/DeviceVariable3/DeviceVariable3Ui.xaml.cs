@@ -7,7 +7,7 @@ namespace Dalsavio.MC0310.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Sensor.Dev
         #region Constructors and Destructors
 
         /// <summary>
-        /// Model.Value binds to the DataContext the parent supplies.
+        /// Classification.SelectedEntry.Text binds to the DataContext the parent supplies.
         /// </summary>
         public DeviceVariable3Ui()
         {
