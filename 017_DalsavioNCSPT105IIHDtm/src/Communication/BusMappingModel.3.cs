@@ -88,7 +88,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
             HartCommands.Add(Command35);
 
             HartParameterCommandData Command43ResponseData0 = new HartParameterCommandData(0, 32, HartCommandDataFormat.Float, dv0ID._DampingValue);
-            Command35 = new HartCommand(0x22, CommandType.WriteCommand);
+            Command35 = new HartCommand(0x22, CommandType.ReadCommand);
             Command35.RequestData.Add(Command43ResponseData0);
             Command35.ResponseData.Add(Command43ResponseData0);
             HartCommands.Add(Command35);

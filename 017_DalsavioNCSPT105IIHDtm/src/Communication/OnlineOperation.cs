@@ -186,9 +186,9 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
 
                     if (onlineValue != null && offlineValue != null)
                     {
-                        // Only parameters whose property 11 reads true are overwritten and
-                        // written. Read-only parameters keep their online value.
-                        if (onlineParameter.GetProperty<bool>(IsWritablePropertyId))
+                        // Only parameters whose property 11 reads true and that a command writes
+                        // are overwritten and written. The others keep their online value.
+                        if (onlineParameter.GetProperty<bool>(IsWritablePropertyId) && DeviceModel.GetActiveBusMappingModel().CanWrite(onlineParameter.Id))
                         {
                             // The description must be taken before SetValue so the audit trail
                             // records the value the parameter held before download.

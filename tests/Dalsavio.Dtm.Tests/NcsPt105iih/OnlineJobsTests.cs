@@ -54,6 +54,14 @@ namespace Dalsavio.Dtm.Tests.NcsPt105iih
         }
 
         [Fact]
+        public void DownloadWritesThePrimaryVariableDampingTheUserSet()
+        {
+            string output = Run(Online, "set PrimaryVariableDampingValue 6.5", "download", "upload", "params online PrimaryVariableDamping");
+
+            Assert.Contains("  PrimaryVariableDampingValue          pv_damping_value                         6.500 sec", output);
+        }
+
+        [Fact]
         public void OnlineRulesConvertTheRangeWhenThePressureUnitIsWrittenToTheDevice()
         {
             string output = Run(Online, "set online PrimaryVariableUnit 7", "params online Range", "set online PrimaryVariableUnit 11",
