@@ -115,6 +115,44 @@ namespace Dalsavio.Dtm.Tests.Mc0310
             Assert.DoesNotContain("HART 188", output);
         }
 
+        /// <summary>The frame starts a method on the end event of the one before it (as soon as that one has ended): it runs.</summary>
+        [Fact]
+        public void AMethodStartedOnTheEndEventOfAnotherRuns()
+        {
+            var text = new StartOnEndWriter();
+            TextWriter output = TextWriter.Synchronized(text);
+            var shell = new global::Frame.FrameShell(output);
+            foreach (string line in new[] { "create MC0310 GW1", "device MC0310", "connect", "open 6", "send init", "method ReturnToNormal" })
+            {
+                shell.Execute(line);
+            }
+            text.Shell = shell;
+            shell.Execute("input ok");
+            WaitFor(output, text, Prompt, 2);
+            shell.Execute(Ok);
+            WaitFor(output, text, "EndExecuteMethodEvent", 2);
+
+            Assert.Equal(2, Count(Read(output, text), "StartExecuteMethodEvent"));
+            Assert.Equal(2, Count(Read(output, text), "EndExecuteMethodEvent"));
+        }
+
+        /// <summary>Sends the next ExecuteMethodRequest while the frame prints the first end event, on the thread that sent it.</summary>
+        private sealed class StartOnEndWriter : StringWriter
+        {
+            public global::Frame.FrameShell Shell;
+
+            public override void WriteLine(string value)
+            {
+                base.WriteLine(value);
+                global::Frame.FrameShell shell = Shell;
+                if (shell != null && value.EndsWith("EndExecuteMethodEvent"))
+                {
+                    Shell = null;
+                    shell.Execute("send ExecuteMethodRequest ReturnToNormal");
+                }
+            }
+        }
+
         /// <summary>The Modbus methods put the device back into configuration mode first, then build their requests from the address, length and value.</summary>
         [Fact]
         public void ModbusMethodsBuildTheirRequests()

@@ -417,9 +417,9 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             }
             finally
             {
+                _currentExecutionMethod = null;
                 // send a "end method execution" event
                 SendEndMethodExecutionEvent();
-                _currentExecutionMethod = null;
             }
         }
 

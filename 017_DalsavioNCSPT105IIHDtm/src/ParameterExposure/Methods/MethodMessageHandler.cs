@@ -157,8 +157,8 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
             {
 	            // Running the end event in finally means the UI always receives it once it has
 	            // received the start event.
-	            SendEndMethodExecutionEvent();
                 _currentExecutionMethod = null;
+	            SendEndMethodExecutionEvent();
             }
         }
 

@@ -195,8 +195,8 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
             {
                 // The end event is always sent and the current method is always cleared, even
                 // after a failure, so later UI requests are rejected.
-                this.SendEndMethodExecutionEvent();
                 this._currentExecutionMethod = null;
+                this.SendEndMethodExecutionEvent();
             }
         }
 

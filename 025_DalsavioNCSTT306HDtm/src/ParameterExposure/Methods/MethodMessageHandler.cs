@@ -161,8 +161,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
             {
 	            // Running the end event in finally means the UI always receives it once it has
 	            // received the start event.
-	            if (!m.Contains(methodName)) SendEndMethodExecutionEvent();
                 _currentExecutionMethod = null;
+	            if (!m.Contains(methodName)) SendEndMethodExecutionEvent();
             }
         }
 
