@@ -261,19 +261,19 @@ namespace SydaRio.DtmManager.Parameter
         }
 
         /// <summary>
-        /// Takes stored values: the rules run for them (so entries, limits and editability follow),
-        /// and then the stored values are set again, as rules may have changed some.
+        /// Takes stored values as a user sets them, so the rules run for each change (entries, units,
+        /// limits and editability follow): first those that no rule derives from another parameter,
+        /// then the others; then the stored values are set again, as rules may have changed some.
         /// </summary>
         public void LoadValues<TValue>(IDictionary<string, TValue> values)
         {
-            foreach (ParameterBase parameter in Parameters.Where(p => values.ContainsKey(p.Id)))
+            foreach (ParameterBase parameter in Parameters.Where(p => values.ContainsKey(p.Id)).OrderBy(p => Rules.Any(r => r.TargetParameterId == p.Id && r.SourceParameterId != p.Id)))
             {
-                parameter.SetPropertyValue((ushort)ParameterPropertyId.Value, values[parameter.Id], false);
+                parameter.SetPropertyValue((ushort)ParameterPropertyId.Value, values[parameter.Id], true);
             }
-            RunAllRules();
             foreach (ParameterBase parameter in Parameters.Where(p => values.ContainsKey(p.Id)))
             {
-                parameter.SetPropertyValue((ushort)ParameterPropertyId.Value, values[parameter.Id], false);
+                parameter.SetPropertyValue((ushort)ParameterPropertyId.Value, values[parameter.Id], true);
             }
         }
 

@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 namespace Dalsavio.Dtm.Tests.NcsTt106p
@@ -57,6 +58,24 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
             Assert.Contains("limit_hi                                 100.0000 unit_1002", output);
             Assert.Contains("func_pv_scale_upper_value                100.0000 unit_1000", output);
             Assert.Contains("limit_hi                                 100.00 unit_1001", output);
+        }
+
+        [Fact]
+        public void ALoadedDtmShowsTheUnitThatTheRulesChoseBeforeTheSave()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            try
+            {
+                string output = FrameRunner.Run("create NCS-TT106 A1", "set trans1_TT_1_lin_type 0", "save " + file, "load " + file, "params offline sensor_limit");
+
+                string loaded = output.Substring(output.IndexOf("Loaded " + file));
+                Assert.Contains("trans_sensor_upper_limit                 100.00 unit_1243", loaded);
+                Assert.Contains("trans_sensor_lower_limit                 -100.00 unit_1243", loaded);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
     }
 }
