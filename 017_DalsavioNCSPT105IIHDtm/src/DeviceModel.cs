@@ -8,7 +8,7 @@ using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter;
 using SydaRio.DtmManager.Parameter.Rules;
 using Dalsavio.NCS_PT105IIH.Dtm.Communication;
-using Dalsavio.NCS_PT105IIH.Dtm.Ports;
+using Dalsavio.NCS_TT306H.Dtm.Ports;
 using Dalsavio.NCS_PT105IIH.Dtm.Functions;
 using Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure;
 using Dalsavio.NCS_PT105IIH.Dtm.Resources;

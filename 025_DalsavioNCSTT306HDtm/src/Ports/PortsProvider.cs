@@ -12,7 +12,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Ports
 	/// Describes the communication port offered to the frame application, answered synchronously on
 	/// the calling thread.
 	/// </summary>
-	internal class PortsProvider : PortsBase
+	public class PortsProvider : PortsBase
 	{
 		private readonly DeviceModelBase _deviceModel;
 

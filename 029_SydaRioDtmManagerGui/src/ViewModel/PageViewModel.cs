@@ -21,7 +21,6 @@ namespace SydaRio.DtmManager.Gui.ViewModel
         private readonly ObservableCollection<ControlViewModel> _controlData = new ObservableCollection<ControlViewModel>();
         private DtmUiViewModel _dtmUiViewModel;
         private ParameterState _summaryState = ParameterState.Valid;
-        private bool _isLoaded;
 
         /// <summary>The controls of the page.</summary>
         public ObservableCollection<ControlViewModel> ControlData
@@ -45,12 +44,6 @@ namespace SydaRio.DtmManager.Gui.ViewModel
             private set { SetProperty(ref _summaryState, value); }
         }
 
-        /// <summary>Whether the page's control is shown.</summary>
-        public bool IsLoaded
-        {
-            get { return _isLoaded; }
-        }
-
         /// <summary>Creates the page's controls (ControlData).</summary>
         protected abstract void CreateControlData();
 
@@ -62,13 +55,11 @@ namespace SydaRio.DtmManager.Gui.ViewModel
         /// <summary>The page's control has been shown.</summary>
         public virtual void PageControlLoaded()
         {
-            _isLoaded = true;
         }
 
         /// <summary>The page's control has been taken away.</summary>
         public virtual void PageControlUnloaded()
         {
-            _isLoaded = false;
         }
 
         /// <summary>

@@ -18,11 +18,6 @@ namespace Fdt.Dtm
             _knownTypes = knownTypes.Distinct().ToList();
         }
 
-        public IList<Type> KnownTypes
-        {
-            get { return _knownTypes.AsReadOnly(); }
-        }
-
         public string Serialize<T>(FdtList<T> messages)
         {
             var serializer = CreateSerializer<T>();
