@@ -106,7 +106,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_setup,
                     typeof(DeviceSetupUi),
                     pageViewModel: new DeviceSetupViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = true, IsExpanded = true };
             PageSelectorViewModel.AddNode(onlineDeviceSetupVM);
@@ -118,7 +118,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_basic_setup,
                     typeof(BasicSetupUi),
                     pageViewModel: new BasicSetupViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(basicSetupVM, onlineDeviceSetupVM.Id);
@@ -130,7 +130,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_pv_setup,
                     typeof(PvSetupUi),
                     pageViewModel: new PvSetupViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false };
             PageSelectorViewModel.AddNode(PvSetupVM, basicSetupVM.Id);
@@ -140,7 +140,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_info,
                     typeof(DeviceInformationUi),
                     pageViewModel: new DeviceInformationViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false };
             PageSelectorViewModel.AddNode(deviceInformationVM, basicSetupVM.Id);
@@ -152,7 +152,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_detailed_setup,
                     typeof(DetailedSetupUi),
                     pageViewModel: new DetailedSetupViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(detailedSetupVM, onlineDeviceSetupVM.Id);
@@ -162,7 +162,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_sensor,
                     typeof(SensorUi),
                     pageViewModel: new SensorViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(sensorVM, detailedSetupVM.Id);
@@ -174,7 +174,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_0,
                     typeof(DeviceVariable0Ui),
                     pageViewModel: new DeviceVariable0ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable0VM, sensorVM.Id);
@@ -184,7 +184,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_1,
                     typeof(DeviceVariable1Ui),
                     pageViewModel: new DeviceVariable1ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable1VM, sensorVM.Id);
@@ -194,7 +194,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_2,
                     typeof(DeviceVariable2Ui),
                     pageViewModel: new DeviceVariable2ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable2VM, sensorVM.Id);
@@ -204,7 +204,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_3,
                     typeof(DeviceVariable3Ui),
                     pageViewModel: new DeviceVariable3ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable3VM, sensorVM.Id);
@@ -214,7 +214,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_4,
                     typeof(DeviceVariable4Ui),
                     pageViewModel: new DeviceVariable4ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable4VM, sensorVM.Id);
@@ -224,7 +224,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_5,
                     typeof(DeviceVariable5Ui),
                     pageViewModel: new DeviceVariable5ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceVariable5VM, sensorVM.Id);
@@ -236,7 +236,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_modbus,
                     typeof(ModbusUi),
                     pageViewModel: new ModbusViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusVM, detailedSetupVM.Id);
@@ -246,7 +246,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_modbus_variables,
                     typeof(ModbusVariablesUi),
                     pageViewModel: new ModbusVariablesViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusVariablesVM, modbusVM.Id);
@@ -256,7 +256,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_status,
                     typeof(DeviceStatusUi),
                     pageViewModel: new DeviceStatusViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(deviceStatusVM, modbusVM.Id);
@@ -266,7 +266,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_pv_range,
                     typeof(PvRangeUi),
                     pageViewModel: new PvRangeViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(pvRangeVM, modbusVM.Id);
@@ -280,7 +280,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_0,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable0.DeviceVariable0Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable0.DeviceVariable0ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable0VM, modbusVM.Id);
@@ -290,7 +290,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_1,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable1.DeviceVariable1Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable1.DeviceVariable1ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable1VM, modbusVM.Id);
@@ -300,7 +300,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_2,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable2.DeviceVariable2Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable2.DeviceVariable2ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable2VM, modbusVM.Id);
@@ -310,7 +310,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_3,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable3.DeviceVariable3Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable3.DeviceVariable3ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable3VM, modbusVM.Id);
@@ -320,7 +320,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_4,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable4.DeviceVariable4Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable4.DeviceVariable4ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable4VM, modbusVM.Id);
@@ -330,7 +330,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_device_variable_5,
                     typeof(Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable5.DeviceVariable5Ui),
                     pageViewModel: new Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Modbus.DeviceVariable5.DeviceVariable5ViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(modbusDeviceVariable5VM, modbusVM.Id);
@@ -341,7 +341,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_actuator_variables,
                     typeof(ActuatorVariablesUi),
                     pageViewModel: new ActuatorVariablesViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(actuatorVariablesVM, detailedSetupVM.Id);
@@ -351,7 +351,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_actuator_configuration,
                     typeof(ActuatorConfigurationUi),
                     pageViewModel: new ActuatorConfigurationViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(actuatorConfigurationVM, actuatorVariablesVM.Id);
@@ -361,7 +361,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_actuator_operation,
                     typeof(ActuatorOperationUi),
                     pageViewModel: new ActuatorOperationViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(actuatorOperationVM, actuatorVariablesVM.Id);
@@ -372,7 +372,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_output_condition,
                     typeof(OutputConditionUi),
                     pageViewModel: new OutputConditionViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(outputConditionVM, detailedSetupVM.Id);
@@ -382,7 +382,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_hart_output,
                     typeof(HartOutputUi),
                     pageViewModel: new HartOutputViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false };
             PageSelectorViewModel.AddNode(hartOutputVM, outputConditionVM.Id);
@@ -393,7 +393,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi
                     menuId.offline_review,
                     typeof(ReviewUi),
                     pageViewModel: new ReviewViewModel(),
-                    owner: this
+                    model: this
                 )
             { IsSelected = false, IsExpanded = true };
             PageSelectorViewModel.AddNode(reviewVM, onlineDeviceSetupVM.Id);

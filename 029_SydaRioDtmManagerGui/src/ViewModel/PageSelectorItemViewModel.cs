@@ -21,13 +21,13 @@ namespace SydaRio.DtmManager.Gui.ViewModel
         private bool _isExpanded;
         private bool _visible = true;
 
-        public PageSelectorItemViewModel(ResourceToken name, string id, Type pageType, PageViewModel pageViewModel, DtmUiViewModel owner)
+        public PageSelectorItemViewModel(ResourceToken name, string id, Type pageType, PageViewModel pageViewModel, DtmUiViewModel model)
         {
             _nameToken = name;
             Id = id;
             _pageType = pageType;
             PageViewModel = pageViewModel;
-            _owner = owner;
+            _owner = model;
         }
 
         public string Id { get; private set; }
