@@ -65,7 +65,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.DeviceInfo
             base.PageControlLoaded();
             // This refreshes after the base load so the page shows current offline data whenever
             // it appears.
-            RefreshControlData(SydaRio.DtmManager.ParameterExposure.DataSource.Offline);
+            RefreshControlData();
         }
 
         public ComboBoxControlViewModel private_label_distributor => GetControlById<ComboBoxControlViewModel>("private_label_distributor");
@@ -116,7 +116,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.DeviceInfo
                 // updates in one list refresh several times.
                 if (eventMessage is OfflineDataUpdateMessage)
                 {
-                    RefreshControlData(SydaRio.DtmManager.ParameterExposure.DataSource.Offline);
+                    RefreshControlData();
                 }
             }
         }

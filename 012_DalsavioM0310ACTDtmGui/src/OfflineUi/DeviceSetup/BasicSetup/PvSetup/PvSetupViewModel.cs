@@ -64,7 +64,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PvSetup
             base.PageControlLoaded();
             // This runs after the base load so the controls show current offline data each time
             // the page appears.
-            RefreshControlData(SydaRio.DtmManager.ParameterExposure.DataSource.Offline);
+            RefreshControlData();
         }
 
         public ComboBoxControlViewModel Pv_unit => GetControlById<ComboBoxControlViewModel>(pvID._Unit);
@@ -91,7 +91,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.BasicSetup.PvSetup
                 // types are handled only by the base call above.
                 if (eventMessage is OfflineDataUpdateMessage)
                 {
-                    RefreshControlData(SydaRio.DtmManager.ParameterExposure.DataSource.Offline);
+                    RefreshControlData();
                 }
             }
         }
