@@ -9,19 +9,12 @@ namespace SydaRio.DtmManager.Gui.Controls
     public class InitialUploadProgressViewModel : ViewModelElement
     {
         private int _progress;
-        private bool _isUploading;
 
         /// <summary>Percent done, 0 to 100.</summary>
         public int Progress
         {
             get { return _progress; }
             set { SetProperty(ref _progress, value); }
-        }
-
-        public bool IsUploading
-        {
-            get { return _isUploading; }
-            set { SetProperty(ref _isUploading, value); }
         }
     }
 }

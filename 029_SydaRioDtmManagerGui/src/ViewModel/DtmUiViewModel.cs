@@ -432,7 +432,6 @@ namespace SydaRio.DtmManager.Gui.ViewModel
             if (InitialUploadProgressViewModel != null)
             {
                 InitialUploadProgressViewModel.Progress = 0;
-                InitialUploadProgressViewModel.IsUploading = true;
             }
         }
 
@@ -441,7 +440,6 @@ namespace SydaRio.DtmManager.Gui.ViewModel
             if (InitialUploadProgressViewModel != null)
             {
                 InitialUploadProgressViewModel.Progress = 100;
-                InitialUploadProgressViewModel.IsUploading = false;
             }
         }
 

@@ -133,13 +133,7 @@ namespace SydaRio.DtmManager.Gui.ViewModel
         public CultureInfo CurrentCulture
         {
             get { return _currentCulture; }
-            set
-            {
-                if (SetProperty(ref _currentCulture, value ?? CultureInfo.CurrentUICulture))
-                {
-                    OnCurrentCultureChanged();
-                }
-            }
+            set { SetProperty(ref _currentCulture, value ?? CultureInfo.CurrentUICulture); }
         }
 
         /// <summary>The control that shows this view model registers here so that SetFocus can reach it.</summary>
@@ -218,10 +212,6 @@ namespace SydaRio.DtmManager.Gui.ViewModel
         protected void OnValueUpdated()
         {
             SyncState = ControlSyncState.Synchronized;
-        }
-
-        protected virtual void OnCurrentCultureChanged()
-        {
         }
 
         private void RaiseEvent(EventHandler handler)
