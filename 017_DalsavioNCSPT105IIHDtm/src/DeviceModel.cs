@@ -12,6 +12,8 @@ using Dalsavio.NCS_TT306H.Dtm.Ports;
 using Dalsavio.NCS_PT105IIH.Dtm.Functions;
 using Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure;
 using Dalsavio.NCS_PT105IIH.Dtm.Resources;
+using DeviceData = Dalsavio.NCS_TT306H.Dtm.ParameterExposure.DeviceData;
+using InstanceData = Dalsavio.NCS_TT306H.Dtm.ParameterExposure.InstanceData;
 
 namespace Dalsavio.NCS_PT105IIH.Dtm
 {
