@@ -57,7 +57,7 @@ namespace Dalsavio.MS0210.Dtm
 
         protected override void CreateParameterExposureObjects()
         {
-            var hwInfo = new Communication.HardwareInformation(this);
+            var hwInfo = new NCS_TT306H.Dtm.Communication.HardwareInformation(this);
             SetHardwareInformation(hwInfo);
 
             var instanceData = new ParameterExposure.InstanceData(this);
@@ -72,7 +72,7 @@ namespace Dalsavio.MS0210.Dtm
 
         protected override void CreateIOConfigObjects()
         {
-            var networkData = new Communication.NetworkDataProvider(this);
+            var networkData = new NCS_TT306H.Dtm.Communication.NetworkDataProvider(this);
             SetNetworkData(networkData);
 
             var processData = new Communication.ProcessDataProvider(this);

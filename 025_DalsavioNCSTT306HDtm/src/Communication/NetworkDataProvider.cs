@@ -14,7 +14,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Communication
     /// Provides the DTM's network data: a default address and HART network data for each of the six
     /// HART protocols listed in Constants.
     /// </summary>
-    internal class NetworkDataProvider : NetworkDataBase
+    public class NetworkDataProvider : NetworkDataBase
     {
         private static readonly Guid[] HartProtocolIds =
         {
