@@ -1,3 +1,5 @@
+using SydaRio.DtmManager.Parameter.Types;
+
 namespace Dalsavio.NCS_PT105IIH.Dtm.Device.Varlabes
 {
     /// <summary>
@@ -11,16 +13,16 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Device.Varlabes
             internal static class Notification
             {
                 /// <summary>The value of the watched parameter changed.</summary>
-                public const ushort ControlPropertyChanged = 17;
+                public const ushort ControlPropertyChanged = (ushort)ParameterPropertyId.Value;
             }
         }
 
         internal static class Tags
         {
             /// <summary>The unit caption shown after the value.</summary>
-            public const ushort Label = 3;
+            public const ushort Label = (ushort)ParameterPropertyId.Unit;
 
-            public const ushort Value = 17;
+            public const ushort Value = (ushort)ParameterPropertyId.Value;
         }
     }
 }
