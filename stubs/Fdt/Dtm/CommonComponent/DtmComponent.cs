@@ -21,17 +21,12 @@ namespace Fdt.Dtm.CommonComponent
     {
         private readonly List<TypeConfiguration> _deviceTypes;
 
-        public DtmRuntimeInformation(string dtmSystemTag, string dtmRootPath, Guid activeDeviceType)
-            : this(dtmSystemTag, dtmRootPath, activeDeviceType, null)
-        {
-        }
-
         public DtmRuntimeInformation(string dtmSystemTag, string dtmRootPath, Guid activeDeviceType, IEnumerable<TypeConfiguration> deviceTypes)
         {
             DtmSystemTag = dtmSystemTag;
             DtmRootPath = dtmRootPath;
             ActiveDeviceType = activeDeviceType;
-            _deviceTypes = deviceTypes == null ? new List<TypeConfiguration>() : new List<TypeConfiguration>(deviceTypes);
+            _deviceTypes = new List<TypeConfiguration>(deviceTypes);
         }
 
         /// <summary>The device type of the DTM's configuration with the id; FdtOperationFailedException when it has none.</summary>
@@ -85,20 +80,6 @@ namespace Fdt.Dtm.CommonComponent
                 sinks = new List<Action<FdtList<DtmEventMessage>>>(_openUiFunctions.Values);
             }
             foreach (var sink in sinks)
-            {
-                sink(new FdtList<DtmEventMessage>(eventMessage));
-            }
-        }
-
-        /// <summary>Sends the event to one open user interface function.</summary>
-        public void SendUiFunctionEvent(Guid uiInstanceId, DtmEventMessage eventMessage)
-        {
-            Action<FdtList<DtmEventMessage>> sink;
-            lock (_openUiFunctions)
-            {
-                _openUiFunctions.TryGetValue(uiInstanceId, out sink);
-            }
-            if (sink != null)
             {
                 sink(new FdtList<DtmEventMessage>(eventMessage));
             }
@@ -195,17 +176,10 @@ namespace Fdt.Dtm
 namespace Fdt.Dtm.CommonComponent.Contract
 {
     using Fdt.Dtm.CommonComponent;
-    using Fdt.Frame;
 
     /// <summary>The frame's services for one DTM instance, as the DTM's parts see them.</summary>
     public interface IDtmComponent
     {
-        IFrameApplication FrameApplication { get; }
-
-        DtmRuntimeInformation RuntimeInformation { get; }
-
-        DtmLogger Logger { get; }
-
         DtmFunctions Functions { get; }
     }
 }
