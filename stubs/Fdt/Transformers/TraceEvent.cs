@@ -6,10 +6,8 @@ namespace Fdt.Frame
 {
     public enum TraceEventType
     {
-        Critical,
         Error,
         Warning,
-        Information,
         Verbose
     }
 }
@@ -25,10 +23,8 @@ namespace Fdt.Transformers
             System.Diagnostics.TraceEventType type;
             switch (eventType)
             {
-                case Fdt.Frame.TraceEventType.Critical: type = System.Diagnostics.TraceEventType.Critical; break;
                 case Fdt.Frame.TraceEventType.Error: type = System.Diagnostics.TraceEventType.Error; break;
                 case Fdt.Frame.TraceEventType.Warning: type = System.Diagnostics.TraceEventType.Warning; break;
-                case Fdt.Frame.TraceEventType.Information: type = System.Diagnostics.TraceEventType.Information; break;
                 default: type = System.Diagnostics.TraceEventType.Verbose; break;
             }
             Source.TraceEvent(type, 0, message);

@@ -22,9 +22,7 @@ namespace Fdt.Dtm
     public enum StatusFlag
     {
         NoError = 0,
-        Normal = NoError,
-        Warning = 1,
-        Error = 2
+        Normal = NoError
     }
 
     public class DeviceStatus
@@ -41,7 +39,6 @@ namespace Fdt.Dtm
     [Flags]
     public enum SupportedTransfer
     {
-        None = 0,
         DeviceToPC = 1,
         PCToDevice = 2,
         UploadWithDownload = DeviceToPC | PCToDevice
@@ -50,21 +47,15 @@ namespace Fdt.Dtm
     /// <summary>Upload and download of the DTM's data, and the device's status.</summary>
     public interface IDtmOnlineOperation
     {
-        SupportedTransfer SupportedTransfers { get; }
-
         /// <summary>Upload: reads the device's values into the DTM's data.</summary>
         IAsyncResult BeginReadDataFromDevice(AsyncCallback callback, ProgressCallback progressCallback, object asyncState);
 
         void EndReadDataFromDevice(IAsyncResult asyncResult);
 
-        void CancelReadDataFromDevice(IAsyncResult asyncResult);
-
         /// <summary>Download: writes the DTM's data to the device.</summary>
         IAsyncResult BeginWriteDataToDevice(AsyncCallback callback, ProgressCallback progressCallback, object asyncState);
 
         void EndWriteDataToDevice(IAsyncResult asyncResult);
-
-        void CancelWriteDataToDevice(IAsyncResult asyncResult);
 
         IAsyncResult BeginGetDeviceStatus(AsyncCallback callback, ProgressCallback progressCallback, object asyncState);
 
@@ -104,8 +95,6 @@ namespace Fdt.Dtm.Network
         void SetAddressInfo(AddressInfo addressInfo);
 
         NetworkDataInfo GetNetworkDataInfo(Guid protocolId);
-
-        void SetNetworkDataInfo(NetworkDataInfo networkDataInfo);
     }
 }
 
