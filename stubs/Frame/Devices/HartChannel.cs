@@ -1,6 +1,6 @@
 // Stand-in for the FDT frame application: the HART communication channel the frame links a HART
 // DTM to. It connects when the connect request's polling address is the device's, and carries each
-// HART command to the device and back (the reply's response code and status as the HART status).
+// HART command to the device and back (the reply's response code as the HART status).
 using System;
 using System.Globalization;
 using Fdt;
@@ -48,7 +48,7 @@ namespace Frame.Devices
             HartReply reply = device.Handle(hartRequest.CommandNumber, hartRequest.CommunicationData);
             WriteTrace(string.Format(CultureInfo.InvariantCulture, "HART {0,3} > {1}", hartRequest.CommandNumber, Hex(hartRequest.CommunicationData)),
                 string.Format(CultureInfo.InvariantCulture, "         < {0}{1}", reply.ResponseCode == 0 ? string.Empty : "response code " + reply.ResponseCode + " ", Hex(reply.Data)));
-            return new HartTransactionResponse(communicationReference, hartRequest.CommandNumber, false, new HartStatus(reply.DeviceStatus) { CommandStatus = reply.ResponseCode })
+            return new HartTransactionResponse(communicationReference, hartRequest.CommandNumber, false, new HartStatus(0) { CommandStatus = reply.ResponseCode })
             {
                 CommunicationData = reply.Data.Length == 0 ? null : reply.Data
             };

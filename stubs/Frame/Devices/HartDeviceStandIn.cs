@@ -132,7 +132,7 @@ namespace Frame.Devices
         }
     }
 
-    /// <summary>A HART reply: the response code (first status byte), the field device status and the data bytes.</summary>
+    /// <summary>A HART reply: the response code (first status byte) and the data bytes.</summary>
     public class HartReply
     {
         public HartReply(byte responseCode, byte[] data)
@@ -142,8 +142,6 @@ namespace Frame.Devices
         }
 
         public byte ResponseCode { get; private set; }
-
-        public byte DeviceStatus { get; set; }
 
         public byte[] Data { get; private set; }
     }
