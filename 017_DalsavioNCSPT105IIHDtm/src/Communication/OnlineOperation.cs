@@ -305,11 +305,10 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
                         if (!(sourceParameter as IBaseProperties).IsValid || (sourceParameter as IOnlineProperties).IsInsecure)
                         {
                             DeviceModel.DtmComponent.Logger.LogError(this, string.Format("Failed to synchronize OnlineDataset and OfflineDataset, parameter {0} in OnlineDataset is invalid or insecure.", sourceParameter.Id));
-                            // The break ends the whole sync at the first invalid or insecure
-                            // parameter. Earlier parameters stay copied, later ones keep their old
-                            // offline values. No exception is raised, so the caller still saves
+                            // Only this parameter keeps its old offline value; the sync goes on
+                            // with the next. No exception is raised, so the caller still saves
                             // the dataset.
-                            break;
+                            continue;
                         }
 
                         (targetParameter as IValueProperties).SetValue((sourceParameter as IValueProperties).GetValue());

@@ -38,6 +38,8 @@ namespace Dalsavio.Dtm.Tests.NcsPt105iih
             Assert.Contains("  PrimaryVariableDampingValue          pv_damping_value                         1.000 sec", output);
             Assert.Contains("  High Alarm Current                   High Alarm Current                       21.750 mA", output);
             Assert.Contains("  Process Pressure Type                MC_Sensor_PressureType                   Gage Pressure", output);
+            // read after the write-only processor function code, which the sync passes over
+            Assert.Contains("  LowCutValue                          MC_LowCutValue                           0.00100 FS", output);
         }
 
         [Fact]
