@@ -63,12 +63,6 @@ namespace SydaRio.DtmManager.ParameterExposure
 
         protected DefaultParameterPropertyMapper PropertyMapper { get; private set; }
 
-        /// <summary>Whether the parameter's value changes while the device runs, so that a user interface reads it again and again.</summary>
-        public static bool IsRefreshing(IParameter parameter)
-        {
-            return parameter.HasProperty((ushort)ParameterPropertyId.UpdateOnlineValue) && parameter.GetProperty<bool>((ushort)ParameterPropertyId.UpdateOnlineValue);
-        }
-
         public virtual void CreateControlData(IParameter parameter, ParameterUiInfo parameterUiInfo)
         {
             var parameterBase = (ParameterBase)parameter;
@@ -82,7 +76,7 @@ namespace SydaRio.DtmManager.ParameterExposure
             parameterUiInfo.DisplayFormat = parameterBase.DisplayFormat;
             parameterUiInfo.Enabled = IsEnabled(parameterBase);
             parameterUiInfo.Visible = true;
-            parameterUiInfo.Refreshing = IsRefreshing(parameter);
+            parameterUiInfo.Refreshing = parameterBase.IsDynamic;
             parameterUiInfo.IsValid = parameterBase.IsValid;
             parameterUiInfo.ValidationMessage = parameterBase.ErrorInfoText;
             parameterUiInfo.Minimum = PropertyMapper.GetLimit(parameter, false);

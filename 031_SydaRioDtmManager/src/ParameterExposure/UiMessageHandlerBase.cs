@@ -198,7 +198,7 @@ namespace SydaRio.DtmManager.ParameterExposure
                 uiMapper.CreateControlData(source.ParameterAccess.GetParameter(looking.ParameterId), info);
                 // Whichever source was read, the value refreshes as the handler's own parameter does (an
                 // online editor's offline read keeps its live values refreshing).
-                info.Refreshing = Dataset.ContainsParameter(looking.ParameterId) && UiMapper.IsRefreshing(Dataset.GetParameter(looking.ParameterId));
+                info.Refreshing = Dataset.ContainsParameter(looking.ParameterId) && ((ParameterBase)Dataset.GetParameter(looking.ParameterId)).IsDynamic;
                 response.ParameterUiInfos[looking] = info;
             }
             return response;
