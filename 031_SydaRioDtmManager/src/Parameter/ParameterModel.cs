@@ -111,10 +111,10 @@ namespace SydaRio.DtmManager.Parameter
         }
 
         /// <summary>Runs the rules that watch the changed property, in the order they were added.</summary>
-        void IParameterOwner.OnPropertyChanged(ParameterBase parameter, ushort propertyId, object oldValue, object newValue)
+        void IParameterOwner.OnPropertyChanged(ParameterBase parameter, ushort propertyId)
         {
             OnParameterChanged(parameter);
-            RunRules(new PropertyChangedInfo(parameter, propertyId, oldValue, newValue));
+            RunRules(new PropertyChangedInfo(parameter, propertyId));
         }
 
         internal virtual void OnParameterChanged(ParameterBase parameter)
@@ -155,8 +155,7 @@ namespace SydaRio.DtmManager.Parameter
         {
             foreach (ParameterBase parameter in _parameters)
             {
-                object value = parameter.GetValue();
-                RunRules(new PropertyChangedInfo(parameter, (ushort)ParameterPropertyId.Value, value, value));
+                RunRules(new PropertyChangedInfo(parameter, (ushort)ParameterPropertyId.Value));
             }
         }
     }

@@ -41,11 +41,6 @@ namespace SydaRio.DtmManager.ParameterExposure
     /// </summary>
     public class UiMapper
     {
-        public UiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture)
-            : this(null, resourceProvider, uiCulture)
-        {
-        }
-
         /// <summary>With a permission manager, a parameter the user may not change is not enabled.</summary>
         public UiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
         {
@@ -118,10 +113,6 @@ namespace SydaRio.DtmManager.ParameterExposure
     /// <summary>The UI mapper of the offline user interface.</summary>
     public class OfflineUiMapper : UiMapper
     {
-        public OfflineUiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture) : base(resourceProvider, uiCulture)
-        {
-        }
-
         public OfflineUiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
             : base(userPermissionManager, resourceProvider, uiCulture)
         {
@@ -131,10 +122,6 @@ namespace SydaRio.DtmManager.ParameterExposure
     /// <summary>The UI mapper of the online user interface: a value the device does not take can't be changed either.</summary>
     public class OnlineUiMapper : UiMapper
     {
-        public OnlineUiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture) : base(resourceProvider, uiCulture)
-        {
-        }
-
         public OnlineUiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
             : base(userPermissionManager, resourceProvider, uiCulture)
         {

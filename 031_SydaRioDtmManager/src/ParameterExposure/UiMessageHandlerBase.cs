@@ -52,7 +52,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         /// <summary>The dataset the pages of this user interface work on.</summary>
         protected abstract ParameterModelCore Dataset { get; }
 
-        internal void Open(Guid uiInstanceId, int functionId, Action<FdtList<DtmEventMessage>> eventSink)
+        internal void Open(int functionId, Action<FdtList<DtmEventMessage>> eventSink)
         {
             FunctionId = functionId;
             _eventSink = eventSink;

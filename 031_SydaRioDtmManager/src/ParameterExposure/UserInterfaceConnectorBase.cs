@@ -71,7 +71,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         void IDtmUiMessaging.OpenUiFunction(Guid uiInstanceId, int functionId, Action<FdtList<DtmEventMessage>> eventSink)
         {
             UiMessageHandlerBase handler = CreateMessageHandler(functionId);
-            handler.Open(uiInstanceId, functionId, eventSink);
+            handler.Open(functionId, eventSink);
             lock (_handlers)
             {
                 _handlers.Add(uiInstanceId, handler);

@@ -7,17 +7,14 @@ namespace SydaRio.DtmManager.Parameter.Types
     public enum ParameterPropertyId : ushort
     {
         Label = 1,
-        Name = 2,
         /// <summary>The unit shown after the value (a ResourceToken).</summary>
         Unit = 3,
-        Suffix = Unit,
         Description = 4,
         IsEditable = 5,
         /// <summary>A communication error left the value unknown (or it was never read from the device).</summary>
         Error = 6,
         IsInsecure = Error,
         SelectedEnumerationCaption = 7,
-        IsVisible = 8,
         DisplayFormat = 9,
         EditFormat = 10,
         IsWriteable = 11,

@@ -12,21 +12,15 @@ namespace SydaRio.DtmManager.Parameter.Rules
     /// <summary>A property of a parameter changed.</summary>
     public class PropertyChangedInfo
     {
-        public PropertyChangedInfo(IParameter parameter, ushort propertyId, object oldValue, object newValue)
+        public PropertyChangedInfo(IParameter parameter, ushort propertyId)
         {
             Parameter = parameter;
             PropertyId = propertyId;
-            OldValue = oldValue;
-            NewValue = newValue;
         }
 
         public IParameter Parameter { get; private set; }
 
         public ushort PropertyId { get; private set; }
-
-        public object OldValue { get; private set; }
-
-        public object NewValue { get; private set; }
     }
 
     /// <summary>

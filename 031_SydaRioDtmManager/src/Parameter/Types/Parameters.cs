@@ -46,7 +46,7 @@ namespace SydaRio.DtmManager.Parameter.Types
     /// <summary>What a parameter tells the set it belongs to (the set runs the rules).</summary>
     internal interface IParameterOwner
     {
-        void OnPropertyChanged(ParameterBase parameter, ushort propertyId, object oldValue, object newValue);
+        void OnPropertyChanged(ParameterBase parameter, ushort propertyId);
     }
 
     /// <summary>
@@ -246,7 +246,7 @@ namespace SydaRio.DtmManager.Parameter.Types
             }
             if (notify && Owner != null)
             {
-                Owner.OnPropertyChanged(this, propertyId, oldValue, newValue);
+                Owner.OnPropertyChanged(this, propertyId);
             }
         }
 
@@ -427,16 +427,6 @@ namespace SydaRio.DtmManager.Parameter.Types
         {
             get { return GetProperty<List<EnumerationEntry>>((ushort)ParameterPropertyId.EnumerationEntries); }
             set { SetProperty((ushort)ParameterPropertyId.EnumerationEntries, value); }
-        }
-
-        /// <summary>The entry of the current value, or null.</summary>
-        public EnumerationEntry SelectedEntry
-        {
-            get
-            {
-                int value = Value;
-                return Entries.FirstOrDefault(e => e.Value == value);
-            }
         }
 
         protected override string Validate(object value)
