@@ -41,11 +41,6 @@ namespace SydaRio.DtmManager.ParameterExposure
     /// </summary>
     public class UiMapper
     {
-        public UiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture)
-            : this(null, resourceProvider, uiCulture)
-        {
-        }
-
         /// <summary>With a permission manager, a parameter the user may not change is not enabled.</summary>
         public UiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
         {
@@ -63,12 +58,6 @@ namespace SydaRio.DtmManager.ParameterExposure
 
         protected DefaultParameterPropertyMapper PropertyMapper { get; private set; }
 
-        /// <summary>Whether the parameter's value changes while the device runs, so that a user interface reads it again and again.</summary>
-        public static bool IsRefreshing(IParameter parameter)
-        {
-            return parameter.HasProperty((ushort)ParameterPropertyId.UpdateOnlineValue) && parameter.GetProperty<bool>((ushort)ParameterPropertyId.UpdateOnlineValue);
-        }
-
         public virtual void CreateControlData(IParameter parameter, ParameterUiInfo parameterUiInfo)
         {
             var parameterBase = (ParameterBase)parameter;
@@ -82,7 +71,7 @@ namespace SydaRio.DtmManager.ParameterExposure
             parameterUiInfo.DisplayFormat = parameterBase.DisplayFormat;
             parameterUiInfo.Enabled = IsEnabled(parameterBase);
             parameterUiInfo.Visible = true;
-            parameterUiInfo.Refreshing = IsRefreshing(parameter);
+            parameterUiInfo.Refreshing = parameterBase.IsDynamic;
             parameterUiInfo.IsValid = parameterBase.IsValid;
             parameterUiInfo.ValidationMessage = parameterBase.ErrorInfoText;
             parameterUiInfo.Minimum = PropertyMapper.GetLimit(parameter, false);
@@ -124,10 +113,6 @@ namespace SydaRio.DtmManager.ParameterExposure
     /// <summary>The UI mapper of the offline user interface.</summary>
     public class OfflineUiMapper : UiMapper
     {
-        public OfflineUiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture) : base(resourceProvider, uiCulture)
-        {
-        }
-
         public OfflineUiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
             : base(userPermissionManager, resourceProvider, uiCulture)
         {
@@ -137,10 +122,6 @@ namespace SydaRio.DtmManager.ParameterExposure
     /// <summary>The UI mapper of the online user interface: a value the device does not take can't be changed either.</summary>
     public class OnlineUiMapper : UiMapper
     {
-        public OnlineUiMapper(IResourceProvider resourceProvider, CultureInfo uiCulture) : base(resourceProvider, uiCulture)
-        {
-        }
-
         public OnlineUiMapper(UserPermissionManager userPermissionManager, IResourceProvider resourceProvider, CultureInfo uiCulture)
             : base(userPermissionManager, resourceProvider, uiCulture)
         {

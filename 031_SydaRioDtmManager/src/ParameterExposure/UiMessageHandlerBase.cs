@@ -52,7 +52,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         /// <summary>The dataset the pages of this user interface work on.</summary>
         protected abstract ParameterModelCore Dataset { get; }
 
-        internal void Open(Guid uiInstanceId, int functionId, Action<FdtList<DtmEventMessage>> eventSink)
+        internal void Open(int functionId, Action<FdtList<DtmEventMessage>> eventSink)
         {
             FunctionId = functionId;
             _eventSink = eventSink;
@@ -198,7 +198,7 @@ namespace SydaRio.DtmManager.ParameterExposure
                 uiMapper.CreateControlData(source.ParameterAccess.GetParameter(looking.ParameterId), info);
                 // Whichever source was read, the value refreshes as the handler's own parameter does (an
                 // online editor's offline read keeps its live values refreshing).
-                info.Refreshing = Dataset.ContainsParameter(looking.ParameterId) && UiMapper.IsRefreshing(Dataset.GetParameter(looking.ParameterId));
+                info.Refreshing = Dataset.ContainsParameter(looking.ParameterId) && ((ParameterBase)Dataset.GetParameter(looking.ParameterId)).IsDynamic;
                 response.ParameterUiInfos[looking] = info;
             }
             return response;
