@@ -29,11 +29,6 @@ namespace SydaRio.DtmManager.Communication
 
         protected DtmOperationExecutionType ExecutionType { get; private set; }
 
-        public SupportedTransfer SupportedTransfers
-        {
-            get { return GetSupportedTransfers(); }
-        }
-
         /// <summary>Upload: reads the device's values; the operation completes when they are in the DTM's datasets.</summary>
         protected abstract void ReadDataFromDevice(ManualDtmOperation operation, DtmOperationCancellationToken token, ProgressCallback progressCallback);
 

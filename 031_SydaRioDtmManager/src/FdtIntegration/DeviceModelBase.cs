@@ -265,11 +265,6 @@ namespace SydaRio.DtmManager.FdtIntegration
             CommunicationProvider.EndDisconnect(asyncResult);
         }
 
-        bool IDtm.IsOnline
-        {
-            get { return CommunicationProvider != null && CommunicationProvider.IsDtmOnline(); }
-        }
-
         IDtmOnlineOperation IDtm.OnlineOperation
         {
             get { return OnlineOperations; }

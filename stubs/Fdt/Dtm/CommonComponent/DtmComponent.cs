@@ -155,8 +155,6 @@ namespace Fdt.Dtm
 
         void EndDisconnect(IAsyncResult asyncResult);
 
-        bool IsOnline { get; }
-
         IDtmOnlineOperation OnlineOperation { get; }
 
         INetworkData NetworkData { get; }
