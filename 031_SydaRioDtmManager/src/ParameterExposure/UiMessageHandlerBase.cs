@@ -505,11 +505,13 @@ namespace SydaRio.DtmManager.ParameterExposure
             foreach (string parameterId in parameterIds.Distinct())
             {
                 var parameter = (ParameterBase)workingCopy.ParameterAccess.GetParameter(parameterId);
-                if (parameter is IOnlineProperties && !parameter.IsWriteable)
+                IParameter before = Dataset.GetParameter(parameterId);
+                // A rule may change only a property (such as editability) of a parameter that no command writes.
+                if ((parameter is IOnlineProperties && !parameter.IsWriteable)
+                    || (!DeviceModel.GetActiveBusMappingModel().CanWrite(parameterId) && Equals(parameter.GetValue(), ((ParameterBase)before).GetValue())))
                 {
                     continue;
                 }
-                IParameter before = Dataset.GetParameter(parameterId);
                 var parameterDescription = new ParameterDescription(parameterId, ((ParameterBase)before).IsInsecure ? "?" : mapper.GetPropertyValue(before, ColumnIdentifier.ValueAsString),
                     mapper.GetPropertyValue(before, ColumnIdentifier.Unit)) { Descriptor = mapper.GetPropertyValue(before, ColumnIdentifier.Name) };
                 parameterDescriptions.Add(parameterDescription);

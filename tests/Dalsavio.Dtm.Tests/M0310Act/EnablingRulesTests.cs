@@ -36,5 +36,16 @@ namespace Dalsavio.Dtm.Tests.M0310Act
             Assert.Contains("Refused: MC_Open_Command_Value can't be changed.", output);
             Assert.Contains("Open_Command_Value = 6 (in the device)", output);
         }
+
+        /// <summary>The same from the online editor: the mode's write leaves out what the rules only locked and no command writes.</summary>
+        [Fact]
+        public void NormalOperationModeLocksTheConfigurationFromTheOnlineEditor()
+        {
+            string output = FrameRunner.Run("create M0310_ACT", "device M0310_ACT", "connect", "upload", "open 6", "send init", "send register p",
+                "send write p operation_mode 1", "send write p Open_Command_Value 5");
+
+            Assert.DoesNotContain("No HART command writes", output);
+            Assert.Contains("Error: MC_Open_Command_Value can't be changed.", output);
+        }
     }
 }
