@@ -212,9 +212,18 @@ namespace Fdt.Transformers.Hart
                 XElement busInformation = new XElement(NsParameters + "BusInformation", new XAttribute(XNamespace.Xmlns + "fdt", Fdt121Schema.NsFdt.ToString()));
                 XElement slaveAddress = new XElement(NsParameters + "SlaveAddress");
                 // Only the first device address is written. It must be a
-                // DeviceAddress<HartDeviceAddress>, otherwise the cast throws.
+                // DeviceAddress<HartDeviceAddress> or DeviceAddress<HartDeviceIpAddress>, otherwise the cast throws.
                 DeviceAddress protocolDeviceAddress = addressInfo.DeviceAddresses[0];
-                DeviceAddress<HartDeviceAddress> hartDeviceAddress = (DeviceAddress<HartDeviceAddress>)protocolDeviceAddress;
+                DeviceAddress<HartDeviceAddress> hartDeviceAddress;
+                if (protocolDeviceAddress is DeviceAddress<HartDeviceIpAddress>)
+                {
+                    hartDeviceAddress = new DeviceAddress<HartDeviceAddress>();
+                    hartDeviceAddress.ProtocolSpecificDeviceAddress = (protocolDeviceAddress as DeviceAddress<HartDeviceIpAddress>).ProtocolSpecificDeviceAddress;
+                }
+                else
+                {
+                    hartDeviceAddress = (DeviceAddress<HartDeviceAddress>)protocolDeviceAddress;
+                }
 
                 // add BusInformation to DtmDevice
                 slaveAddress.Add(new XAttribute("slaveAddress", hartDeviceAddress.ProtocolSpecificDeviceAddress.ShortAddress.ToString()));
