@@ -157,8 +157,8 @@ namespace Fdt.Transformers.Hart
                 // Get all information required
                 var id = GetAttributeWithCheck(fdtChannelElement, Fdt121Schema.NsFdt, "id").Value;
                 var tag = GetAttributeWithCheck(fdtChannelElement, Fdt121Schema.NsFdt, "tag").Value;
-                // The name is taken from the id, not from the tag.
-                var name = id;
+                // The name is taken from the tag, which holds the signal name when written.
+                var name = tag;
                 // Any value other than "0" counts as locked, so "1", "true" or an unexpected
                 // string all give a fixed channel, matching how line 77 writes the flag.
                 var isFixed = GetAttributeWithCheck(fdtChannelElement, "protectedByChannelAssignment").Value == "0" ? false : true;
