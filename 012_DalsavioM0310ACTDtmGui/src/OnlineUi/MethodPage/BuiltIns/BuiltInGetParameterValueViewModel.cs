@@ -293,7 +293,10 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
             var syncRequestInfo = new SyncRequestInfo(controlId);
             // Registered before sending so the response handler can tell whether a newer sync for
             // this control is still pending.
-            _pendingSyncRequests.Add(syncRequestInfo);
+            lock (_pendingSyncRequests)
+            {
+                _pendingSyncRequests.Add(syncRequestInfo);
+            }
 
             // 读取新的数据
             var getRequest = CreateGetMethodParametersRequest();
@@ -319,13 +322,17 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.MethodPage.BuiltIns
         private void HandleControlDataSyncResponseMessages(string controlId, Guid requestId, IEnumerable<Fdt.Dtm.DtmResponseMessage> messages)
         {
             var control = Parameter;
-            var pendingSyncInfo = _pendingSyncRequests.FirstOrDefault(it => it.RequestId == requestId);
-            if (pendingSyncInfo != null)
+            SyncRequestInfo anotherRequest;
+            lock (_pendingSyncRequests)
             {
-                _pendingSyncRequests.Remove(pendingSyncInfo);
-            }
+                var pendingSyncInfo = _pendingSyncRequests.FirstOrDefault(it => it.RequestId == requestId);
+                if (pendingSyncInfo != null)
+                {
+                    _pendingSyncRequests.Remove(pendingSyncInfo);
+                }
 
-            var anotherRequest = _pendingSyncRequests.FirstOrDefault(it => it.ControlId == controlId);
+                anotherRequest = _pendingSyncRequests.FirstOrDefault(it => it.ControlId == controlId);
+            }
             // 如果此次请求并不是最新请求,则直接返回
             if (anotherRequest != null)
                 return;
