@@ -17,8 +17,8 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Offline
     {
         #region Fields
         /// <summary>
-        /// Call counter used by UpdateByUnitChange1 to decide when a span clamp is applied; it is
-        /// static, so every instance of this rule shares it.
+        /// Call counter maintained by UpdateByUnitChange1; it is static, so every instance of this
+        /// rule shares it.
         /// </summary>
         private static int ispans = 0;
 
@@ -177,8 +177,7 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Offline
         private void UpdateByUnitChange1(PropertyChangedInfo propertyChangedInfo, IEnumerable<IParameter> referencingParameters, IParameter targetParameter, ushort targetPropertyId, object state)
         {
             // Shared static counter across every instance and all six device variables; it is
-            // incremented on each call and reset to zero only when a clamp happens, so the clamp
-            // conditions above depend on how many calls ran since the last clamp.
+            // incremented on each call and reset to zero only when a clamp happens.
             ispans++;
             ResourceToken originalUnitResourceToken = ((IPropertyAccessor)targetParameter).GetProperty<ResourceToken>((ushort)ParameterPropertyId.SelectedEnumerationCaption);
             int dvIndex = GetDeviceVariableCode(propertyChangedInfo.Parameter.Id);
@@ -202,16 +201,16 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Offline
             {
                 float minSpan = ((IPropertyAccessor)targetParameter).GetProperty<float>(19);
                 float maxSpan = ((IPropertyAccessor)targetParameter).GetProperty<float>(18);
-                // Only when the rule fired because the span's ValueMin changed, the converted
-                // value is below the new minimum, and the counter is a multiple of four is the
-                // value pinned to the minimum; otherwise an out-of-range value is left as
+                // When the rule fired because the span's ValueMin changed and the converted
+                // value is below the new minimum, the value is pinned to the minimum (likewise
+                // for ValueMax and the maximum); otherwise an out-of-range value is left as
                 // converted in this branch.
-                if (propertyChangedInfo.PropertyId == (ushort)ParameterPropertyId.ValueMin && destValue < minSpan && (ispans%4) == 0) 
+                if (propertyChangedInfo.PropertyId == (ushort)ParameterPropertyId.ValueMin && destValue < minSpan) 
                 { 
                     destValue = minSpan;
                     ispans = 0;
                 }
-                else if (propertyChangedInfo.PropertyId == (ushort)ParameterPropertyId.ValueMax && destValue > maxSpan && (ispans % 4) == 0)
+                else if (propertyChangedInfo.PropertyId == (ushort)ParameterPropertyId.ValueMax && destValue > maxSpan)
                 {
                     destValue = maxSpan; 
                     ispans = 0;
