@@ -300,16 +300,14 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
             {
                 float lowerLimitValue = targetParameter.GetProperty<float>((ushort)0x13);
                 float upperLimitValue = targetParameter.GetProperty<float>((ushort)0x12);
-                // The lower-bound and upper-bound clamps apply only when the shared counter is a
-                // multiple of 4, and each clamp resets it to 0. Whether a clamp happens therefore
-                // depends on how many UpdateByUnitChange1 calls have run for any variable since
-                // the last reset.
-                if(propertyChangedInfo.PropertyId==0x13 && newValue< lowerLimitValue && ispans % 4 == 0)
+                // The lower-bound and upper-bound clamps apply whenever the span passes the bound
+                // that changed, and each clamp resets the shared counter to 0.
+                if(propertyChangedInfo.PropertyId==0x13 && newValue< lowerLimitValue)
                 {
                     newValue = lowerLimitValue;
                     ispans = 0;
                 }
-                else if (propertyChangedInfo.PropertyId == 0x12 && newValue > upperLimitValue && ispans % 4 == 0)
+                else if (propertyChangedInfo.PropertyId == 0x12 && newValue > upperLimitValue)
                 {
                     newValue = upperLimitValue;
                     ispans = 0;
