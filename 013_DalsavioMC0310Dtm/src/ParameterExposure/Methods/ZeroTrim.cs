@@ -54,9 +54,9 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 					}
 					this.Get_dictionary_string("zero_the_input_and_try_again", out value);
 					this.Get_dictionary_string("yes_no", out array);
-					// num stays 0 unless this prompt runs. Index 0 ends the loop and any other
-					// index repeats the zero attempt.
-					num = this.SELECT_FROM_LIST(value, array, 0);
+					// num stays 0 unless this prompt runs. Index 0 (yes) repeats the zero attempt and
+					// any other index ends the loop.
+					num = this.SELECT_FROM_LIST(value, array, 0) == 0 ? 1 : 0;
 				}
 				else
 				{
