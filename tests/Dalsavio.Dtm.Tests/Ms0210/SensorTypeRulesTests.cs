@@ -30,8 +30,8 @@ namespace Dalsavio.Dtm.Tests.Ms0210
             Assert.Contains("Refused: The value 4 is not one of the choices: 2, 3.", output);
             Assert.Contains("also changed: sensor_1_wire_connection = MC_Two_Wires (was 4 Wires)", output);
             Assert.Contains("allowed 2=MC_Two_Wires\n", output.Replace("\r", string.Empty));
-            // J_TC is in the band (1 to 12) that offers three and four wires again
-            Assert.EndsWith("sensor_1_wire_connection = 4 Wires\n", output.Replace("\r", string.Empty));
+            // J_TC is a thermocouple: like R_TC it is wired with two wires only
+            Assert.EndsWith("Refused: The value 4 is not one of the choices: 2.\n", output.Replace("\r", string.Empty));
         }
 
         [Fact]

@@ -234,9 +234,9 @@ namespace Dalsavio.MS0210.Dtm.Device.Rule.Offline
                 var value = enumSource.Value;
                 //判断需要参考的sensor类型是不是热电阻
                 EnumerationOnlineParameter param = targetParameter as EnumerationOnlineParameter;
-                // Types 1 to 12 get the wire choices, which also includes the 0_500R and 0_4000R
-                // ranges and the thermocouple values 10 to 12.
-                if (value > 0 && value < 13)
+                // Types 1 to 8 get the wire choices, which includes the 0_500R and 0_4000R
+                // ranges and the RTD types.
+                if (value > 0 && value < 9)
                 {
                     var entries = new List<EnumerationEntry>
                     {
@@ -275,7 +275,7 @@ namespace Dalsavio.MS0210.Dtm.Device.Rule.Offline
                 //判断需要参考的sensor类型是不是热电阻
                 EnumerationOnlineParameter param = targetParameter as EnumerationOnlineParameter;
                 // Sensor 2 offers at most three-wire; four-wire is available only on sensor 1.
-                if (value > 0 && value < 13)
+                if (value > 0 && value < 9)
                 {
                     var entries = new List<EnumerationEntry>
                     {
