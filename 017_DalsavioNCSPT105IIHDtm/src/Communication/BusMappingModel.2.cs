@@ -129,7 +129,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
 			HartParameterCommandData prop56 = new HartParameterCommandData(416, 32, HartCommandDataFormat.FloatingPoint, dv6ID._Value);
 			HartParameterCommandData prop57 = new HartParameterCommandData(448, 8, HartCommandDataFormat.UnsignedInteger, dv6ID._Status);
 			// Slot 7 starts at 456 = 8 + 64·7, following the same 64-bit pattern.
-			HartParameterCommandData prop58 = new HartParameterCommandData(456, 8, HartCommandDataFormat.UnsignedInteger, "device_variable_code_7");
+			HartParameterCommandData prop58 = new HartParameterCommandData(456, 8, HartCommandDataFormat.UnsignedInteger, "device_variable_code_8");
 			HartParameterCommandData prop59 = new HartParameterCommandData(464, 8, HartCommandDataFormat.UnsignedInteger, dv7ID._Classification);
 			HartParameterCommandData prop60 = new HartParameterCommandData(472, 8, HartCommandDataFormat.UnsignedInteger, dv7ID._Unit);
 			HartParameterCommandData prop61 = new HartParameterCommandData(480, 32, HartCommandDataFormat.FloatingPoint, dv7ID._Value);
@@ -358,31 +358,32 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
 			command.RequestData.Add(prop12);
 			command.ResponseData.Add(prop12);
 			HartCommands.Add(command);
-			// Each command 48 status entry is a single byte registered at offset 0 with its own
-			// parameter name. They are added to the response in the listed order.
+			// Each command 48 status entry is a single byte registered at the bit offset of its
+			// byte in the response, with its own parameter name. Bytes 6 and 7 are not mapped.
+			// They are added to the response in the listed order.
 			HartParameterCommandData prop68 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_0");
-			HartParameterCommandData prop155 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_1");
-			HartParameterCommandData prop156 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_2");
-			HartParameterCommandData prop157 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_3");
-			HartParameterCommandData prop158 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_4");
-			HartParameterCommandData prop159 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_5");
-			HartParameterCommandData prop160 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_0");
-			HartParameterCommandData prop161 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_1");
-			HartParameterCommandData prop162 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_saturated1");
-			HartParameterCommandData prop163 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_2");
-			HartParameterCommandData prop164 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_3");
-			HartParameterCommandData prop165 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_fixed1");
-			HartParameterCommandData prop166 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_14");
-			HartParameterCommandData prop167 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_15");
-			HartParameterCommandData prop168 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_16");
-			HartParameterCommandData prop169 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_17");
-			HartParameterCommandData prop170 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_18");
-			HartParameterCommandData prop171 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_19");
-			HartParameterCommandData prop172 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_20");
-			HartParameterCommandData prop173 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_21");
-			HartParameterCommandData prop174 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_22");
-			HartParameterCommandData prop175 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_23");
-			HartParameterCommandData prop176 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_24");
+			HartParameterCommandData prop155 = new HartParameterCommandData(8, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_1");
+			HartParameterCommandData prop156 = new HartParameterCommandData(16, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_2");
+			HartParameterCommandData prop157 = new HartParameterCommandData(24, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_3");
+			HartParameterCommandData prop158 = new HartParameterCommandData(32, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_4");
+			HartParameterCommandData prop159 = new HartParameterCommandData(40, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_5");
+			HartParameterCommandData prop160 = new HartParameterCommandData(64, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_0");
+			HartParameterCommandData prop161 = new HartParameterCommandData(72, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_1");
+			HartParameterCommandData prop162 = new HartParameterCommandData(80, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_saturated1");
+			HartParameterCommandData prop163 = new HartParameterCommandData(88, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_2");
+			HartParameterCommandData prop164 = new HartParameterCommandData(96, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_3");
+			HartParameterCommandData prop165 = new HartParameterCommandData(104, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_fixed1");
+			HartParameterCommandData prop166 = new HartParameterCommandData(112, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_14");
+			HartParameterCommandData prop167 = new HartParameterCommandData(120, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_15");
+			HartParameterCommandData prop168 = new HartParameterCommandData(128, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_16");
+			HartParameterCommandData prop169 = new HartParameterCommandData(136, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_17");
+			HartParameterCommandData prop170 = new HartParameterCommandData(144, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_18");
+			HartParameterCommandData prop171 = new HartParameterCommandData(152, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_19");
+			HartParameterCommandData prop172 = new HartParameterCommandData(160, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_20");
+			HartParameterCommandData prop173 = new HartParameterCommandData(168, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_21");
+			HartParameterCommandData prop174 = new HartParameterCommandData(176, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_22");
+			HartParameterCommandData prop175 = new HartParameterCommandData(184, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_23");
+			HartParameterCommandData prop176 = new HartParameterCommandData(192, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_24");
 			// Command 48 is registered last and is a read with no request data.
 			command = new HartCommand(48, CommandType.ReadCommand);
 			command.ResponseData.Add(prop68);
