@@ -23,8 +23,8 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods.BuiltIns
         /// </summary>
         private readonly DeviceModelBase _deviceModel;
         /// <summary>
-        /// AutoResetEvent releases one wait and then resets, so a signal that arrives while no
-        /// dialog is waiting is consumed by the next wait.
+        /// AutoResetEvent releases one wait and then resets. It is reset again when a dialog
+        /// opens, so a signal left from an earlier dialog is not consumed by the next wait.
         /// </summary>
         private readonly AutoResetEvent _userInputArrivedEvent;
         private readonly AutoResetEvent _cancelEvent;
@@ -60,14 +60,13 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods.BuiltIns
         public void SetUserInputResult(string userInputResult)
         {
             // The input is parsed before the waiting thread is released, so the page has its
-            // result when the wait ends. With no page open, the input is dropped but the event is
-            // still set.
+            // result when the wait ends. With no page open, the input is dropped and the event is
+            // not set.
             if (_currentMethodPage != null)
             {
                 _currentMethodPage.ParseUserInputResult(userInputResult);
+                _userInputArrivedEvent.Set();
             }
-
-            _userInputArrivedEvent.Set();
         }
 
         #region Public methods
@@ -140,6 +139,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods.BuiltIns
 
         private void SetCurrentMethodPage(BuiltInUiBase buildInUi)
         {
+            _userInputArrivedEvent.Reset();
             _currentMethodPage = buildInUi;
         }
 
