@@ -63,6 +63,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
             //未满足修剪要求
             ResourceToken thePressureDoesNotMeetTheTrimRequirementsMessage = new ResourceToken("", "the_pressure_does_not_meet_the_trim_requirements");
             string thePressureDoesNotMeetTheTrimRequirements = DeviceModel.ResourceProvider.TranslateToken(thePressureDoesNotMeetTheTrimRequirementsMessage);
+            BuiltInExecutor.RunAcknowledge(removeLoopFromAuto);
             //询问断开基准压力是否连接
             BuiltInExecutor.RunAcknowledge(connectReferencePressure);
             // Command 15 is sent after the operator confirms the reference pressure is connected;
