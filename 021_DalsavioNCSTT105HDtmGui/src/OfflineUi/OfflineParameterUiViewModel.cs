@@ -160,9 +160,9 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi
             LanguageSelections = new ReadOnlyCollection<LanguageSelection>(languages);
 
             // "en" wins when the current culture is en or has en as its parent, for example en-US.
-            // Any other culture, such as de-DE or zh-TW, stops at the zh-CN entry because its name
-            // contains "zh-".
-            var init = languages.FirstOrDefault(item => item.Culture.Equals(CurrentCulture) || item.Culture.Equals(CurrentCulture.Parent) || item.Culture.Name.Contains("zh-"));
+            // Any other Chinese culture, such as zh-TW, stops at the zh-CN entry because its name
+            // contains "zh-". Other cultures, such as de-DE, fall back to the first entry.
+            var init = languages.FirstOrDefault(item => item.Culture.Equals(CurrentCulture) || item.Culture.Equals(CurrentCulture.Parent) || (item.Culture.Name.Contains("zh-") && CurrentCulture.Name.StartsWith("zh", StringComparison.OrdinalIgnoreCase)));
             if (init != null)
             {
                 SelectedLanguage = init;
