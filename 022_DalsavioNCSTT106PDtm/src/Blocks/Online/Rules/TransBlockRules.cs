@@ -276,7 +276,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
 
             // A linearisation type with no case, and an input range other than 0, 128 or 129 when
             // the type is 0, writes nothing here. The parameter then keeps its earlier value
-            // before the unit step.
+            // and the unit step is skipped.
             switch (linTypeValue)
             {
                 // With type 0, the limits come from the input range, and the unit is Ohm or Degc
@@ -293,6 +293,8 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
                         case 129:
                             targetParameter.SetProperty<float>((ushort)EntityProperty.Value, 4000);
                             break;
+                        default:
+                            return;
                     }
                     break;
                 case 102:
@@ -332,11 +334,13 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
                 case 242:
                     targetParameter.SetProperty<float>((ushort)EntityProperty.Value, 1768);
                     break;
+                default:
+                    return;
             }
 
             // The value read back is the default just written by the switch above, in the base
-            // unit. If the switch matched no case, it is the value the parameter already held, and
-            // the unit step below converts that value again.
+            // unit. If the switch matched no case, the method has already returned, so a held
+            // value is not converted again.
             var lowerLimitValueChange = targetParameter.GetProperty<float>((ushort)EntityProperty.Value);
 
             // The defaults above are in the base unit and are converted to the chosen primary
@@ -356,7 +360,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
                     targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32);
                     break;
                 case (ushort)TempEngUnit.DegR:
-                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32 + 495.69f);
+                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32 + 459.67f);
                     break;
                 case (ushort)TempEngUnit.Uohm:
                     targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 1000);
@@ -397,6 +401,8 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
                         case 129:
                             targetParameter.SetProperty<float>((ushort)EntityProperty.Value, 0);
                             break;
+                        default:
+                            return;
                     }
                     break;
                 case 102:
@@ -435,10 +441,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
                 case 242:
                     targetParameter.SetProperty<float>((ushort)EntityProperty.Value, -50);
                     break;
+                default:
+                    return;
             }
 
             // The value read back is the default just written by the switch above. If no case
-            // matched, it is the previous value, and that value is converted again below.
+            // matched, the method has already returned and the previous value is kept.
             var lowerLimitValueChange = targetParameter.GetProperty<float>((ushort)EntityProperty.Value);
 
             // This uses the same conversion as the upper limit. For example, -200 becomes -200 +
@@ -457,7 +465,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
                     targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32);
                     break;
                 case (ushort)TempEngUnit.DegR:
-                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32 + 495.69f);
+                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32 + 459.67f);
                     break;
                 case (ushort)TempEngUnit.Uohm:
                     targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 1000);
