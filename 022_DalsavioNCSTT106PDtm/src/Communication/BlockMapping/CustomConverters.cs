@@ -216,7 +216,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication.BlockMapping
                 // 2, 1 and 0.
                 for (int i = 0; i < newLength; i++)
                 {
-                    newByteArray[oldLength - i - 1] = oldByteArray[i];
+                    newByteArray[newLength - i - 1] = oldByteArray[i];
                 }
             }
 
