@@ -32,15 +32,23 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
             ProgressCallback progressCallback)
         {
             HardwareScanProgress(new ProgressInfo(0), progressCallback);
-            // When connecting fails, the operation gets the exception, but the scan still goes on
-            // with an empty reference.
+            // When connecting fails, the operation gets the exception and the scan stops.
             Guid communicationReference = GetConnection(operation, cancellationToken);
+            if (communicationReference == Guid.Empty)
+            {
+                return;
+            }
 
             DeviceScanInfo result = GetHardwareScanResult(operation, communicationReference, cancellationToken,
                 protocolId, progressCallback);
 
             // Called after every scan attempt; an empty reference is skipped.
             CloseConnection(communicationReference);
+
+            if (result == null)
+            {
+                return;
+            }
 
             HardwareScanProgress(new ProgressInfo(100), progressCallback);
             operation.SetResult(result);
