@@ -289,10 +289,9 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
                         if (!((IBaseProperties)sourceParameter).IsValid || ((IOnlineProperties)sourceParameter).IsInsecure)
                         {
                             DeviceModel.DtmComponent.Logger.LogError(this, string.Format("Failed to synchronize OnlineDataset and OfflineDataset, parameter {0} in OnlineDataset is invalid or insecure.", sourceParameter.Id));
-                            // Breaks out of the loop rather than skipping this parameter, so
-                            // nothing after it is copied, and the upload still counts as
-                            // completed.
-                            break;
+                            // Skips this parameter, so the parameters after it are still
+                            // copied.
+                            continue;
                         }
 
                         ((IValueProperties)targetParameter).SetValue(((IValueProperties)sourceParameter).GetValue());
