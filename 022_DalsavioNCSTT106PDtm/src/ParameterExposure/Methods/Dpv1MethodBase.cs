@@ -43,6 +43,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
             // expected to be a write response.
             var tansactionResponse = SendTransactionRequests(readParameterList, writeParameterList);
             Dpv1WriteResponse response = tansactionResponse as Dpv1WriteResponse;
+            if (response == null) return -1;
             // Zero means the device reported no error.
             return ExtractErrorCode(response.ErrorCode);
         }
@@ -61,6 +62,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
 
             var tansactionResponse = SendTransactionRequests(readParameterList, writeParameterList);
             Dpv1ReadResponse response = tansactionResponse as Dpv1ReadResponse;
+            if (response == null) return -1;
             return ExtractErrorCode(response.ErrorCode);
         }
 
