@@ -60,8 +60,11 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
                     // 下限校准
                     BuiltInExecutor.RunGetParameterVarValue(para);
 
-                    // The write result is discarded, and no completion message follows.
-                    WriteParameter(transTemer.Tt1CalPointLo);
+                    // The write result is checked, and the operator is told when the write fails.
+                    if (WriteParameter(transTemer.Tt1CalPointLo) != 0)
+                    {
+                        DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox("Low point calibration failed.", "Identification", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    }
                 }
                 else
                 {
