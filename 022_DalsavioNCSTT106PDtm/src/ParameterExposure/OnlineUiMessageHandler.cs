@@ -150,12 +150,16 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
 
                 int res = WriteParameter(myMethodParameter.FactoryReset);
                 // 0x4430 is the error bytes packed big-endian by ExtractErrorCode, e.g. {0x44,
-                // 0x30}. Only this code counts as unsupported; any other result, nonzero ones
-                // included, is reported as success.
+                // 0x30}. Only this code counts as unsupported; any other nonzero result is
+                // reported as a device error.
                 if (res == 0x4430)
                 {
                     message = DeviceModel.TranslateToken(T("not_supported"));
                     DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(message);
+                }
+                else if (res != 0)
+                {
+                    DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Device reported error 0x{0:X4}", res));
                 }
                 else
                 {
@@ -201,6 +205,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                     message = DeviceModel.TranslateToken(T("not_supported"));
                     DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(message);
                 }
+                else if (res != 0)
+                {
+                    DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Device reported error 0x{0:X4}", res));
+                }
                 else
                 {
                     message = DeviceModel.TranslateToken(T("note_warm_start_succeeded"));
@@ -243,6 +251,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                 {
                     message = DeviceModel.TranslateToken(T("not_supported"));
                     DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(message);
+                }
+                else if (res != 0)
+                {
+                    DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Device reported error 0x{0:X4}", res));
                 }
                 else
                 {
@@ -287,6 +299,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                     message = DeviceModel.TranslateToken(T("not_supported"));
                     DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(message);
                 }
+                else if (res != 0)
+                {
+                    DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Device reported error 0x{0:X4}", res));
+                }
                 else
                 {
                     message = DeviceModel.TranslateToken(T("note_save_user_default_succeeded"));
@@ -329,6 +345,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
                 {
                     message = DeviceModel.TranslateToken(T("not_supported"));
                     DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(message);
+                }
+                else if (res != 0)
+                {
+                    DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Device reported error 0x{0:X4}", res));
                 }
                 else
                 {
