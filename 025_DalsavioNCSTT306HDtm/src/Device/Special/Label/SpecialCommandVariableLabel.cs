@@ -107,10 +107,9 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Special.Label
         public static new ResourceToken cali_points_label => T("MC_cali_points");
         public static new ResourceToken standard_value_label => T("MC_standard_value");
         /// <summary>
-        /// This property reads the same key as sensor_num_label, so both labels show identical
-        /// text.
+        /// This property reads its own key, separate from the key of sensor_num_label.
         /// </summary>
-        public static new ResourceToken measured_value_label =>T("MC_sensor_num");
+        public static new ResourceToken measured_value_label =>T("MC_measured_value");
         public static new ResourceToken original_device_variable_number_label =>T("MC_original_device_variable_number");
         public static new ResourceToken original_device_variable_value_label => T("MC_original_device_variable_value");
         public static new ResourceToken device_variable_number_label => T("MC_device_variable_number");
