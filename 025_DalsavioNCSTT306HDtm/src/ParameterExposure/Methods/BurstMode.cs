@@ -64,6 +64,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
 
                 if (_Name == Shared.Method.MethodNames.BurstTrigger)
                     name = _Name + MethodNames.BurstTriggerNumberAddValue;
+                if (_Name == Shared.Method.MethodNames.BurstDeviceVariable)
+                    name = _Name + "__";
                 if (_Name == Shared.Method.MethodNames.HartCommand15)
                     name = _Name + MethodNames.HartCommand15NumberAndValue;
                 // The command name must not contain '_' itself, or the three parts shift and the
