@@ -5,6 +5,7 @@ using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter.Types;
 using Fdt.Communication.Hart;
 using SydaRio.DtmManager.Globalization;
+using Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.Exceptions;
 
 namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
 {
@@ -299,6 +300,13 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
                     }
                     BuiltInExecutor.RunAcknowledge(errorMessage);
                 }
+                // The method's own end (Abort) and the user's cancel come here too; only a
+                // failure is shown.
+                if (!(ex is AbortMethodException) && !(ex is MethodExecutionCancelledException))
+                {
+                    BuiltInExecutor.RunAcknowledge(ex.Message);
+                }
+                base.Abort();
             }
         }
 
