@@ -34,11 +34,12 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.Temper
         //用于前台活动的属性
         public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
-        /// Raises this class's own PropertyChanged event; with no argument, the calling member's
-        /// name is used.
+        /// Raises this class's own PropertyChanged event and the inherited one; with no argument,
+        /// the calling member's name is used.
         /// </summary>
         protected override void OnPropertyChanged([CallerMemberName]string name = "")
         {
+            base.OnPropertyChanged(name);
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
         }
         public ComboBoxControlViewModel DriftDiagnostic { get { return GetControlById<ComboBoxControlViewModel>("drift_diagnostic"); } }
