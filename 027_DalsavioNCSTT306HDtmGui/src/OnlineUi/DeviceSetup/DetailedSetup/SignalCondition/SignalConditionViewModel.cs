@@ -91,14 +91,22 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
         {
             base.PageControlLoaded();
             RefreshControlData(DataSource.DeviceOnline);
-            // The timer is re-armed here only while _pageLoaded is true.
+            // The cyclic reads run while the page is loaded.
             lock (_cyclicReadTimer)
             {
-                if (_pageLoaded)
-                {
-                    _cyclicReadTimer.Change(AD.Constants.dueTime, Timeout.Infinite);
-                }
+                _pageLoaded = true;
+                _cyclicReadTimer.Change(AD.Constants.dueTime, Timeout.Infinite);
             }
+        }
+
+        public override void PageControlUnloaded()
+        {
+            lock (_cyclicReadTimer)
+            {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(Timeout.Infinite, Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
         }
 
 
