@@ -63,6 +63,11 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Tempera
 
         public override void PageControlUnloaded()
         {
+            lock (_cyclicReadTimer)
+            {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(Timeout.Infinite, Timeout.Infinite);
+            }
             base.PageControlUnloaded();
         }
 
