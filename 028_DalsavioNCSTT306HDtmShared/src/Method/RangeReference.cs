@@ -156,8 +156,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Cu50;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 797.69f;
-            dr[_lowerlimit] = 437.69f;
+            dr[_upperlimit] = 761.67f;
+            dr[_lowerlimit] = 401.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -186,8 +186,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Cu50_GOST;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 887.69f;
-            dr[_lowerlimit] = 203.69f;
+            dr[_upperlimit] = 851.67f;
+            dr[_lowerlimit] = 167.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -214,8 +214,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Cu100;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 797.69f;
-            dr[_lowerlimit] = 437.69f;
+            dr[_upperlimit] = 761.67f;
+            dr[_lowerlimit] = 401.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -243,8 +243,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Cu100_GOST;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 887.69f;
-            dr[_lowerlimit] = 203.69f;
+            dr[_upperlimit] = 851.67f;
+            dr[_lowerlimit] = 167.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -271,8 +271,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Pt50_GOST;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2057.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2021.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -299,8 +299,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Pt100;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2057.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2021.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -327,8 +327,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Pt100_GOST;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2057.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2021.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -355,8 +355,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Pt200;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2057.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2021.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -383,8 +383,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Pt500;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2057.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2021.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -412,8 +412,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.Pt1000;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2057.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2021.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -440,8 +440,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.NI50;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 851.69f;
-            dr[_lowerlimit] = 419.69f;
+            dr[_upperlimit] = 815.67f;
+            dr[_lowerlimit] = 383.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -468,8 +468,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.NI100;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 851.69f;
-            dr[_lowerlimit] = 419.69f;
+            dr[_upperlimit] = 815.67f;
+            dr[_lowerlimit] = 383.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -496,8 +496,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.NI120;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 851.69f;
-            dr[_lowerlimit] = 419.69f;
+            dr[_upperlimit] = 815.67f;
+            dr[_lowerlimit] = 383.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -524,8 +524,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.NI1000;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 851.69f;
-            dr[_lowerlimit] = 419.69f;
+            dr[_upperlimit] = 815.67f;
+            dr[_lowerlimit] = 383.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -554,8 +554,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.B_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 3803.69f;
-            dr[_lowerlimit] = 1247.69f;
+            dr[_upperlimit] = 3767.67f;
+            dr[_lowerlimit] = 1211.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -582,8 +582,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.E_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2327.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2291.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -610,8 +610,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.J_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2687.69f;
-            dr[_lowerlimit] = 185.69f;
+            dr[_upperlimit] = 2651.67f;
+            dr[_lowerlimit] = 149.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -641,8 +641,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.K_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2997.29f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 2961.27f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -669,8 +669,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.N_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 2867.69f;
-            dr[_lowerlimit] = 185.69f;
+            dr[_upperlimit] = 2831.67f;
+            dr[_lowerlimit] = 149.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -697,8 +697,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.R_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 3710.09f;
-            dr[_lowerlimit] = 527.69f;
+            dr[_upperlimit] = 3674.07f;
+            dr[_lowerlimit] = 491.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -725,8 +725,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.S_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 3710.09f;
-            dr[_lowerlimit] = 527.69f;
+            dr[_upperlimit] = 3674.07f;
+            dr[_lowerlimit] = 491.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -753,8 +753,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.T_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 1247.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 1211.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -781,8 +781,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.L_GOST_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 1967.69f;
-            dr[_lowerlimit] = 167.69f;
+            dr[_upperlimit] = 1931.67f;
+            dr[_lowerlimit] = 131.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -810,8 +810,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.A_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 5027.69f;
-            dr[_lowerlimit] = 527.69f;
+            dr[_upperlimit] = 4991.67f;
+            dr[_lowerlimit] = 491.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -839,8 +839,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.C_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 4694.69f;
-            dr[_lowerlimit] = 527.69f;
+            dr[_upperlimit] = 4658.67f;
+            dr[_lowerlimit] = 491.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -868,8 +868,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.D_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 4694.69f;
-            dr[_lowerlimit] = 527.69f;
+            dr[_upperlimit] = 4658.67f;
+            dr[_lowerlimit] = 491.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -883,7 +883,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.NICRAUFE_TC;
             dr[_unit] = _Unit.degreesC;
-            dr[_upperlimit] = 2315.0f;
+            dr[_upperlimit] = 7.0f;
             dr[_lowerlimit] = -273.0f;
             _DataTable.Rows.Add(dr);
 
@@ -897,8 +897,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.NICRAUFE_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 540.29f;
-            dr[_lowerlimit] = 36.29f;
+            dr[_upperlimit] = 504.27f;
+            dr[_lowerlimit] = 0.27f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
@@ -929,8 +929,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Shared.Method
             dr = _DataTable.NewRow();
             dr[_type] = _Type.CUAUFE_TC;
             dr[_unit] = _Unit.degreesR;
-            dr[_upperlimit] = 174.89f;
-            dr[_lowerlimit] = 41.69f;
+            dr[_upperlimit] = 138.87f;
+            dr[_lowerlimit] = 5.67f;
             _DataTable.Rows.Add(dr);
 
             dr = _DataTable.NewRow();
