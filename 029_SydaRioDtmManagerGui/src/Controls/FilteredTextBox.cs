@@ -598,7 +598,7 @@ namespace SydaRio.DtmManager.Gui.Controls
 
             // A lone negative sign is allowed in signed numeric types, so a negative number can be
             // started even though "-" alone does not parse.
-            if (!accept & handleNumberSpecificAdditions && text.Trim() == CurrentCulture.NumberFormat.NegativeSign)
+            if (!accept & handleNumberSpecificAdditions && text.Trim() == NumberFormatInfo.GetInstance(CurrentCulture).NegativeSign)
             {
                 accept = true;
             }
@@ -617,7 +617,7 @@ namespace SydaRio.DtmManager.Gui.Controls
         {
             if (Precision >= 0)
             {
-                int separatorPosInString = text.IndexOf(CurrentCulture.NumberFormat.NumberDecimalSeparator, StringComparison.InvariantCulture);
+                int separatorPosInString = text.IndexOf(NumberFormatInfo.GetInstance(CurrentCulture).NumberDecimalSeparator, StringComparison.InvariantCulture);
                 if (separatorPosInString >= 0 && (text.Length - (separatorPosInString + 1) > Precision))
                 {
                     return false;
