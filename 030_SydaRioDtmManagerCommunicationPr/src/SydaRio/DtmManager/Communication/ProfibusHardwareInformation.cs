@@ -16,6 +16,8 @@ namespace SydaRio.DtmManager.Communication
     {
         private readonly DeviceModelBase _deviceModel;
 
+        private bool _exceptionSet;
+
         public ProfibusHardwareInformation(DeviceModelBase deviceModel)
             : base(deviceModel.DtmComponent.DtmOperation, DtmOperationExecutionType.Synchronous)
         {
@@ -23,19 +25,21 @@ namespace SydaRio.DtmManager.Communication
         }
 
         /// <summary>
-        /// Progress always runs 0 then 100 and the connection is closed before the result is set,
-        /// even if a failure already set an exception and the result is null.
+        /// Progress always runs 0 then 100 and the connection is closed before the result is set;
+        /// the result is only set if no failure already set an exception.
         /// </summary>
         protected override void HardwareScan(ManualDtmOperation<DeviceScanInfo> operation, DtmOperationCancellationToken cancellationToken, Guid protocolId, ProgressCallback progressCallback)
         {
             HardwareScanProgress(new ProgressInfo(0), progressCallback);
-            // Returns Guid.Empty if connecting failed; the scan still runs with that reference and
-            // CloseConnection then skips it.
+            _exceptionSet = false;
+            // Returns Guid.Empty if connecting failed; the scan is then skipped and
+            // CloseConnection skips that reference.
             Guid communicationReference = GetConnection(operation, cancellationToken);
-            DeviceScanInfo deviceScanInfo = GetHardwareScanResult(operation, communicationReference, cancellationToken, protocolId, progressCallback);
+            DeviceScanInfo deviceScanInfo = _exceptionSet ? null : GetHardwareScanResult(operation, communicationReference, cancellationToken, protocolId, progressCallback);
             CloseConnection(communicationReference);
             HardwareScanProgress(new ProgressInfo(100), progressCallback);
-            operation.SetResult(deviceScanInfo);
+            if (!_exceptionSet)
+                operation.SetResult(deviceScanInfo);
         }
 
         private Guid GetConnection(ManualDtmOperation<DeviceScanInfo> operation, DtmOperationCancellationToken cancellationToken)
@@ -54,7 +58,7 @@ namespace SydaRio.DtmManager.Communication
             {
                 this._deviceModel.DtmComponent.Logger.LogError(this, e, "Failed to connect to device.");
                 // Closes any connection already opened and puts the exception on the operation
-                // instead of rethrowing, so the scan continues.
+                // instead of rethrowing, so HardwareScan skips the scan.
                 HandleException(operation, communicationReference, e);
             }
 
@@ -63,8 +67,8 @@ namespace SydaRio.DtmManager.Communication
 
         private DeviceScanInfo GetHardwareScanResult(ManualDtmOperation<DeviceScanInfo> operation, Guid communicationReference, DtmOperationCancellationToken cancellationToken, Guid protocolId, ProgressCallback progressCallback)
         {
-            // Stays null when the request or mapping throws; that null is what HardwareScan passes
-            // to SetResult.
+            // Stays null when the request or mapping throws; HardwareScan then does not call
+            // SetResult.
             DeviceScanInfo deviceScanInfo = null;
 
             try
@@ -128,6 +132,7 @@ namespace SydaRio.DtmManager.Communication
             // May close the connection once here and again in HardwareScan; the second close is
             // made on the same reference.
             CloseConnection(communicationReference);
+            _exceptionSet = true;
             if (operation != null)
                 operation.SetException(exception);
         }
