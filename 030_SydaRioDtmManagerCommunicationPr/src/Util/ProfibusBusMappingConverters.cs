@@ -575,9 +575,9 @@ namespace SydaRio.DtmManager.Communication.Profibus.Util
             }
 
             // Swap puts the least significant byte first for BitConverter. ToChar reads two bytes,
-            // so bitLength must be at least 9. From longer data only the two lowest-order bytes
+            // so shorter data is zero-padded to two. From longer data only the two lowest-order bytes
             // count.
-            return BitConverter.ToChar(Swap(BitOperations.ExtractByteData(binaryData, 0, bitLength)), 0);
+            return BitConverter.ToChar(CopyTo(Swap(BitOperations.ExtractByteData(binaryData, 0, bitLength)), 2, false), 0);
         }
 
         /// <summary>
