@@ -73,6 +73,20 @@ namespace Dalsavio.Dtm.Tests.Transformers
         }
 
         [Fact]
+        public void IpTypedDeviceAddressIsWritten()
+        {
+            AddressInfo address = IpAddress(3, "Boiler inlet", 0x40);
+            var ipTyped = new DeviceAddress<HartDeviceIpAddress>(1, (HartDeviceIpAddress)HartDtmParameterSchemaTransformer.GetHartDeviceAddress(ref address));
+            var network = new NetworkDataInfo(HartBasicInfo.ProtocolId, false) { NetworkDataItems = new FdtList<NetworkDataItem>(new NetworkData<HartNetworkData>(1, new HartNetworkData(null, null))) };
+
+            string document = new HartDtmParameterSchemaTransformer().CreateDtmParameterXml(new AddressInfo(HartIpInfo.ProtocolId) { DeviceAddresses = new FdtList<DeviceAddress>(ipTyped) },
+                null, null, network, "TT306-01", new List<Guid> { HartIpInfo.ProtocolId });
+
+            Read(document, out AddressInfo readAddress, out _, out _, out _);
+            Assert.Equivalent(address, readAddress, strict: true);
+        }
+
+        [Fact]
         public void DocumentWithoutDeviceTagIsRejected()
         {
             string document = "<FDT xmlns=\"x-schema:DTMParameterSchema.xml\"><DtmDevice><BusInformation><SlaveAddress slaveAddress=\"3\" /></BusInformation></DtmDevice></FDT>";
