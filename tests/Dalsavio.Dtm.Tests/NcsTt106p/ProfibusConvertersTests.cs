@@ -35,6 +35,15 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
         }
 
         [Fact]
+        public void CharOfTheDefaultWidthReadsBack()
+        {
+            byte[] field = ProfibusBusMappingConverters.ConvertFromChar('A');
+
+            Assert.Equal(new byte[] { 0x41 }, field);
+            Assert.Equal('A', ProfibusBusMappingConverters.ConvertToChar(field, 8));
+        }
+
+        [Fact]
         public void StringsArePaddedWithNulAndTrimmedBack()
         {
             byte[] tag = ProfibusBusMappingConverters.ConvertFromString("TT1", 64);
