@@ -248,10 +248,10 @@ namespace Dalsavio.MS0210.Dtm.Device.Rule.Online
             {
                 int value = sourceParam.Value;
                 EnumerationOnlineParameter targetParam = targetParameter as EnumerationOnlineParameter;
-                // Type values 1 to 12 offer more than two-wire wiring; 0 and 13 and above allow
-                // two-wire only. This band differs from the thermocouple band 10 to 17, so E_TC,
-                // J_TC and K_TC (11 to 12 and 10) still get the wider list.
-                if (0 < value && value < 13)
+                // Type values 1 to 8 (the resistance ranges and the RTDs) offer more than
+                // two-wire wiring; 0, the 100mV input (9) and the thermocouples (10 to 17) allow
+                // two-wire only.
+                if (0 < value && value < 9)
                 {
                     List<EnumerationEntry> entries = new List<EnumerationEntry>()
                     {
@@ -286,7 +286,7 @@ namespace Dalsavio.MS0210.Dtm.Device.Rule.Online
             {
                 int value = sourceParam.Value;
                 EnumerationOnlineParameter targetParam = targetParameter as EnumerationOnlineParameter;
-                if (0 < value && value < 13)
+                if (0 < value && value < 9)
                 {
                     // Sensor 2 is never offered four-wire, even in the same type band where sensor
                     // 1 is.
