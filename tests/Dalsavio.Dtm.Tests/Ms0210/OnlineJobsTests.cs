@@ -49,5 +49,15 @@ namespace Dalsavio.Dtm.Tests.Ms0210
             Assert.Contains("SetControlDataResponse: sensor_2_rj_preset_value", output);
             Assert.Contains("sensor_2_wire_connection: MC_sensor_2_wire_connection = MC_Two_Wires [2=MC_Two_Wires]", output);
         }
+
+        /// <summary>A thermocouple among the first sensor types (J_TC, 12) is wired with two wires only, as every thermocouple.</summary>
+        [Fact]
+        public void AThermocoupleSensorIsWiredWithTwoWires()
+        {
+            string output = FrameRunner.Run("create MS0210 TT1", "device MS0210", "connect", "open 6", "send init en", "send register p",
+                "send write p sensor_1_type 12", "send read p device sensor_1_wire_connection");
+
+            Assert.Contains("sensor_1_wire_connection: MC_sensor_1_wire_connection = MC_Two_Wires [2=MC_Two_Wires]", output);
+        }
     }
 }
