@@ -20,6 +20,17 @@ namespace Dalsavio.Dtm.Tests.Mc0310
             Assert.Contains("also changed: deviceVariable1_LRV = 32.000 (was 0.000)", output);
         }
 
+        /// <summary>Narrower sensor limits pin a minimum span that no longer fits to the new bound, every time.</summary>
+        [Fact]
+        public void NarrowerSensorLimitsClampTheMinimumSpan()
+        {
+            string output = FrameRunner.Run("create MC0310", "set deviceVariable0_MinimumSpan 300", "set deviceVariable0_LSL 0",
+                "set deviceVariable0_USL 100");
+
+            Assert.Contains("also changed: deviceVariable0_MinimumSpan = 200.000 (was 300.000)", output);
+            Assert.Contains("also changed: deviceVariable0_MinimumSpan = 100.000 (was 200.000)", output);
+        }
+
         [Fact]
         public void NormalOperationModeLocksTheGatewaySettings()
         {
