@@ -36,6 +36,16 @@ namespace Dalsavio.Dtm.Tests.Mc0310
             }
         }
 
+        /// <summary>A sensor limit written online that narrows the minimum span's range pins the span to the new bound.</summary>
+        [Fact]
+        public void ANarrowerSensorLimitClampsTheMinimumSpan()
+        {
+            string output = FrameRunner.Run("create MC0310", "device MC0310", "connect", "upload", "set online deviceVariable0_MinimumSpan 300",
+                "set online deviceVariable0_LSL 150", "params online deviceVariable0_MinimumSpan");
+
+            Assert.Matches(@"deviceVariable0_MinimumSpan +MC_MinimumSpan +50\.000 kpascals", output);
+        }
+
         [Fact]
         public void AnotherDeviceTypeIsRefused()
         {
