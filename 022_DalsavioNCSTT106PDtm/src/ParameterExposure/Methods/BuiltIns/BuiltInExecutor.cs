@@ -48,14 +48,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods.BuiltIns
         /// </summary>
         public void SetUserInputResult(string userInputResult)
         {
+            // With no current page the input is dropped and the event is not set.
             if (_currentMethodPage != null)
             {
                 _currentMethodPage.ParseUserInputResult(userInputResult);
+                _userInputArrivedEvent.Set();
             }
-
-            // Signalled even with no current page; the auto-reset event then stays set and
-            // releases the next step immediately.
-            _userInputArrivedEvent.Set();
         }
 
         public void RunAcknowledge(string acknowledgeMessage)
@@ -114,6 +112,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods.BuiltIns
 
         private void SetCurrentMethodPage(BuiltInUiBase buildInUi)
         {
+            _userInputArrivedEvent.Reset();
             _currentMethodPage = buildInUi;
         }
 
