@@ -342,7 +342,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
             ushort unitValue = unitParameter.GetProperty<ushort>(0x11);
             // Sets the base default for the chosen linearization type. A type with no case here,
             // or a Temperature type whose range is not Range1 to Range3, leaves the current value
-            // in place, and the unit conversion below then works on that value.
+            // in place and skips the unit conversion below.
             switch (typeValue)
             {
                 case (byte)LinearizationType.Temperature:
@@ -357,6 +357,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
                     else if (reangeValue == (byte)Un_InputRange.Range3)
                     {
                         targetParameter.SetProperty(0x11, (float)4000);
+                    }
+                    else
+                    {
+                        return;
                     }
                     break;
                 case (byte)LinearizationType.C:
@@ -396,12 +400,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
                     targetParameter.SetProperty(0x11, (float)1768);
                     break;
                 default:
-                    break;
+                    return;
 
             }
-            // Reads back the value just written, or the old one if no case matched, as the base
-            // for unit conversion. If this rule runs twice without a new base value, the offset is
-            // added twice.
+            // Reads back the value just written as the base for unit conversion.
             float defaultValue = targetParameter.GetProperty<float>(0x11);
             // Converts the base value by the primary value unit. Going by the offsets used, 1000
             // adds 273.15 (100 becomes 373.15), 1002 gives value*9/5+32 (850 becomes 1562), 1003
@@ -452,7 +454,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
             byte reangeValue = reangeParameter.GetProperty<byte>(0x11);
             ushort unitValue = unitParameter.GetProperty<ushort>(0x11);
             // This mirrors the upper-limit table with lower bounds. Types or ranges with no match
-            // keep the current value, which is then converted by unit.
+            // keep the current value, which is not converted again.
             switch (typeValue)
             {
                 case (byte)LinearizationType.Temperature:
@@ -467,6 +469,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
                     else if (reangeValue == (byte)Un_InputRange.Range3)
                     {
                         targetParameter.SetProperty(0x11, (float)0);
+                    }
+                    else
+                    {
+                        return;
                     }
                     break;
                 case (byte)LinearizationType.C:
@@ -506,10 +512,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
                     targetParameter.SetProperty(0x11, (float)-50);
                     break;
                 default:
-                    break;
+                    return;
 
             }
-            // Reads back the lower default, or the existing value, before converting it by unit.
+            // Reads back the lower default before converting it by unit.
             // For example, -200 with code 1002 becomes -328, and with code 1000 it becomes 73.15.
             float defaultValue = targetParameter.GetProperty<float>(0x11);
             // This uses the same unit conversion table as the upper limit, so any change to the
