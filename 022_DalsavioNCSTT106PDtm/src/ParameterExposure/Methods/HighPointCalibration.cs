@@ -60,9 +60,11 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
                     // 上限校准
                     BuiltInExecutor.RunGetParameterVarValue(para);
 
-                    // The returned error code is ignored, so a rejected write gives the operator
-                    // no feedback.
-                    WriteParameter(transTemer.Tt1CalPointHi);
+                    // The write result is checked, and the operator is told when the write fails.
+                    if (WriteParameter(transTemer.Tt1CalPointHi) != 0)
+                    {
+                        DeviceModel.DtmComponent.FrameApplication.FrameUi.ShowMessageBox("High point calibration failed.", "Identification", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    }
                 }
                 else
                 {
