@@ -131,6 +131,10 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
 
             var tansactionResponse = SendTransactionRequests(readParameterList, writeParameterList);
             Fdt.Communication.Profibus.Dpv1WriteResponse response = tansactionResponse as Fdt.Communication.Profibus.Dpv1WriteResponse;
+            if (response == null)
+            {
+                return -1;
+            }
             return ExtractErrorCode(response.ErrorCode);
         }
 
