@@ -365,8 +365,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
 
         /// <summary>
         /// Writes one parameter in a write-only transaction and returns its packed error code. If
-        /// the first response is not a Dpv1WriteResponse, the cast gives null and the next line
-        /// throws.
+        /// the first response is not a Dpv1WriteResponse, the result is -1.
         /// </summary>
         private int WriteParameter(string parameterId)
         {
@@ -379,6 +378,8 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure
             });
 
             var transactionResponse = SendTransactionRequests(readParameterInfos, writeParameterInfos) as Dpv1WriteResponse;
+            if (transactionResponse == null)
+                return -1;
             return ExtractErrorCode(transactionResponse.ErrorCode);
         }
         /// <summary>
