@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Text.Json.Nodes;
 using Xunit;
 
 namespace Dalsavio.Dtm.Tests.NcsTt106p
@@ -101,6 +103,26 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
             Assert.Contains("Downloaded the DTM's data to the device.", output);
             Assert.Contains("MC_func_AI_2_tag_desc                    Return", output);
             Assert.Contains("trans_lin_type                           TC_type_K", output);
+        }
+
+        [Fact]
+        public void AnUploadCopiesTheParametersAfterOneTheDeviceCannotRead()
+        {
+            JsonNode device = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Devices", "NCS_TT106P.json")));
+            device["slots"]["0"].AsObject().Remove("18");
+            string path = Path.Combine(Path.GetTempPath(), "NCS_TT106P-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(path, device.ToJsonString());
+            try
+            {
+                string output = Run("create NCS-TT106 TT1", "device " + path, "connect", "upload", "params offline func_AI_1_out_upper");
+
+                Assert.Contains("parameter phys_tag_desc in OnlineDataset is invalid or insecure.", output);
+                Assert.Contains("func_out_scale_upper_value               150.00 unit_1001", output);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
     }
 }
