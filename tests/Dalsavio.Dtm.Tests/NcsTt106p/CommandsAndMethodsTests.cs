@@ -1,5 +1,7 @@
+using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text.Json.Nodes;
 using System.Threading;
 using Xunit;
 
@@ -63,6 +65,29 @@ namespace Dalsavio.Dtm.Tests.NcsTt106p
             Assert.Contains("DPV1 write 0/35 > 80 00", output);
             Assert.Contains("DPV1 write 0/35 > 80 01", output);
             Assert.Contains("RunMethodResponse: MethodId=LoadUserDefaultId", output);
+        }
+
+        [Fact]
+        public void ACommandOrCalibrationPointTheDeviceRefusesIsReportedAsFailed()
+        {
+            JsonNode device = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Devices", "NCS_TT106P.json")));
+            device["slots"]["0"].AsObject().Remove("35");
+            device["slots"]["3"].AsObject().Remove("79");
+            string path = Path.Combine(Path.GetTempPath(), "NCS_TT106P-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(path, device.ToJsonString());
+            try
+            {
+                string output = Run("create NCS-TT106 TT1|device " + path + "|connect|set online trans1_TT_1_Cal_Unit 1001|open 6|send init en",
+                    "method LowPointCalibration", "input ok", "input 5", "answer ok", "send RunMethodRequest FactoryReset", "close");
+
+                Assert.Contains("[message box Identification] Low point calibration failed.", output);
+                Assert.Contains("[message box] Device reported error 0xDE80B000", output);
+                Assert.DoesNotContain("note_factory_reset_succeeded", output);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
 
         [Fact]
