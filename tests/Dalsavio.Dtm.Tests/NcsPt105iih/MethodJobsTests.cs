@@ -33,6 +33,14 @@ namespace Dalsavio.Dtm.Tests.NcsPt105iih
         }
 
         [Fact]
+        public void TrimSensorFirstWarnsToTakeTheLoopOutOfAutomaticControl()
+        {
+            string output = Run(Online, "method TrimSensor", "terminate");
+
+            Assert.Contains("AcknowledgeMessage=\"remove_loop_from_auto\"", output);
+        }
+
+        [Fact]
         public void ZeroTrimAndTheConfirmedFactoryMethodsSendTheirCommandsAndFunctionCodes()
         {
             string output = Run(Online, "method zero_trim", "input ok", "input ok", "input ok", "input ok", "input ok", "input ok",
