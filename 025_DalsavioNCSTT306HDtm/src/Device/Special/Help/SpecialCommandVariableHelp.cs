@@ -644,13 +644,9 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Special.Help
         {
             get { return T("MC_standard_value"); }
         }
-        /// <summary>
-        /// Returns the same resource key as sensor_num_help, so this text and the sensor number
-        /// text are the same.
-        /// </summary>
         public static ResourceToken measured_value_help
         {
-            get { return T("MC_sensor_num"); }
+            get { return T("MC_measured_value"); }
         }   
         #endregion
         #region restore
