@@ -103,6 +103,16 @@ namespace Dalsavio.Dtm.Tests.NcsTt306hMethods
         }
 
         [Fact]
+        public void AMethodStartedWhileAnotherRunsWaitsAndTheRunningOneCanStillBeTerminated()
+        {
+            string output = Run(Online, "method TransmitterLoopTestMethod", "input ok", "method BurstMode", "terminate");
+
+            Assert.Contains("TerminateMethodExecutionResponse", output);
+            Assert.Contains("HART  40 > 00 00 00 00", output);
+            Assert.Contains("event: EndExecuteMethodEvent", output);
+        }
+
+        [Fact]
         public void AFailingCommandIsReportedAndTheEditorStaysUsable()
         {
             string gone = Run(Online, "device none", "method Sensor1TwoWireCalibrateMethod", "input ok", "input ok",
