@@ -76,7 +76,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
         DeviceVariable1ID DV1 = new DeviceVariable1ID();
         public Sensor1ViewModel()
         {
-            // The timer is created without a due time, so it does not fire until CustomInitialize
+            // The timer is created without a due time, so it does not fire until PageControlLoaded
             // arms it.
             m_CyclicReadTimer = new System.Threading.Timer(CyclicTimerTick);
             m_PageLoaded = false;
@@ -103,7 +103,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
         {
             DefaultMessageHandler(responseMessages);
             // The timer doubles as the lock object so the loaded flag and the rearm change
-            // together with CustomInitialize.
+            // together with PageControlLoaded and PageControlUnloaded.
             lock (m_CyclicReadTimer)
             {
                 if (m_PageLoaded)
@@ -140,6 +140,13 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
         protected override void CustomInitialize()
         {
             RefreshPageSummaryState();
+        }
+
+        /// <inheritdoc />
+        public override void PageControlLoaded()
+        {
+            base.PageControlLoaded();
+            RefreshControlData(DataSource.Device);
             // Setting the flag and arming the timer under one lock keeps the completion handler
             // from seeing a half-started cycle.
             lock (m_CyclicReadTimer)
@@ -149,17 +156,20 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
                 // CyclicReadMessageHandler.
                 m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, -1);
             }
-           
-        }
-
-        /// <inheritdoc />
-        public override void PageControlLoaded()
-        {
-            base.PageControlLoaded();
-            RefreshControlData(DataSource.Device);
             // Runs after the device read has been requested, asking the device-side method for the
             // cold-junction limits.
             SensorColdTempLowerUpper();
+        }
+
+        /// <inheritdoc />
+        public override void PageControlUnloaded()
+        {
+            lock (m_CyclicReadTimer)
+            {
+                m_PageLoaded = false;
+                m_CyclicReadTimer.Change(-1, -1);
+            }
+            base.PageControlUnloaded();
         }
 
         public void SensorColdTempLowerUpper()
