@@ -32,7 +32,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
 
         public PVSetupViewModel()
         {
-            // The timer is created without a due time, so it does not fire until CustomInitialize
+            // The timer is created without a due time, so it does not fire until PageControlLoaded
             // arms it.
             m_CyclicReadTimer = new System.Threading.Timer(CyclicTimerTick);
             m_PageLoaded = false;
@@ -82,6 +82,14 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
         protected override void CustomInitialize()
         {
             RefreshPageSummaryState();
+        }
+
+        /// <inheritdoc />
+        public override void PageControlLoaded()
+        {
+            base.PageControlLoaded();
+            // Each time the page is shown its values are read from the device, not the cache.
+            RefreshControlData(DataSource.Device);
             // Setting the flag and arming the timer under one lock keeps the completion handler
             // from seeing a half-started cycle.
             lock (m_CyclicReadTimer)
@@ -92,11 +100,14 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
         }
 
         /// <inheritdoc />
-        public override void PageControlLoaded()
+        public override void PageControlUnloaded()
         {
-            base.PageControlLoaded();
-            // Each time the page is shown its values are read from the device, not the cache.
-            RefreshControlData(DataSource.Device);
+            lock (m_CyclicReadTimer)
+            {
+                m_PageLoaded = false;
+                m_CyclicReadTimer.Change(-1, -1);
+            }
+            base.PageControlUnloaded();
         }
 
         // Parameter Control Properties
