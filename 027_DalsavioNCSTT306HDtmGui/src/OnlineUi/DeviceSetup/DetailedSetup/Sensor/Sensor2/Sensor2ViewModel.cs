@@ -68,7 +68,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.
 
         public Sensor2ViewModel()
         {
-            // Created without a due time, so nothing is read until CustomInitialize arms it.
+            // Created without a due time, so nothing is read until PageControlLoaded arms it.
             _cyclicReadTimer = new Timer(CyclicTimerTick);
 
             _pageLoaded = false;
@@ -111,15 +111,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.
         protected override void CustomInitialize()
         {
             RefreshPageSummaryState();
-
-            lock (_cyclicReadTimer)
-            {
-                // Start the cyclic read timer as soon as the loading is complete.
-                _pageLoaded = true;
-                // Set the flag before arming, under the same lock, so the first response handler
-                // already sees the page as loaded and keeps the cycle going.
-                _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
-            }
         }
 
         public override void PageControlLoaded()
@@ -128,7 +119,25 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.
             // Initial full read from the device; the timer afterwards only covers controls whose
             // Refreshing flag is set.
             RefreshControlData(DataSource.Device);// Update device data
+            lock (_cyclicReadTimer)
+            {
+                // Start the cyclic read timer as soon as the loading is complete.
+                _pageLoaded = true;
+                // Set the flag before arming, under the same lock, so the first response handler
+                // already sees the page as loaded and keeps the cycle going.
+                _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
+            }
             SensorColdTempLowerUpper();
+        }
+
+        public override void PageControlUnloaded()
+        {
+            lock (_cyclicReadTimer)
+            {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(Timeout.Infinite, Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
         }
 
         /// <summary>
