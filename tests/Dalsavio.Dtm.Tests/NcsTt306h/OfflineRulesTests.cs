@@ -41,6 +41,15 @@ namespace Dalsavio.Dtm.Tests.NcsTt306h
         }
 
         [Fact]
+        public void RankineLimitsAreTheFahrenheitLimitsPlus459_67()
+        {
+            string output = FrameRunner.Run("create NCS_TT306H", "set PrimaryVariableUnit 34");
+
+            Assert.Contains("also changed: PrimaryVariableUpperRangeValue = 2,021.670 degreesR (was 850.000)", output);
+            Assert.Contains("also changed: PrimaryVariableLowerRangeValue = 131.670 degreesR (was -200.000)", output);
+        }
+
+        [Fact]
         public void WithoutSensor2TheDynamicVariablesCanNotMapIt()
         {
             string output = FrameRunner.Run("create NCS_TT306H", "info primary_variable_code", "set sensor_2_type 0", "info primary_variable_code",
