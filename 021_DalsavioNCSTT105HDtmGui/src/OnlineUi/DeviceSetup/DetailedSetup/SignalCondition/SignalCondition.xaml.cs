@@ -125,6 +125,16 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
             }
         }
 
+        public override void PageControlUnloaded()
+        {
+            lock (_cyclicReadTimer)
+            {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(Timeout.Infinite, Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
+        }
+
         public TextBoxControlViewModel Pv_Value
         {
             get
