@@ -106,6 +106,16 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.ProcessVariables
             }
         }
 
+        public override void PageControlUnloaded()
+        {
+            lock (_cyclicReadTimer)
+            {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(Timeout.Infinite, Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
+        }
+
         public TextBoxControlViewModel Pv_percentRange => GetControlById<TextBoxControlViewModel>(pvID._percentRange);
         public TextBoxControlViewModel Pv_loopCurrent => GetControlById<TextBoxControlViewModel>(pvID._loopCurrent);
         public TextBoxControlViewModel Pv_Value => GetControlById<TextBoxControlViewModel>(pvID._Value);
