@@ -104,6 +104,16 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DynamicVariables
             }
         }
 
+        public override void PageControlUnloaded()
+        {
+            lock (_cyclicReadTimer)
+            {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(Timeout.Infinite, Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
+        }
+
         public TextBoxControlViewModel Pv_Value
         {
             get { return GetControlById<TextBoxControlViewModel>(pvID._Value); }
