@@ -26,7 +26,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
         public Sensor1ViewModel()
             : base() {
             // This constructor leaves the due time and period infinite, so the timer does not fire
-            // until CustomInitialize calls Change.
+            // until PageControlLoaded calls Change.
             _cyclicReadTimer = new Timer(new TimerCallback(CyclicTimerTick));
             _pageLoaded = false;
         }
@@ -75,16 +75,6 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
 
         protected override void CustomInitialize() {
             RefreshPageSummaryState();
-
-            // start the timer when the page gets loaded
-
-            lock (_cyclicReadTimer) {
-                _pageLoaded = true;
-
-                // The first cyclic read fires Constants.dueTime after initialization; later reads
-                // are chained from CyclicReadMessageHandler.
-                _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
-            }
         }
 
         public override void PageControlLoaded() {
@@ -93,6 +83,24 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
             // One full read of every control when the page control loads, separate from the cyclic
             // read of Refreshing controls.
             RefreshControlData(DataSource.DeviceReadonly);
+
+            // start the timer when the page gets loaded
+
+            lock (_cyclicReadTimer) {
+                _pageLoaded = true;
+
+                // The first cyclic read fires Constants.dueTime after the page is loaded; later
+                // reads are chained from CyclicReadMessageHandler.
+                _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
+            }
+        }
+
+        public override void PageControlUnloaded() {
+            lock (_cyclicReadTimer) {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(Timeout.Infinite, Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
         }
 
         public ComboBoxControlViewModel Sensor1Type {
