@@ -24,7 +24,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
         public PVSetupViewModel() {
 
             // This constructor leaves the due time and period infinite, so there is no tick before
-            // CustomInitialize.
+            // PageControlLoaded.
             _cyclicReadTimer = new System.Threading.Timer(new System.Threading.TimerCallback(CyclicTimerTick));
             _pageLoaded = false;
             ApplyRerange = new RelayCommand(ExecuteApplyRerangeMethod);
@@ -67,6 +67,12 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
 
         protected override void CustomInitialize() {
             RefreshPageSummaryState();
+        }
+
+        public override void PageControlLoaded() {
+
+            base.PageControlLoaded();
+            RefreshControlData(DataSource.DeviceReadonly);
 
             // start the timer when the page gets loaded
 
@@ -79,10 +85,12 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
             }
         }
 
-        public override void PageControlLoaded() {
-
-            base.PageControlLoaded();
-            RefreshControlData(DataSource.DeviceReadonly);
+        public override void PageControlUnloaded() {
+            lock (_cyclicReadTimer) {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
         }
 
         //读取量程比
