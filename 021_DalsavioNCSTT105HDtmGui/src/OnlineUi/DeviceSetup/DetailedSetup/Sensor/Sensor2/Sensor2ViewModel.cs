@@ -94,6 +94,12 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.
         protected override void CustomInitialize()
         {
             this.RefreshPageSummaryState();
+        }
+
+        public override void PageControlLoaded()
+        {
+            base.PageControlLoaded();
+            this.RefreshControlData(DataSource.Device);
 
             lock (_cyclicReadTimer)
             {
@@ -105,10 +111,14 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.Sensor.
             }
         }
 
-        public override void PageControlLoaded()
+        public override void PageControlUnloaded()
         {
-            base.PageControlLoaded();
-            this.RefreshControlData(DataSource.Device);
+            lock (_cyclicReadTimer)
+            {
+                _pageLoaded = false;
+                _cyclicReadTimer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
+            }
+            base.PageControlUnloaded();
         }
 
         #region control instances
