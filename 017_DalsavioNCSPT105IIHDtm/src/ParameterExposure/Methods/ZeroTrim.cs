@@ -25,8 +25,8 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
         /// </summary>
         public override void DoExecute()
         {
-            // The index chosen in the yes/no list, where 0 stops and any other value tries again;
-            // it starts at 0.
+            // 1 tries again and 0 stops; it starts at 0. In the yes/no list index 0 (yes) tries
+            // again and any other index stops.
             int isTure = 0;
             //断开回路连接
             ResourceToken removeLoopFromAutoMessage = new ResourceToken("", "remove_loop_from_auto");
@@ -79,7 +79,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
                     else
                     {
                         //图形界面
-                        isTure = BuiltInExecutor.RunSelectFromList(zeroTheInputAndTryAgain, yesNo, 0);
+                        isTure = BuiltInExecutor.RunSelectFromList(zeroTheInputAndTryAgain, yesNo, 0) == 0 ? 1 : 0;
                     }
                 }
                 else
