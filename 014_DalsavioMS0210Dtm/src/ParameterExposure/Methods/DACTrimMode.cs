@@ -5,6 +5,8 @@ using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Parameter.Types;
 using Fdt.Communication.Hart;
 using SydaRio.DtmManager.Globalization;
+using Dalsavio.MS0210.Dtm.ParameterExposure.Methods.Exceptions;
+using AbortMethodException = Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.Exceptions.AbortMethodException;
 
 namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
 {
@@ -299,6 +301,13 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
                     }
                     BuiltInExecutor.RunAcknowledge(errorMessage);
                 }
+                // The method's own end (Abort) and the user's cancel come here too; only a
+                // failure is shown.
+                if (!(ex is AbortMethodException) && !(ex is MethodExecutionCancelledException))
+                {
+                    BuiltInExecutor.RunAcknowledge(ex.Message);
+                }
+                base.Abort();
             }
         }
 
