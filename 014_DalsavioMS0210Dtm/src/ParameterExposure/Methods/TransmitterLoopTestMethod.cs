@@ -4,6 +4,8 @@ using System.Globalization;
 using SydaRio.DtmManager.FdtIntegration;
 using SydaRio.DtmManager.Globalization;
 using SydaRio.DtmManager.Parameter.Types;
+using Dalsavio.MS0210.Dtm.ParameterExposure.Methods.Exceptions;
+using AbortMethodException = Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.Exceptions.AbortMethodException;
 
 using Dalsavio.MS0210.Dtm.Shared.VariableID.StandardVariableID.UniversalCommandVariableID;
 
@@ -165,8 +167,8 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             }
             catch (Exception ex)
             {
-                // The recovery path writes 0 mA and sends command 40 itself; the exception is
-                // swallowed after this, and the operator is not shown the loop-to-auto prompt.
+                // The recovery path writes 0 mA and sends command 40 itself; the operator is not
+                // shown the loop-to-auto prompt.
                 SydaRio.DtmManager.Parameter.Types.IParameter parameter = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID._loopCurrent);
                 parameter.SetProperty((ushort)ParameterPropertyId.Value, 0f);
 
@@ -176,8 +178,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
 
                 if (responseStatus != 0)
                 {
-                    // An error message is shown only if the recovery command fails. If the
-                    // recovery command succeeds, the exception passes silently.
+                    // An error message is shown if the recovery command fails.
                     Dictionary<int, string> responseCodes = new Dictionary<int, string> { { 3, "Passed Parameter Too Large" }, { 4, "Passed Parameter Too Small" }, { 5, "Too Few Data Bytes Received" }, { 6, "Device-Specific Command Error" }, { 7, "In Write Protect Mode" }, { 11, "Loop Current Not Active" }, { 16, "Access Restricted" }, { 32, "Busy" } };
                     var m = "Command 40 Response Code Error Occurred, ";
                     if (responseCodes.ContainsKey(responseStatus))
@@ -190,6 +191,12 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
                     // RunAcknowledge here can throw again, for example on a further cancel, and
                     // that exception leaves the catch block unhandled.
                     BuiltInExecutor.RunAcknowledge(m);
+                }
+                // The method's own end (Abort) and the user's cancel come here too; only a
+                // failure is shown.
+                if (!(ex is AbortMethodException) && !(ex is MethodExecutionCancelledException))
+                {
+                    BuiltInExecutor.RunAcknowledge(ex.Message);
                 }
             }
         }
