@@ -26,6 +26,8 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
 
         private IMethod _currentExecutionMethod;
 
+        private readonly object _executionLock = new object();
+
         #endregion
 
         #region Constructors
@@ -129,14 +131,15 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
 
         private void StartMethodExecutionOnThread(string methodName)
         {
-            // Each request starts its own thread. A second execute request overwrites
-            // _currentExecutionMethod while the first method may still be running.
+            // Each request starts its own thread. A second execute request waits in RunMethod
+            // until the first method has finished with _currentExecutionMethod.
             var thread = new Thread(RunMethod);
             thread.Start(methodName);
         }
 
         private void RunMethod(object methodName)
         {
+            lock (_executionLock)
             try
             {
 	            // The start event is sent before the lookup, so an unknown name still produces a
