@@ -27,6 +27,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
         /// </summary>
         private System.Collections.Generic.List<IMethod> _methodsStore;
         private IMethod _currentExecutionMethod;
+        private readonly object _executionLock = new object();
         #endregion
 
         #region Construction and destruction
@@ -171,6 +172,9 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
 
         private void RunMethod(object methodName)
         {
+            // A second execute request waits here until the first method has finished with
+            // _currentExecutionMethod.
+            lock (this._executionLock)
             try
             {
                 try
