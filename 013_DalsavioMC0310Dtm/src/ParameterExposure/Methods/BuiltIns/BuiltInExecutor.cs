@@ -28,7 +28,8 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods.BuiltIns
 			_deviceModel = deviceModelBase;
 			
 			// Each Set releases a single wait. A Set made while nobody waits stays signaled and
-			// releases the next wait at once.
+			// releases the next wait at once; the input event is reset when a built-in is set,
+			// so only a cancel carries over to the next wait.
 			_userInputArrivedEvent = new AutoResetEvent(false);
 			_cancelEvent = new AutoResetEvent(false);
 			// WaitAny returns the array index, so index 1 must stay the cancel event. If both
@@ -44,13 +45,13 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods.BuiltIns
 		
 		/// <summary>
 		/// Input is parsed into the current built-in before the event is set, so the waiting thread
-		/// sees the result. With no built-in current, the signal is still raised.
+		/// sees the result. With no built-in current, the input is dropped and no signal is raised.
 		/// </summary>
 		public void SetUserInputResult(string userInputResult) {
 			if (_currentBuiltIn != null) {
 				_currentBuiltIn.ParseUserInputResult(userInputResult);
+				_userInputArrivedEvent.Set();
 			}
-			_userInputArrivedEvent.Set();
 		}
 		
 		public void RunAcknowledge(string acknowledgeMessage) {
@@ -100,6 +101,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods.BuiltIns
 		}
 
 		void SetCurrentBuiltIn(BuiltInUiBase builtIn) {
+			_userInputArrivedEvent.Reset();
 			_currentBuiltIn = builtIn;
 		}
 		void ClearCurrentBuiltIn() {
