@@ -29,7 +29,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.BuiltIns
         {
             // Both events are auto-reset, so each Set releases exactly one wait and then clears
             // itself. A signal set while no wait is pending stays latched until the next WaitAny
-            // consumes it.
+            // consumes it; the input event is reset when a page is set, so only a cancel carries
+            // over to the next built-in.
             _deviceModel = deviceModelBase;
             _userInputArrivedEvent = new AutoResetEvent(false);
             _cancelEvent = new AutoResetEvent(false);
@@ -55,19 +56,18 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.BuiltIns
         /// <param name="userInputResult"> User input result. </param>
         public void SetUserInputResult(string userInputResult)
         {
-            // Input that arrives while no page is active is not parsed, but it still sets the
-            // input event. That latched signal ends the next built-in's wait early, using that
-            // page's default Timeout result.
+            // Input that arrives while no page is active is dropped and does not set the input
+            // event.
             if (_currentMethodPage != null)
             {
                 // An ArgumentException or XML exception thrown while parsing propagates out of
                 // this method before the event is set, so the waiting method keeps waiting.
                 _currentMethodPage.ParseUserInputResult(userInputResult);
-            }
 
-            // The event is set only after parsing, so the result code and XML are ready by the
-            // time the method thread wakes.
-            _userInputArrivedEvent.Set();
+                // The event is set only after parsing, so the result code and XML are ready by the
+                // time the method thread wakes.
+                _userInputArrivedEvent.Set();
+            }
         }
 
         /// <summary>
@@ -262,6 +262,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods.BuiltIns
         /// <param name="buildInUi"> The DTM built-in UI </param>
         private void SetCurrentMethodPage(BuiltInUiBase buildInUi)
         {
+            _userInputArrivedEvent.Reset();
             _currentMethodPage = buildInUi;
         }
 
