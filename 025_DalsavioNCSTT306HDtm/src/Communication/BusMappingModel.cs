@@ -172,9 +172,9 @@ namespace Dalsavio.NCS_TT306H.Dtm.Communication
             base.HartCommands.Add(command_3);
 
 
-            // This new object sits at offset 0 for commands 9 and 48. Commands 0, 11 and 21 keep
-            // the earlier field at offset 128, because reassigning the variable does not change
-            // what was already added to them.
+            // This new object sits at offset 0 for command 9. Commands 0, 11 and 21 keep the
+            // earlier field at offset 128, because reassigning the variable does not change what
+            // was already added to them; command 48 has its own field at byte 6.
             bit_ext_dev_status = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "extended_fld_device_status");
             // Each slot in the command 9 response is 64 bits: code, classification, unit, a 32-bit
             // value and a status byte. Slot n starts at 8 + 64·n, so slot 3 starts at 200 and its
@@ -218,7 +218,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Communication
             HartParameterCommandData float_value7 = new HartParameterCommandData(416, 32, HartCommandDataFormat.IEEEFloat, deviceVariable6ID._Value); ;
             HartParameterCommandData bit_dev_stat_8 = new HartParameterCommandData(448, 8, HartCommandDataFormat.Enumeration, deviceVariable6ID._Status);
 
-            HartParameterCommandData bit_dev_var_code_8 = new HartParameterCommandData(456, 8, HartCommandDataFormat.UnsignedInteger, "device_variable_code_7");
+            HartParameterCommandData bit_dev_var_code_8 = new HartParameterCommandData(456, 8, HartCommandDataFormat.UnsignedInteger, "device_variable_code_8");
             HartParameterCommandData bit_classfication8 = new HartParameterCommandData(464, 8, HartCommandDataFormat.Enumeration, deviceVariable7ID._Classification);
             HartParameterCommandData bit_unit8 = new HartParameterCommandData(472, 8, HartCommandDataFormat.Enumeration, deviceVariable7ID._Unit);
             HartParameterCommandData float_value8 = new HartParameterCommandData(480, 32, HartCommandDataFormat.IEEEFloat, deviceVariable7ID._Value); ;
@@ -422,13 +422,15 @@ namespace Dalsavio.NCS_TT306H.Dtm.Communication
             command_22.ResponseData.Add(aline_long_tag);
             base.HartCommands.Add(command_22);
 
-            HartParameterCommandData bit_device_status = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_0");
-            HartParameterCommandData bit_device_status1 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_1");
-            HartParameterCommandData bit_device_status2 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_saturated1");
-            HartParameterCommandData bit_device_status3 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_2");
-            HartParameterCommandData bit_device_status4 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_3");
-            HartParameterCommandData bit_device_status5 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_fixed1");
+            // Each command 48 status field sits at the bit offset of its byte in the response.
+            HartParameterCommandData bit_device_status = new HartParameterCommandData(64, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_0");
+            HartParameterCommandData bit_device_status1 = new HartParameterCommandData(72, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_1");
+            HartParameterCommandData bit_device_status2 = new HartParameterCommandData(80, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_saturated1");
+            HartParameterCommandData bit_device_status3 = new HartParameterCommandData(88, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_2");
+            HartParameterCommandData bit_device_status4 = new HartParameterCommandData(96, 8, HartCommandDataFormat.UnsignedInteger, "standardized_status_3");
+            HartParameterCommandData bit_device_status5 = new HartParameterCommandData(104, 8, HartCommandDataFormat.UnsignedInteger, "analog_channel_fixed1");
             HartParameterCommandData bit_device_status6 = new HartParameterCommandData(0, 8, HartCommandDataFormat.UnsignedInteger, "device_specific_status_0");
+            HartParameterCommandData bit_ext_dev_status_48 = new HartParameterCommandData(48, 8, HartCommandDataFormat.UnsignedInteger, "extended_fld_device_status");
 
             HartConstantCommandData<byte> constant_0 = new HartConstantCommandData<byte>(0, 8, HartCommandDataFormat.UnsignedInteger, 0);
             HartCommand command_48 = new HartCommand(48, 0, CommandType.Read);
@@ -438,7 +440,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Communication
             command_48.ResponseData.Add(constant_0);
             command_48.ResponseData.Add(constant_0);
             command_48.ResponseData.Add(constant_0);
-            command_48.ResponseData.Add(bit_ext_dev_status);
+            command_48.ResponseData.Add(bit_ext_dev_status_48);
             command_48.ResponseData.Add(constant_0);
             command_48.ResponseData.Add(bit_device_status);
             command_48.ResponseData.Add(bit_device_status1);
