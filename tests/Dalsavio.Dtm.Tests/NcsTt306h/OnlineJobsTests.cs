@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Text.Json.Nodes;
 using Xunit;
 
 namespace Dalsavio.Dtm.Tests.NcsTt306h
@@ -123,6 +125,27 @@ namespace Dalsavio.Dtm.Tests.NcsTt306h
                 {
                     Directory.Delete(directory, true);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheAdditionalStatusIsReadFromEachFieldsOwnByte()
+        {
+            // command 48: device specific status 0 (byte 0) 0x81, extended field device status (byte 6) 0x02
+            JsonNode device = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Devices", "NCS_TT306H.json")));
+            device["commands"]["48"] = "81 00 00 00 00 00 02 00 04 00 00 00 00 00 00 00 00 00 00 00 00 00 00 00 00";
+            string path = Path.Combine(Path.GetTempPath(), "NCS_TT306H-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(path, device.ToJsonString());
+            try
+            {
+                string output = Run(Online.Replace("device NCS_TT306H", "device " + path), "params online status");
+
+                Assert.Contains("device_specific_status_0             Device_Specific_Status_0                 129", output);
+                Assert.Contains("extended_fld_device_status           extended_field_device_status             2", output);
+            }
+            finally
+            {
+                File.Delete(path);
             }
         }
 
