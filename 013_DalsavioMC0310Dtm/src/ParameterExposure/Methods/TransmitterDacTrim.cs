@@ -9,6 +9,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
     using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
     using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
     using Fdt.Communication.Hart;
+    using Dalsavio.MC0310.Dtm.ParameterExposure.Methods.Exceptions;
 
     /// <summary>
     /// Method implementation for method with name [TransmitterDacTrim].
@@ -223,7 +224,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Any exception writes 0 mA and sends command 40 again, which appears to be how
                 // the device is told to leave fixed-current mode.
@@ -231,10 +232,16 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                     (ushort)17,     // ParameterProperty.PARAMETER_VALUES = 17
                     (float)0
                 );
-                // If this command fails too, only the code and the abort message are shown; the
-                // exception is not passed on.
+                // If this command fails too, its code and the abort message are shown as well;
+                // the exception is not passed on.
                 HartStatus FixedCurrentModeStatus = SendCommand(40, 0); //Enter_4_20_mA_loop
                 int cmdStatus = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : (int)0;
+                // The method's own end (Abort) and the user's cancel come here too; only a
+                // failure is shown.
+                if (!(ex is AbortMethodException) && !(ex is MethodExecutionCancelledException))
+                {
+                    ACKNOWLEDGE(ex.Message);
+                }
                 if (cmdStatus != 0)
                 {
                     Display_response_status(40, cmdStatus);
