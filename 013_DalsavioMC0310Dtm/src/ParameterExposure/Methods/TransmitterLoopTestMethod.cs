@@ -9,6 +9,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
     using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
     using Dalsavio.G0310.Dtm.Shared.VariableID.UniversalCommandVariableID;
     using Fdt.Communication.Hart;
+    using Dalsavio.MC0310.Dtm.ParameterExposure.Methods.Exceptions;
 
     /// <summary>
     /// Method implementation for method with name [TransmitterLoopTestMethod].
@@ -141,7 +142,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
                 Abort();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // On any exception, 0 is written and command 40 is sent again, matching the exit
                 // used in the trim method.
@@ -152,6 +153,12 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 );
                 HartStatus FixedCurrentModeStatus = SendCommand(40, 0); //Enter_4_20_mA_loop
                 int responseCode = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : (int)0;
+                // The method's own end (Abort) and the user's cancel come here too; only a
+                // failure is shown.
+                if (!(ex is AbortMethodException) && !(ex is MethodExecutionCancelledException))
+                {
+                    ACKNOWLEDGE(ex.Message);
+                }
                 // Codes 3 and 4 only show the status here. Other codes also abort. The exception
                 // is not passed on either way.
                 if (responseCode != 0)
