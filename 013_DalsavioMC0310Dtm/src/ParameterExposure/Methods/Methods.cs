@@ -384,20 +384,21 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
         [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes", Justification = "We have to be sure, that the runMethodThread terminates in a controlled mannor.")]
         private void RunMethod(object methodName)
         {
+            // The check is made before the try, so a request refused here does not clear the
+            // running method's field or send its end event in the finally block.
+            lock (_locker)
+            {
+                if (_currentExecutionMethod != null)
+                {   // if the method is running then no new thread for running the same method
+                    return;
+                }
+
+                _currentExecutionMethod = GetMethod((string)methodName);
+            }
             // No exception may leave this thread, because an unhandled exception on a thread ends
             // the whole process.
             try
             {
-
-                lock (_locker)
-                {
-                    if (_currentExecutionMethod != null)
-                    {   // if the method is running then no new thread for running the same method
-                        return;
-                    }
-
-                    _currentExecutionMethod = GetMethod((string)methodName);
-                }
                 // send a "start method execution" event
                 SendStartMethodExecutionEvent();
 
