@@ -28,7 +28,7 @@ namespace Dalsavio.MC0310.Dtm.Communication {
             // Each group appends to HartCommands, so the call order here sets the order of
             // commands in that list.
             UniversalCommand();         //通用命令
-            CommonPriatceCommand();     //通用命令行
+            CommonPracticeCommand();     //通用命令行
             SpecialCommand();             //特殊行为特性
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace Dalsavio.MC0310.Dtm.Communication {
             Command48();
         }
         //通用行为特性
-        public void CommonPriatceCommand()
+        public void CommonPracticeCommand()
         {
             Command59();
             Command44();

@@ -9,7 +9,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
         /// before the shared Command35 variable is reassigned, so keep each Add ahead of the next
         /// "new".
         /// </summary>
-        public void CommonPriatceCommand()
+        public void CommonPracticeCommand()
         {
             // Offsets and lengths count bits: a unit byte at 0, then two 32-bit floats at 8 and 40
             // (8 + 32), so the payload is 72 bits, or 9 bytes.

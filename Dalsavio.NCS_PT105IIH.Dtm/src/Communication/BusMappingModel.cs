@@ -17,7 +17,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Communication
         {
             UniversalCommand();
 
-            CommonPriatceCommand();
+            CommonPracticeCommand();
             //如果需要添加类似于镇气泡命令，清零累计流量等特殊命令,可在此继续顺序添加
             SpecialCommand();
         }

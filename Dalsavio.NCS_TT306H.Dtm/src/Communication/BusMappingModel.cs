@@ -23,7 +23,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Communication
         public override void SetupBusMapping()
         {
             UniversalCommand();
-            CommonPriatceCommand();
+            CommonPracticeCommand();
             SpecialCommand();    
         }
         /// <summary>
@@ -466,7 +466,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Communication
         /// the same pvID parameters the universal reads fill, so a successful write shows up in the
         /// read-back values.
         /// </summary>
-        public void CommonPriatceCommand()
+        public void CommonPracticeCommand()
         {
             // Range unit, upper and lower range value: 8 + 32 + 32 = 72 bits, 9 bytes. These are
             // the same parameters that command 15 reports at bits 16, 24 and 56.
