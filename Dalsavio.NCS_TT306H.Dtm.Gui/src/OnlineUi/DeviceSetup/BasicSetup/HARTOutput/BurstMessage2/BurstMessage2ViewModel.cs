@@ -581,7 +581,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput
                         ushort cmd_0x1E_Value = (ushort)(communicationData[14] << 8 | communicationData[15]);
                         uint cmd_0x21_UpdatePeriod = (uint)(communicationData[16]<<24 | communicationData[17] << 16 | communicationData[18] << 8 | communicationData[19]);
                         uint cmd_0x21_MaxUpdatePeriod= (uint)(communicationData[20]<<24 | communicationData[21] << 16 | communicationData[22] << 8 | communicationData[23]);
-                        byte cmd_0x21_ByteCount = communicationData[24];
+                        byte cmd_0x21_TriggerMode = communicationData[24];
                         byte cmd_0x21_ExtendedCommand = communicationData[25];
                         byte cmd_0x21_XmtrVariableCode = communicationData[26];
                         byte[] upBytes = new byte[4];
@@ -601,8 +601,8 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput
                         uint temp = (uint)cmd_0x21_UpdatePeriod / 32000;
                         _selectItemUpdatePeriod = temp;
                         _selectItemUpdatePeriodOrigin = temp;
-                        _selectItemCommandTriggerMode = cmd_0x21_ByteCount;
-                        _selectItemCommandTriggerModeOrigin = cmd_0x21_ByteCount;
+                        _selectItemCommandTriggerMode = cmd_0x21_TriggerMode;
+                        _selectItemCommandTriggerModeOrigin = cmd_0x21_TriggerMode;
                         // The command list is rebuilt for the trigger mode just read, adding
                         // Command 48 only when the mode is 0.
                         _comboboxCommandNumberItems = GetDataTableCommandNumber(Convert.ToInt32(_selectItemCommandTriggerMode) == 0);
