@@ -17,22 +17,27 @@ namespace Dalsavio.G0310.Dtm.Shared.Method.Common
         /// <summary>
         /// No action result code.
         /// </summary>
+        [EnumMember]
         NoResultCode = 0,
         /// <summary>
         /// Cancel action result code
         /// </summary>
+        [EnumMember]
         Cancel = 1,
         /// <summary>
         /// OK action result code
         /// </summary>
+        [EnumMember]
         Ok = 2,
         /// <summary>
         /// Yes action result code
         /// </summary>
+        [EnumMember]
         Yes = 3,
         /// <summary>
         /// No action result code
         /// </summary>
+        [EnumMember]
         No = 4,
         /// <summary>
         /// The user's answer that lets the method go on (acknowledged, delay or display done): the same as <see cref="Ok"/>.
