@@ -12,15 +12,21 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.Shared.Method
         /// <summary>
         /// First member, value 0, so it is the default of an unset field.
         /// </summary>
+        [EnumMember]
         NoResultCode,
+        [EnumMember]
         Cancel,
+        [EnumMember]
         Ok,
+        [EnumMember]
         Yes,
+        [EnumMember]
         No,
         /// <summary>
         /// A prompt's result before the user answers it (a built-in prompt starts with it); last, so
         /// the members above keep their values.
         /// </summary>
+        [EnumMember]
         Continue
     }
 }
