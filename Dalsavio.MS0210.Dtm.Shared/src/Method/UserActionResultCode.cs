@@ -9,17 +9,23 @@ namespace Dalsavio.MS0210.Dtm.Shared.Method
     [DataContract]
     public enum UserActionResultCode
     {
+        [EnumMember]
         NoResultCode,
 
+        [EnumMember]
         Cancel,
 
+        [EnumMember]
         Ok,
 
+        [EnumMember]
         Yes,
 
+        [EnumMember]
         No,
 
         /// <summary>What a prompt holds until the user's answer is parsed.</summary>
+        [EnumMember]
         Timeout,
 
         /// <summary>The acknowledge prompt's button: go on, as Ok.</summary>
