@@ -11,26 +11,31 @@ namespace Dalsavio.NCS_TT106P.Dtm.Shared.Method
         /// <summary>
         ///  无响应代码
         /// </summary>
+        [EnumMember]
         NoResultCode,
 
         /// <summary>
         /// 取消操作
         /// </summary>
+        [EnumMember]
         Cancel,
 
         /// <summary>
         /// 确定操作
         /// </summary>
+        [EnumMember]
         Ok,
 
         /// <summary>
         /// 同意
         /// </summary>
+        [EnumMember]
         Yes,
 
         /// <summary>
         /// 取消同意
         /// </summary>
+        [EnumMember]
         No,
 
         /// <summary>
