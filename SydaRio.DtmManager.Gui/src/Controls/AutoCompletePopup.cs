@@ -195,7 +195,7 @@ namespace SydaRio.DtmManager.Gui.Controls
         /// Moves the selection by direction, +1 or -1. The first press selects item 0 whatever the
         /// direction. A move past either end is ignored rather than wrapped.
         /// </summary>
-        public void DoKeUpyDown(int direction)
+        public void DoKeyUpDown(int direction)
         {
             if (IsOpen == false)
             {

@@ -283,7 +283,7 @@ namespace SydaRio.DtmManager.Gui.Controls
                     var direction = e.Key == Key.Down ? 1 : -1;
                     if (_popup != null)
                     {
-                        _popup.DoKeUpyDown(direction);
+                        _popup.DoKeyUpDown(direction);
                         e.Handled = true;
                     }
                 }
