@@ -1120,10 +1120,10 @@ namespace Fdt.Transformers.Hart
 			{
 				// Any failure, whether from parsing, a missing reference or a bad Guid, is
 				// reported as a missing communication reference.
-				Guid abortedMessage = GetCommunicationReferenceFromAbortXml(CreateXElementWithCheck(xmlDocument));
+				Guid communicationReference = GetCommunicationReferenceFromAbortXml(CreateXElementWithCheck(xmlDocument));
 				// The xml carries no cause, so a fixed detail text naming this transformer is
 				// attached.
-				return new HartAbortMessage(abortedMessage, new FdtList<AbortDetails>(new AbortDetails("Unknown cause of abort due to mixed topology", GetType().Name)));
+				return new HartAbortMessage(communicationReference, new FdtList<AbortDetails>(new AbortDetails("Unknown cause of abort due to mixed topology", GetType().Name)));
 			}
 			catch (Exception e)
 			{
@@ -1443,18 +1443,18 @@ namespace Fdt.Transformers.Hart
 
 		private static XElement GetLongAddressFromXml(XElement xml)
 		{
-			XElement communicationDataXml = xml.Descendants(NsHartCommunication + "LongAddress").FirstOrDefault();
-			return communicationDataXml;
+			XElement longAddressXml = xml.Descendants(NsHartCommunication + "LongAddress").FirstOrDefault();
+			return longAddressXml;
 		}
 
 		private static XElement GetStatusFromXml(XElement xml)
 		{
-			XElement communicationDataXml = xml.Descendants(NsHartCommunication + "Status").FirstOrDefault();
-			if (communicationDataXml == null)
+			XElement statusXml = xml.Descendants(NsHartCommunication + "Status").FirstOrDefault();
+			if (statusXml == null)
 			{
 				throw new FdtXmlTransformationException("The expected element 'Status' could not be found in the provided xml document.");
 			}
-			return communicationDataXml;
+			return statusXml;
 		}
 
 		private static XElement GetCommunicationStatusFromXml(XElement xml)
@@ -1476,8 +1476,8 @@ namespace Fdt.Transformers.Hart
 			// element whose name contains "Abort" matches in either schema namespace, and so does
 			// any attribute whose name contains "communicationReference". The first match in
 			// document order wins.
-			var ns = xml.Descendants().Select(element => element);
-			foreach (XElement element in ns)
+			var elements = xml.Descendants().Select(element => element);
+			foreach (XElement element in elements)
 			{
 				if (element.Name.ToString().Contains("Abort"))
 				{
