@@ -160,7 +160,7 @@ namespace SydaRio.DtmManager.FdtIntegration
         public bool? GetAuditTrailFunction(int functionId)
         {
             bool online;
-            return _auditTrailFunctions.TryGetValue(functionId, out online) ? online : (bool?)null;
+            return _auditTrailFunctions.TryGetValue(functionId, out online) ? online : null;
         }
 
         // IDtm

@@ -340,7 +340,7 @@ namespace SydaRio.DtmManager.ParameterExposure
         {
             return OperationMode == OperationMode.Online
                 ? new OnlineUiMapper(DeviceModel.UserPermissionManager, DeviceModel.ResourceProvider, CurrentUiCulture)
-                : (UiMapper)new OfflineUiMapper(DeviceModel.UserPermissionManager, DeviceModel.ResourceProvider, CurrentUiCulture);
+                : new OfflineUiMapper(DeviceModel.UserPermissionManager, DeviceModel.ResourceProvider, CurrentUiCulture);
         }
 
         /// <summary>Sends an event to this user interface function.</summary>

@@ -393,7 +393,7 @@ namespace SydaRio.DtmManager.Parameter.Types
             if ((minimum.HasValue && comparable.CompareTo(minimum.Value) < 0) || (maximum.HasValue && comparable.CompareTo(maximum.Value) > 0))
             {
                 return string.Format(CultureInfo.InvariantCulture, "The value {0} is out of range: it must be between {1} and {2}.",
-                    value, minimum.HasValue ? (object)minimum.Value : "-", maximum.HasValue ? (object)maximum.Value : "-");
+                    value, minimum.HasValue ? minimum.Value : "-", maximum.HasValue ? maximum.Value : "-");
             }
             return null;
         }
