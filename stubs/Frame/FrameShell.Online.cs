@@ -46,7 +46,7 @@ namespace Frame
         /// <summary>The channel a DTM of the device type is linked to.</summary>
         private Fdt.Communication.ICommunication ChannelOf(DtmDeviceType deviceType)
         {
-            return deviceType.IsProfibus ? (Fdt.Communication.ICommunication)_dpv1Channel : _hartChannel;
+            return deviceType.IsProfibus ? _dpv1Channel : _hartChannel;
         }
 
         /// <summary>The protocol of the DTM's channel.</summary>

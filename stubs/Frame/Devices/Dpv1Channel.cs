@@ -62,7 +62,7 @@ namespace Frame.Devices
         {
             return request is Dpv1WriteRequest
                 ? new Dpv1WriteResponse { ErrorInformation = NotConnectedError("DP-V1 channel") }
-                : (TransactionResponse)new Dpv1ReadResponse { ErrorInformation = NotConnectedError("DP-V1 channel") };
+                : new Dpv1ReadResponse { ErrorInformation = NotConnectedError("DP-V1 channel") };
         }
     }
 }
