@@ -17,7 +17,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
     {
         #region Attributes
 
-        private const ushort DefaultValueProperty = 17;
+        private const ushort ValueProperty = 17;
 
         #endregion
 
@@ -158,10 +158,10 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
                         temp104[1] = ind1042;
 
                         // The unit code byte is read from the primary-variable unit parameter's
-                        // default-value property.
+                        // value property.
                         Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID pvID104 = new Shared.VariableID.StandardVariableID.UniversalCommandVariableID.PVID();
                         IParameter parameter104 = _deviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID104._Unit);
-                        byte value104 = parameter104.GetProperty<byte>(DefaultValueProperty);
+                        byte value104 = parameter104.GetProperty<byte>(ValueProperty);
 
                         // The code 0x40 is also used for any value outside 32 to 37.
                         byte eu104 = 0x40;
