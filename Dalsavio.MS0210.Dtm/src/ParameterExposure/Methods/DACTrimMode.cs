@@ -18,7 +18,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
     {
         #region Attributes
 
-        private const ushort DefaultValueProperty = 17;
+        private const ushort ValueProperty = 17;
 
         #endregion
 
@@ -53,9 +53,9 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             //先进入4
             var paramPrimaryValue = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID._loopCurrent);
             int Result = 0;
-            // Command 40 takes the loop current from this parameter's default-value property, so
+            // Command 40 takes the loop current from this parameter's value property, so
             // the value must be set before each send.
-            paramPrimaryValue.SetProperty<float>(DefaultValueProperty, 4.0f);
+            paramPrimaryValue.SetProperty<float>(ValueProperty, 4.0f);
 
             try
             {
@@ -99,7 +99,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
 
                         HartStatus hartStatus45 = this.SendCommand(45);
                         //重新赋值
-                        paramPrimaryValue.SetProperty<float>(DefaultValueProperty, 4.0f);
+                        paramPrimaryValue.SetProperty<float>(ValueProperty, 4.0f);
                         int ret45 = hartStatus45.CommandStatus.HasValue ? (byte)hartStatus45.CommandStatus.Value : 0;
                         if (ret45 != 0)
                         {
@@ -154,7 +154,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
                 //进入20
                 paramPrimaryValue = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter(pvID._loopCurrent);
                 Result = 0;
-                paramPrimaryValue.SetProperty<float>(DefaultValueProperty, 20.0f);
+                paramPrimaryValue.SetProperty<float>(ValueProperty, 20.0f);
                 HartStatus hartStatus2 = this.SendCommand(40);
                 int ret2 = hartStatus2.CommandStatus.HasValue ? (byte)hartStatus2.CommandStatus.Value : 0;
                 if (ret2 != 0)
@@ -190,7 +190,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
 
                         HartStatus hartStatus46 = this.SendCommand(46);
                         //重新赋值
-                        paramPrimaryValue.SetProperty<float>(DefaultValueProperty, 20.0f);
+                        paramPrimaryValue.SetProperty<float>(ValueProperty, 20.0f);
                         int ret46 = hartStatus46.CommandStatus.HasValue ? (byte)hartStatus46.CommandStatus.Value : 0;
                         if (ret46 != 0)
                         {
@@ -235,7 +235,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
 
                 // A current of 0 passed to command 40 is sent to release the fixed loop current
                 // before the user returns the loop to automatic control.
-                paramPrimaryValue.SetProperty<float>(DefaultValueProperty, 0);
+                paramPrimaryValue.SetProperty<float>(ValueProperty, 0);
                 HartStatus hartStatus3 = this.SendCommand(40);
                 int ret3 = hartStatus3.CommandStatus.HasValue ? (byte)hartStatus3.CommandStatus.Value : 0;
                 if (ret3 != 0)
@@ -273,7 +273,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             {
                 // Any exception during the trim still tries to release the fixed current so the
                 // output is not left at a trim level.
-                paramPrimaryValue.SetProperty<float>(DefaultValueProperty, 0);
+                paramPrimaryValue.SetProperty<float>(ValueProperty, 0);
                 HartStatus hartStatus3 = this.SendCommand(40);
                 int ret3 = hartStatus3.CommandStatus.HasValue ? (byte)hartStatus3.CommandStatus.Value : 0;
                 if (ret3 != 0)
