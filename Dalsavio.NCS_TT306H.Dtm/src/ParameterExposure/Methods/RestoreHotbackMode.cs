@@ -47,12 +47,12 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
             // takes the abort path.
             int userSelection = BuiltInExecutor.RunSelectFromList(restoreToHotbackMode, yesNoString, 0);
 
-            IParameter antiPumpInWriteModeRestore = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("device_reset_code");
+            IParameter resetCode = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("device_reset_code");
             if (userSelection == 0)
             {
                 // The reset code is written into the online dataset before command 188 is sent, so
                 // the command picks up this value.
-                antiPumpInWriteModeRestore.SetProperty<uint>((ushort)17, 0x27u);
+                resetCode.SetProperty<uint>((ushort)17, 0x27u);
 
                 HartStatus statusResult = SendCommand((byte)188, (byte)0);
 
