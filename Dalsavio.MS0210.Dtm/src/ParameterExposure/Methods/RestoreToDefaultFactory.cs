@@ -42,13 +42,13 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             // notice and aborts.
             int userSelection = BuiltInExecutor.RunSelectFromList(restoreToDefaultFactory, yesNoString, 0);
 
-            IParameter antiPumpInWriteModeRestore = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("device_reset_code");
+            IParameter resetCode = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("device_reset_code");
             if (userSelection == 0)
             {
                 // Same flow as RestoreToFactory; only the reset code value written here differs.
-                antiPumpInWriteModeRestore.SetProperty<uint>((ushort)17, 0x08u);
+                resetCode.SetProperty<uint>((ushort)17, 0x08u);
 
-                var restoreToDefaultFactoryVariable = antiPumpInWriteModeRestore.GetProperty<uint>((ushort)17);
+                var restoreToDefaultFactoryVariable = resetCode.GetProperty<uint>((ushort)17);
 
                 HartStatus restoreToDefaultFactoryStatus = SendCommand((byte)188, (byte)0);
 

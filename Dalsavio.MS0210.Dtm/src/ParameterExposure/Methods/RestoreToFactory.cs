@@ -58,12 +58,12 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             // Index 0 of the translated yes/no list means confirm.
             int userSelection = BuiltInExecutor.RunSelectFromList(restoreToFactorys, yesNoString, 0);
 
-            IParameter antiPumpInWriteModeRestore = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("device_reset_code");
+            IParameter resetCode = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("device_reset_code");
             if (userSelection == 0)
             {
                 // The reset code must be in the dataset before command 188 is sent, because
                 // SendCommand sends the current dataset values.
-                antiPumpInWriteModeRestore.SetProperty<uint>((ushort)17, 0x18u);
+                resetCode.SetProperty<uint>((ushort)17, 0x18u);
 
                 HartStatus restoreToFactoryStatus = SendCommand((byte)188, (byte)0);
 

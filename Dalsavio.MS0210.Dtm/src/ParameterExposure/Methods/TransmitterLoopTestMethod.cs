@@ -137,11 +137,11 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
 
                         // The value is read back after the command rather than taken from the
                         // choice, so the message shows whatever the parameter now holds.
-                        float figure_1_3 = parameter.GetProperty<float>((ushort)ParameterPropertyId.Value);
+                        float loopCurrent = parameter.GetProperty<float>((ushort)ParameterPropertyId.Value);
                         // An exact comparison with 0 works here because 0f is written directly for
                         // the end choice. An operator who enters 0 in choice 2 sees the "leave
                         // fixed mode" message but stays in the loop.
-                        if (figure_1_3 == 0)
+                        if (loopCurrent == 0)
                         {
                             string _leave_fixed_current_mode = DeviceModel.ResourceProvider.TranslateToken(new ResourceToken(string.Empty, "MC_leave_fixed_mode"));
                             BuiltInExecutor.RunAcknowledge(_leave_fixed_current_mode);
@@ -151,7 +151,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
                             string _currentLoopCurrent = DeviceModel.ResourceProvider.TranslateToken(new ResourceToken(string.Empty, "MC_fixed_current"));
                             // ToString uses the thread's current culture, so the decimal separator
                             // follows the culture. For example, 12.5 may be shown as "12,5mA".
-                            string msg = _currentLoopCurrent + figure_1_3.ToString() + "mA";
+                            string msg = _currentLoopCurrent + loopCurrent.ToString() + "mA";
                             BuiltInExecutor.RunAcknowledge(msg);
                         }
                     }
