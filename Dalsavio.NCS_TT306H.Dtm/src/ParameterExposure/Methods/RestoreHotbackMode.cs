@@ -57,8 +57,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
                 HartStatus statusResult = SendCommand((byte)188, (byte)0);
 
                 // A missing command status counts as 0, which means success.
-                var responVariable = statusResult.CommandStatus ?? 0x00;
-                int restoreHotbackmodeResponseCode = responVariable;
+                int restoreHotbackmodeResponseCode = statusResult.CommandStatus ?? 0x00;
                 if (restoreHotbackmodeResponseCode != 0)
                 {
                     var restoreToHotbackmodeSencRequestErrorToken = new ResourceToken("", "MC_Command188_Failed");
