@@ -53,8 +53,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
                 HartStatus restoreToDefaultFactoryStatus = SendCommand((byte)188, (byte)0);
 
                 // A null CommandStatus is taken as success, so no error is shown.
-                var responVariable = restoreToDefaultFactoryStatus.CommandStatus ?? 0x00;
-                int restoreToDefaultFactoryResponseCode = responVariable;
+                int restoreToDefaultFactoryResponseCode = restoreToDefaultFactoryStatus.CommandStatus ?? 0x00;
                 if (restoreToDefaultFactoryResponseCode != 0)
                 {
                     // Only codes 6 and 7 have text; other nonzero codes are reported with their

@@ -68,8 +68,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
                 HartStatus restoreToFactoryStatus = SendCommand((byte)188, (byte)0);
 
                 // No status counts as response code 0, the success case.
-                var responVariable =  restoreToFactoryStatus.CommandStatus ?? 0x00;
-                int restoreToFactoryResponseCode = responVariable;
+                int restoreToFactoryResponseCode = restoreToFactoryStatus.CommandStatus ?? 0x00;
                 if (restoreToFactoryResponseCode != 0)
                 {
                     // Codes 6 and 7 get descriptive text; any other nonzero code is shown as
