@@ -17,7 +17,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
     {
         #region Attributes
 
-        private const ushort ValueProperty = 17;
+        private const ushort ValueProperty = (ushort)ParameterPropertyId.Value;
 
         #endregion
 

@@ -23,9 +23,9 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
         public override void DoExecute()
         {
             IParameter p = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("loopCurrent");
-            // The value is set on property tag 17 of the online dataset parameter. GetParameter
+            // The value is set on the value property of the online dataset parameter. GetParameter
             // returning null here would throw.
-            p.SetProperty(17, 0.0f);
+            p.SetProperty((ushort)ParameterPropertyId.Value, 0.0f);
             int errorCode = 0;
             do {
                 

@@ -52,7 +52,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.ParameterExposure.Methods
             {
                 // The reset code is written into the online dataset before command 188 is sent, so
                 // the command picks up this value.
-                resetCode.SetProperty<uint>((ushort)17, 0x27u);
+                resetCode.SetProperty<uint>((ushort)ParameterPropertyId.Value, 0x27u);
 
                 HartStatus statusResult = SendCommand((byte)188, (byte)0);
 
