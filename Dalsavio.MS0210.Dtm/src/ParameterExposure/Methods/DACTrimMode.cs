@@ -18,7 +18,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
     {
         #region Attributes
 
-        private const ushort ValueProperty = 17;
+        private const ushort ValueProperty = (ushort)ParameterPropertyId.Value;
 
         #endregion
 

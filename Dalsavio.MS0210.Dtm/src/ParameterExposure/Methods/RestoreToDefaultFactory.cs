@@ -46,9 +46,9 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             if (userSelection == 0)
             {
                 // Same flow as RestoreToFactory; only the reset code value written here differs.
-                resetCode.SetProperty<uint>((ushort)17, 0x08u);
+                resetCode.SetProperty<uint>((ushort)ParameterPropertyId.Value, 0x08u);
 
-                var restoreToDefaultFactoryVariable = resetCode.GetProperty<uint>((ushort)17);
+                var restoreToDefaultFactoryVariable = resetCode.GetProperty<uint>((ushort)ParameterPropertyId.Value);
 
                 HartStatus restoreToDefaultFactoryStatus = SendCommand((byte)188, (byte)0);
 

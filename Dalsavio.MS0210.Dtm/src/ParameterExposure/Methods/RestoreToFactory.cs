@@ -63,7 +63,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             {
                 // The reset code must be in the dataset before command 188 is sent, because
                 // SendCommand sends the current dataset values.
-                resetCode.SetProperty<uint>((ushort)17, 0x18u);
+                resetCode.SetProperty<uint>((ushort)ParameterPropertyId.Value, 0x18u);
 
                 HartStatus restoreToFactoryStatus = SendCommand((byte)188, (byte)0);
 

@@ -28,7 +28,7 @@ namespace Dalsavio.MS0210.Dtm.ParameterExposure.Methods
             if (userSelection == 0)
             {
                 IParameter resetCode = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("device_reset_code");
-                resetCode.SetProperty<uint>((ushort)17, 0x28u);
+                resetCode.SetProperty<uint>((ushort)ParameterPropertyId.Value, 0x28u);
                 HartStatus status = SendCommand((byte)188, (byte)0);
                 int responseCode = status.CommandStatus ?? 0x00;
                 if (responseCode == 0)
