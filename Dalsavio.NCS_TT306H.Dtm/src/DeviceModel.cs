@@ -139,8 +139,8 @@ namespace Dalsavio.NCS_TT306H.Dtm
 
             // The offline editor stays enabled until its UI has been executed once, so the host
             // cannot open it twice.
-            bool functionEnabled = GetOfflineUiFunctionState(5);
-            var offlineUiFunction = new Fdt.Dtm.Functions.UiFunction(5, "Offline Parameters", functionEnabled, false)
+            bool functionEnabled = GetOfflineUiFunctionState(Shared.Constants.OfflineParameterUiFunctionId);
+            var offlineUiFunction = new Fdt.Dtm.Functions.UiFunction(Shared.Constants.OfflineParameterUiFunctionId, "Offline Parameters", functionEnabled, false)
             {
                 Descriptor = "Editor for offline parameters.",
                 ApplicationId = Fdt.ApplicationId.Offline
@@ -148,8 +148,8 @@ namespace Dalsavio.NCS_TT306H.Dtm
 
             // The online editor is disabled while the DTM is offline, and also once its UI has
             // run.
-            functionEnabled = GetOnlineUiFunctionState(6);
-            var onlineUiFunction = new Fdt.Dtm.Functions.UiFunction(6, "Online Parameters", functionEnabled, false)
+            functionEnabled = GetOnlineUiFunctionState(Shared.Constants.OnlineParameterUiFunctionId);
+            var onlineUiFunction = new Fdt.Dtm.Functions.UiFunction(Shared.Constants.OnlineParameterUiFunctionId, "Online Parameters", functionEnabled, false)
             {
                 Descriptor = "Editor for online parameters.",
                 ApplicationId = Fdt.ApplicationId.Online
@@ -160,8 +160,8 @@ namespace Dalsavio.NCS_TT306H.Dtm
 
             // Audit trail support is registered for both editors, passing false for the offline
             // one and true for the online one.
-            base.AddSupportedAuditTrailFunction(5, false);
-            base.AddSupportedAuditTrailFunction(6, true);
+            base.AddSupportedAuditTrailFunction(Shared.Constants.OfflineParameterUiFunctionId, false);
+            base.AddSupportedAuditTrailFunction(Shared.Constants.OnlineParameterUiFunctionId, true);
 
             // The host opens the online editor by default when the device is connected, and the
             // offline editor otherwise.
