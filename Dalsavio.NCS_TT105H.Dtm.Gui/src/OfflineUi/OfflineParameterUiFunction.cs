@@ -33,7 +33,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OfflineUi
     /// <summary>
     /// User Interface Function for offline parameter
     /// </summary>
-    [DtmUserInterfaceFunction(5)] // UiTab 5 (Offline)
+    [DtmUserInterfaceFunction(Constants.OfflineParameterUiFunctionId)] // UiTab 5 (Offline)
     [DtmUserInterfaceFunctionControl(UiControlType.Custom)]
     public class OfflineParameterUiFunction : UiFunctionBase
     {

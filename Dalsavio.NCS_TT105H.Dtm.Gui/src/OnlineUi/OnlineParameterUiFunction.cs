@@ -13,7 +13,7 @@ using SydaRio.DtmManager.Utils;
 namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi
 {
     [DtmUserInterfaceFunctionControl(UiControlType.Other)]
-    [DtmUserInterfaceFunction(6)]
+    [DtmUserInterfaceFunction(Dalsavio.MS0210.Dtm.Shared.Constants.OnlineParameterUiFunctionId)]
     public class OnlineParameterUiFunction : UiFunctionBase
     {
         private readonly OnlineParameterUiViewModel _viewModel;
