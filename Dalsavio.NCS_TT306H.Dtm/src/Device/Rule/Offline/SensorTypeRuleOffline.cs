@@ -1081,10 +1081,10 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
         private void UpdateWriteProperty(bool writable, SydaRio.DtmManager.Parameter.Types.IParameter targetParam)
         {
             // For parameters without base properties, the call does nothing.
-            IBaseProperties unts = targetParam as IBaseProperties;
-            if (unts != null)
+            IBaseProperties baseProperties = targetParam as IBaseProperties;
+            if (baseProperties != null)
             {
-                unts.IsEditable = writable;
+                baseProperties.IsEditable = writable;
             }
         }
     }
