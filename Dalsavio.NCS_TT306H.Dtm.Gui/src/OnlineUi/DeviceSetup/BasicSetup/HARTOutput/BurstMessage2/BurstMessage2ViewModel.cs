@@ -497,7 +497,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput
                 }
                 if (eventMessage is BurstTriggerEvent)
                 {
-                    string ssss = Dalsavio.NCS_TT306H.Dtm.Shared.Method.MethodNames.BurstTriggerNumberAddValue;
                     BurstTriggerEvent varsEvent = eventMessage as BurstTriggerEvent;
                     byte[] communicationData = varsEvent.communicationData;
                     if ((communicationData != null) && (communicationData.Length == 10) && (communicationData[2] == 2) && (communicationData[0] == (byte)0))
