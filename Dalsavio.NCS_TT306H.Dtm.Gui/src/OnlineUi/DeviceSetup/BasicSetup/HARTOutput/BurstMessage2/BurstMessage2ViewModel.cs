@@ -487,7 +487,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput
                         // Bytes 3 to 6 hold the period big-endian. For example, 00 07 D0 00 is
                         // 512000, and divided by 32000 that gives 16.
                         uint period = (uint)((uint)communicationData[3] << 24 | (uint)communicationData[4] << 16 | (uint)communicationData[5] << 8 | communicationData[6]);
-                        uint temp = (uint)period / 32000;
+                        uint temp = period / 32000;
 
                         // This goes through the setter, so a value the device reports off the step
                         // table is snapped before it is shown.
@@ -597,7 +597,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.HARTOutput
                         _selectItemCommandNumberOrigin = cmd_0x1E_Value;
                         // Device update period divided by 32000. For example, 1024000 gives 32.
                         // This does not go through the SelectedPeriod snapping.
-                        uint temp = (uint)cmd_0x21_UpdatePeriod / 32000;
+                        uint temp = cmd_0x21_UpdatePeriod / 32000;
                         _selectItemUpdatePeriod = temp;
                         _selectItemUpdatePeriodOrigin = temp;
                         _selectItemCommandTriggerMode = cmd_0x21_TriggerMode;
