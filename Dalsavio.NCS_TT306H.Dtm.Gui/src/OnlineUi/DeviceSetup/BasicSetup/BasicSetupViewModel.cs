@@ -110,7 +110,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
                 {
                     // One-shot rearm: the period -1 means the next tick is scheduled only after
                     // this read has answered, so reads never overlap.
-                    m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, -1);
+                    m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, System.Threading.Timeout.Infinite);
                 }
             }
         }
@@ -154,7 +154,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
                 m_PageLoaded = true;
                 // Starts the first cyclic read after the due time; later reads are rearmed by
                 // CyclicReadMessageHandler.
-                m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, -1);
+                m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, System.Threading.Timeout.Infinite);
             }
             // Runs after the device read has been requested, asking the device-side method for the
             // cold-junction limits.
@@ -167,7 +167,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup
             lock (m_CyclicReadTimer)
             {
                 m_PageLoaded = false;
-                m_CyclicReadTimer.Change(-1, -1);
+                m_CyclicReadTimer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
             }
             base.PageControlUnloaded();
         }

@@ -73,7 +73,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
                 {
                     // One-shot rearm: the period -1 means the next tick is scheduled only after
                     // this read has answered, so reads never overlap.
-                    m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, -1);
+                    m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, System.Threading.Timeout.Infinite);
                 }
             }
         }
@@ -95,7 +95,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
             lock (m_CyclicReadTimer)
             {
                 m_PageLoaded = true;
-                m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, -1);
+                m_CyclicReadTimer.Change(Dalsavio.NCS_TT306H.Dtm.Shared.Constants.dueTime, System.Threading.Timeout.Infinite);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Gui.OnlineUi.DeviceSetup.BasicSetup.PVSetup
             lock (m_CyclicReadTimer)
             {
                 m_PageLoaded = false;
-                m_CyclicReadTimer.Change(-1, -1);
+                m_CyclicReadTimer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
             }
             base.PageControlUnloaded();
         }
