@@ -35,7 +35,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
                 && TrimPoint(loopCurrent, 20.0f, 46, "setting_fld_dev_20_ma", "MC_Equal_20_mA"))
             {
                 // Zero tells the device to leave fixed current mode.
-                loopCurrent.SetProperty(0X11, 0.0f);
+                loopCurrent.SetProperty(ValueProperties.Value, 0.0f);
                 SendCommand(40);
             }
             BuiltInExecutor.RunAcknowledge(Translate("loop_may_be_returned_to_auto"));
@@ -48,7 +48,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
         private bool TrimPoint(IParameter loopCurrent, float current, byte trimCommand, string settingKey, string equalKey)
         {
             BuiltInExecutor.RunAcknowledge(Translate(settingKey));
-            loopCurrent.SetProperty(0X11, current);
+            loopCurrent.SetProperty(ValueProperties.Value, current);
             if (!Succeeded(SendCommand(40), 40))
             {
                 return false;
@@ -59,7 +59,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
                 // The operator's meter reading is what command 45/46 sends.
                 BuiltInExecutor.RunGetParameterVarValue(loopCurrent);
                 HartStatus status = SendCommand(trimCommand);
-                loopCurrent.SetProperty(0X11, current);
+                loopCurrent.SetProperty(ValueProperties.Value, current);
                 byte responseCode = status.CommandStatus.HasValue ? (byte)status.CommandStatus.Value : (byte)0;
                 if (responseCode == 3 || responseCode == 4)
                 {
