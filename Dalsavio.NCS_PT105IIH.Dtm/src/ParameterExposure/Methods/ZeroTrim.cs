@@ -27,7 +27,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
         {
             // 1 tries again and 0 stops; it starts at 0. In the yes/no list index 0 (yes) tries
             // again and any other index stops.
-            int isTrue = 0;
+            int tryAgain = 0;
             //断开回路连接
             ResourceToken removeLoopFromAutoMessage = new ResourceToken("", "remove_loop_from_auto");
             string removeLoopFromAuto = DeviceModel.ResourceProvider.TranslateToken(removeLoopFromAutoMessage);
@@ -79,7 +79,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
                     else
                     {
                         //图形界面
-                        isTrue = BuiltInExecutor.RunSelectFromList(zeroTheInputAndTryAgain, yesNo, 0) == 0 ? 1 : 0;
+                        tryAgain = BuiltInExecutor.RunSelectFromList(zeroTheInputAndTryAgain, yesNo, 0) == 0 ? 1 : 0;
                     }
                 }
                 else
@@ -87,7 +87,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
                     BuiltInExecutor.RunAcknowledge(snsrZeroSucceeded);
                     break;
                 }
-            } while (isTrue != 0);
+            } while (tryAgain != 0);
             // Shown on every path out of the loop: success, abort, or the operator declining a
             // retry.
             BuiltInExecutor.RunAcknowledge(loopMayBeReturnedToAuto);
