@@ -41,7 +41,7 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
             int selectCommandStatus = 0;
             PVID pvID = new PVID();
             // Empty token that stays in place when no unit entry matches the device unit code.
-            ResourceToken lineBr = new ResourceToken("", "");
+            ResourceToken unitCaption = new ResourceToken("", "");
             //断开回路----文本
             ResourceToken removeLoopFromAutoMessage = new ResourceToken("", "remove_loop_from_auto");
             string removeLoopFromAuto = DeviceModel.ResourceProvider.TranslateToken(removeLoopFromAutoMessage);
@@ -117,10 +117,10 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
                     {
                         if (primaryVariableUnitEntry.Value == unitValue)
                         {
-                            lineBr = primaryVariableUnitEntry.Caption;
+                            unitCaption = primaryVariableUnitEntry.Caption;
                         }
                     }
-                    string unitString = DeviceModel.ResourceProvider.TranslateToken(lineBr);
+                    string unitString = DeviceModel.ResourceProvider.TranslateToken(unitCaption);
                     //当前压力为:
                     BuiltInExecutor.RunAcknowledge(theCurrentPressureIs + presentValue1.ToString() +' '+ unitString);
 
