@@ -28,15 +28,15 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
 
             BuiltInExecutor.RunAcknowledge(loop_str);
 
-            var rpvzerotoken = new ResourceToken("", "MC_restore_the_range_calibration");
-            string rpvzerostr = this.DeviceModel.ResourceProvider.TranslateToken(rpvzerotoken);
+            var confirmToken = new ResourceToken("", "MC_restore_the_range_calibration");
+            string confirm_str = this.DeviceModel.ResourceProvider.TranslateToken(confirmToken);
 
             var ynToken = new ResourceToken("", "yes_no");
             string ynRange_str = this.DeviceModel.ResourceProvider.TranslateToken(ynToken);
 
             // Choice 0 confirms; any other choice skips the write but still shows the return
             // message and aborts.
-            int range_select = BuiltInExecutor.RunSelectFromList(rpvzerostr, ynRange_str, 0);
+            int range_select = BuiltInExecutor.RunSelectFromList(confirm_str, ynRange_str, 0);
 
             // Command 188 sends the function code stored in this parameter, so it has to be set
             // before the command.

@@ -37,13 +37,13 @@ namespace Dalsavio.NCS_PT105IIH.Dtm.ParameterExposure.Methods
 
             // Choice 0 confirms; any other choice writes nothing but still shows the return
             // message.
-            int rtf_select = BuiltInExecutor.RunSelectFromList(saf_str, ynRange_str, 0);
+            int saf_select = BuiltInExecutor.RunSelectFromList(saf_str, ynRange_str, 0);
 
             // The function code parameter is what command 188 sends, so it has to be set before
             // the command.
             IParameter protocolFunctionCodeParam = this.DeviceModel.OnlineDataset.ParameterAccess.GetParameter("Processor function code");
 
-            if (rtf_select == 0)
+            if (saf_select == 0)
             {
 
                 protocolFunctionCodeParam.SetProperty<uint>((ushort)ParameterPropertyID.Value, 0x0028); 
