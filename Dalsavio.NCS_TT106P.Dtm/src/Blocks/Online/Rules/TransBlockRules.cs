@@ -341,7 +341,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
             // The value read back is the default just written by the switch above, in the base
             // unit. If the switch matched no case, the method has already returned, so a held
             // value is not converted again.
-            var lowerLimitValueChange = targetParameter.GetProperty<float>((ushort)EntityProperty.Value);
+            var upperLimitValueChange = targetParameter.GetProperty<float>((ushort)EntityProperty.Value);
 
             // The defaults above are in the base unit and are converted to the chosen primary
             // value unit here. For example, 850 becomes 850 + 273.15 = 1123.15 in DegK and 850 * 9
@@ -350,20 +350,20 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
             switch (primaryValueUnitValue)
             {
                 case (ushort)TempEngUnit.DegK:
-                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange + 273.15f);
+                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, upperLimitValueChange + 273.15f);
                     break;
                 case (ushort)TempEngUnit.DegC:
                 case (ushort)TempEngUnit.Ohm:
                 case (ushort)TempEngUnit.Degc:
                     break;
                 case (ushort)TempEngUnit.DegF:
-                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32);
+                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, upperLimitValueChange * 9 / 5 + 32);
                     break;
                 case (ushort)TempEngUnit.DegR:
-                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 9 / 5 + 32 + 459.67f);
+                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, upperLimitValueChange * 9 / 5 + 32 + 459.67f);
                     break;
                 case (ushort)TempEngUnit.Uohm:
-                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, lowerLimitValueChange * 1000);
+                    targetParameter.SetProperty<float>((ushort)EntityProperty.Value, upperLimitValueChange * 1000);
                     break;
             }
         }
