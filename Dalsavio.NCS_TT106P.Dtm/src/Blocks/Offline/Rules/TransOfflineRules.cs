@@ -218,8 +218,8 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
             //线性类型
             IParameter typeParam = referencingParameters.Single(parameter => parameter.Id == transAdditionalParamIds.Tt1LinType);
 
-            byte reangeValue = typeParam.GetProperty<byte>(0x11);
-            if (reangeValue == (byte)LinearizationType.Temperature)
+            byte typeValue = typeParam.GetProperty<byte>(0x11);
+            if (typeValue == (byte)LinearizationType.Temperature)
             {
                 UpdateTargetParamWriteProperty(true, targetParameter);
             }
@@ -244,12 +244,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
             //线性类型
             IParameter typeParam = referencingParameters.Single(parameter => parameter.Id == transAdditionalParamIds.Tt1LinType);
 
-            byte reangeValue = typeParam.GetProperty<byte>(0x11);
+            byte typeValue = typeParam.GetProperty<byte>(0x11);
             // RjType is locked for these types, including Temperature, and can be edited for every
             // other type.
-            if (reangeValue == (byte)LinearizationType.C || reangeValue == (byte)LinearizationType.J || reangeValue == (byte)LinearizationType.CTwo
-                || reangeValue == (byte)LinearizationType.U || reangeValue == (byte)LinearizationType.BCD_Two
-                || reangeValue == (byte)LinearizationType.Temperature)
+            if (typeValue == (byte)LinearizationType.C || typeValue == (byte)LinearizationType.J || typeValue == (byte)LinearizationType.CTwo
+                || typeValue == (byte)LinearizationType.U || typeValue == (byte)LinearizationType.BCD_Two
+                || typeValue == (byte)LinearizationType.Temperature)
             {
                 UpdateTargetParamWriteProperty(false, targetParameter);
             }
