@@ -51,7 +51,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
             // Assumes at least one device address; a non-PROFIBUS address type makes deviceAddress
             // null.
             var deviceAddress = addressInfo.DeviceAddresses[0] as DeviceAddress<ProfibusDeviceAddress>;
-            return new Dpv1ConnectRequest(DeviceModel.DtmSystemTag, (byte)0,
+            return new Dpv1ConnectRequest(DeviceModel.DtmSystemTag, 0,
                 deviceAddress.ProtocolSpecificDeviceAddress);
         }
 
@@ -69,7 +69,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication
                 DeviceTypeCheckResult result = DeviceTypeCheckResult.DeviceTypeIsNotExpected;
                 FdtList<TransactionRequest> requests = new FdtList<TransactionRequest>
                 {
-                    new Dpv1ReadRequest((byte)0, (byte)27)
+                    new Dpv1ReadRequest(0, 27)
                 };
 
                 IAsyncResult asyncResult = BeginCommunicationRequest(requests, communicationReference, null, null, null);

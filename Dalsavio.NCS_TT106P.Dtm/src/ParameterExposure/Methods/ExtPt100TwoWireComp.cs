@@ -49,7 +49,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
                     // Sets bit 3 (value 8) in the compensation parameter to start the
                     // compensation.
                     IParameter paraComp = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(transTemer.Tt1TwoWiresComp);
-                    ((IPropertyAccessor)paraComp).SetProperty<byte>(PropertyId.Value, (byte)(1 << 3));
+                    ((IPropertyAccessor)paraComp).SetProperty<byte>(PropertyId.Value, 1 << 3);
 
                     // Any returned error code is ignored, and polling starts whatever it is.
                     WriteCommand(transTemer.Tt1TwoWiresComp);

@@ -39,12 +39,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
                 IParameter ParameterModel_TcOP = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(TcOP.Tt1TwoWiresComp);
                 // The value is set on the local parameter model first; WriteCommand then sends
                 // that current value to the device.
-                ParameterModel_TcOP.SetProperty<byte>(DdParameterPropertyTypeIds.VoCurrentValue, (byte)7);
+                ParameterModel_TcOP.SetProperty<byte>(DdParameterPropertyTypeIds.VoCurrentValue, 7);
                 WriteCommand(TcOP.Tt1TwoWiresComp);
 
                 // Starts nonzero so that, if every read fails to return zero, the loop simply ends
                 // after three tries.
-                byte sensor_read = (byte)1;
+                byte sensor_read = 1;
                 // At most three reads with 200 ms pauses, about 0.4 s of waiting in total; the
                 // finished message is shown whether or not zero was seen.
                 for (int times = 3; times > 0; times--)

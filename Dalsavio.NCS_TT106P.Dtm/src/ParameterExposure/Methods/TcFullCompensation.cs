@@ -35,12 +35,12 @@ namespace Dalsavio.NCS_TT106P.Dtm.ParameterExposure.Methods
             {
                 TransTemperatureParamIds TcOP = new TransTemperatureParamIds();
                 IParameter ParameterModel_TcOP = DeviceModel.OnlineDataset.ParameterAccess.GetParameter(TcOP.Tt1TwoWiresComp);
-                ParameterModel_TcOP.SetProperty<byte>(DdParameterPropertyTypeIds.VoCurrentValue, (byte)6);
+                ParameterModel_TcOP.SetProperty<byte>(DdParameterPropertyTypeIds.VoCurrentValue, 6);
                 WriteCommand(TcOP.Tt1TwoWiresComp);
 
                 // Starts nonzero so that three nonzero reads end the loop without a zero ever
                 // being seen.
-                byte sensor_read = (byte)1;
+                byte sensor_read = 1;
                 // Up to three polls 200 ms apart; completion is reported even if the device never
                 // returns zero.
                 for (int times = 3; times>0; times--)
