@@ -74,7 +74,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline
       // The batch record is added only when blockObject is 2. For any other value the batch ids
       // and help are never requested, so GetDs67ParameterIds and GetDs67ParametersHelp are not
       // called.
-      if (blockObject.Equals(2))
+      if (blockObject.Equals(Shared.Constants.BlockObjectFunctionBlock))
       {
         AddBatch();
       }

@@ -67,7 +67,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online
             AddAlarmSum();
             // Any other blockObject value, including 0, leaves out the Batch parameters
             // completely, so their IDs never appear in the dataset for that block.
-            if (blockObject == 2)
+            if (blockObject == Shared.Constants.BlockObjectFunctionBlock)
             {
                 AddBatch();
             }

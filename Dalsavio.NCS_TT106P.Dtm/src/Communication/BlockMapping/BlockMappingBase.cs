@@ -49,7 +49,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Communication.BlockMapping {
             SetAlarmSumMapping();
             // Only block object value 2 gets the batch record at relative index 8. For any other
             // value, index 8 stays free for the subclasses.
-            if (blockObject == 2) {
+            if (blockObject == Shared.Constants.BlockObjectFunctionBlock) {
                 SetBatchMapping();
             }
         }

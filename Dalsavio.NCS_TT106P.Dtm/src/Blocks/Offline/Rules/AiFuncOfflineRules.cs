@@ -173,7 +173,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Offline.Rules
             {
                 AiOut101ParamIds aiOut101ParamIds = new AiOut101ParamIds("AI",BlockNumber);
                 int enumValue = enumParameter.Value;
-                if (enumValue == 16)
+                if (enumValue == Shared.Constants.BLOCK_MODE_MAN)
                 {
                     UpdateWriteProperty(true, aiOut101ParamIds.Value);
                     UpdateWriteProperty(true, aiOut101ParamIds.StatusQuality);

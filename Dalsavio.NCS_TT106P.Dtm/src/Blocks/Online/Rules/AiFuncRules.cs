@@ -145,7 +145,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Blocks.Online.Rules
             // Only target mode 16 makes the output value and its status fields writable. Every
             // other mode, including unknown values, locks all three again, so leaving a mode
             // always undoes the unlock.
-            if (enumValue == 16)
+            if (enumValue == Shared.Constants.BLOCK_MODE_MAN)
             {
             UpdateWriteProperty(true, ds101Ids.Value);
             UpdateWriteProperty(true, ds101Ids.StatusQuality);
