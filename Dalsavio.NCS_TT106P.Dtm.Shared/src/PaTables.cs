@@ -5,7 +5,7 @@ using SydaRio.DtmManager.ParameterExposure.Reporting;
 namespace Dalsavio.NCS_TT106P.Dtm.Shared
 {
     /// <summary>
-    /// The report columns of the PA blocks' parameter reports (022's Reporting): name, value and unit.
+    /// The report columns of the PA blocks' parameter reports (the DTM's Reporting): name, value and unit.
     /// </summary>
     public static class PaColumnIdentifiers
     {
@@ -15,7 +15,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Shared
     }
 
     /// <summary>
-    /// The parameter properties of the PA blocks' parameters that 022 sets by number (the physical
+    /// The parameter properties of the PA blocks' parameters that the DTM sets by number (the physical
     /// block commands write the command code as the parameter's value).
     /// </summary>
     public static class PaDeviceTable

@@ -26,7 +26,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Shared.DtmUiMessages
         /// </summary>
         LoadUserDefaultId,
 
-        // The names 022's OnlineUiMessageHandler and 023's FactoryMasterResetViewModel use.
+        // The names the DTM's OnlineUiMessageHandler and the GUI's FactoryMasterResetViewModel use.
         FactoryReset = FactoryResetId,
         WarmStart = WarmStartId,
         ResetAddressto126 = ResetAddressto126Id,

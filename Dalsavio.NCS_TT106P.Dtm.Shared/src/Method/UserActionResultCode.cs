@@ -39,7 +39,7 @@ namespace Dalsavio.NCS_TT106P.Dtm.Shared.Method
         No,
 
         /// <summary>
-        /// No reply yet (022's BuiltInUiBase starts with it).
+        /// No reply yet (the DTM's BuiltInUiBase starts with it).
         /// </summary>
         Initialized = NoResultCode
     }
