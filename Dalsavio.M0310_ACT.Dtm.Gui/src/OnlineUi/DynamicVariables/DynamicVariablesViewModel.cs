@@ -62,7 +62,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DynamicVariables
                 // Once the page is unloaded, the cycle ends here.
                 if (_pageLoaded)
                 {
-                    _cyclicReadTimer.Change(Constants.dueTime, -1);
+                    _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DynamicVariables
             lock (_cyclicReadTimer)
             {
                 _pageLoaded = true;
-                _cyclicReadTimer.Change(Constants.dueTime, -1);
+                _cyclicReadTimer.Change(Constants.dueTime, Timeout.Infinite);
             }
         }
 

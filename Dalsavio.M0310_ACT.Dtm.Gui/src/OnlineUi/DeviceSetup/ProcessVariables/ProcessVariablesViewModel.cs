@@ -59,7 +59,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.ProcessVariables
                 // After PageControlUnloaded clears the flag, the cycle stops at this point.
                 if (_pageLoaded)
                 {
-                    _cyclicReadTimer.Change(Constants.dueTime, -1);
+                    _cyclicReadTimer.Change(Constants.dueTime, System.Threading.Timeout.Infinite);
                 }
             }
         }
@@ -102,7 +102,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.ProcessVariables
             lock (_cyclicReadTimer)
             {
                 _pageLoaded = true;
-                _cyclicReadTimer.Change(Constants.dueTime, -1);
+                _cyclicReadTimer.Change(Constants.dueTime, System.Threading.Timeout.Infinite);
             }
         }
 

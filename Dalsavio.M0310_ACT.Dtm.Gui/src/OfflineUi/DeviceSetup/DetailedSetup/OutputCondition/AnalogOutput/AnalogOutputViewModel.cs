@@ -55,7 +55,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputC
                 {
                     // A period of -1 makes each tick one-shot. Rearming only after a read
                     // completes keeps reads from overlapping.
-                    _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
+                    _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, Timeout.Infinite);
                 }
             }
         }
@@ -86,7 +86,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OfflineUi.DeviceSetup.DetailedSetup.OutputC
             {
                 _pageLoaded = true;
                 // Starts the cycle. The first tick fires after Dalsavio.G0310.Dtm.Shared.Constants.dueTime.
-                _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
+                _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, Timeout.Infinite);
             }
         }
 

@@ -56,7 +56,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCo
             {
                 if (_pageLoaded)
                 {
-                    _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
+                    _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, Timeout.Infinite);
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace Dalsavio.M0310_ACT.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.OutputCo
                 _pageLoaded = true;
                 // A period of -1 makes the timer one-shot, and CyclicReadMessageHandler rearms it
                 // after each read.
-                _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, -1);
+                _cyclicReadTimer.Change(Dalsavio.G0310.Dtm.Shared.Constants.dueTime, Timeout.Infinite);
             }
         }
 
