@@ -30,11 +30,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure
             int reportId = 1;
             int linkedFunctionId;
 
-            linkedFunctionId = 5; // Offline
+            linkedFunctionId = (int)DtmDataFunctionIDs.OfflineData;
             CreateExecuteReport(DeviceModel.OfflineDataset, linkedFunctionId, false, reportId);
 
             reportId = 2;
-            linkedFunctionId = 6; // Online
+            linkedFunctionId = (int)DtmDataFunctionIDs.OnlineData;
             CreateExecuteReport(DeviceModel.OnlineDataset, linkedFunctionId, true, reportId);
         }
 
@@ -44,8 +44,8 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure
         private void CreateExecuteReport(ParameterModelCore parameterModel, int linkedFunctionId, bool containsOnlineData, int reportId)
         {
             // Only id 6 counts as online; every other id gets the offline names.
-            string name = linkedFunctionId == 6 ? "Online parameters" : "Offline parameters";
-            string descriptionToken = linkedFunctionId == 6 ? "Online parameters report" : "Offline parameters report";
+            string name = linkedFunctionId == (int)DtmDataFunctionIDs.OnlineData ? "Online parameters" : "Offline parameters";
+            string descriptionToken = linkedFunctionId == (int)DtmDataFunctionIDs.OnlineData ? "Online parameters report" : "Offline parameters report";
 
             // Each report works on its own working copy of the dataset, so producing it leaves the
             // live parameters untouched.
