@@ -63,7 +63,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             {
                 Display_response_status(136, statues_response);
                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                DELAY((delay_time_int)2, message);   //Abort! Error!
+                DELAY(2, message);   //Abort! Error!
                 Abort();
             }
 
@@ -82,7 +82,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 {
                     Display_response_status(137, statues_response);
                     Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                    DELAY((delay_time_int)2, message);   //Abort! Error!
+                    DELAY(2, message);   //Abort! Error!
                     Abort();
                 }
 
@@ -93,7 +93,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 AddAbortMethod("ReturnToNormal");
                 Get_dictionary_string("MC_waiting_change_normal_operation_mode_to_configeration_mode", out message);   //waiting for change normal operation mode to configeration mode
                 // Gives the device two seconds to change mode before the first read.
-                DELAY((delay_time_int)2, message);   //waiting for change normal operation mode to configeration mode
+                DELAY(2, message);   //waiting for change normal operation mode to configeration mode
             }
 
             #endregion
@@ -137,7 +137,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(138, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -165,7 +165,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(138, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -191,7 +191,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(138, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -217,7 +217,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(138, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -236,7 +236,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                         else
                         {
                             Get_dictionary_string("MC_length_out_of_range", out message);
-                            DELAY((delay_time_int)2, message);
+                            DELAY(2, message);
                         }
 
 

@@ -63,7 +63,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             {
                 Display_response_status(136, statues_response);
                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                DELAY((delay_time_int)2, message);   //Abort! Error!
+                DELAY(2, message);   //Abort! Error!
                 Abort();
             }
 
@@ -82,7 +82,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 {
                     Display_response_status(137, statues_response);
                     Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                    DELAY((delay_time_int)2, message);   //Abort! Error!
+                    DELAY(2, message);   //Abort! Error!
                     Abort();
                 }
 
@@ -93,7 +93,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 AddAbortMethod("ReturnToNormal");
                 Get_dictionary_string("MC_waiting_change_normal_operation_mode_to_configeration_mode", out message);   //waiting for change normal operation mode to configeration mode
                 // Waits two seconds for the mode change before reading.
-                DELAY((delay_time_int)2, message);   //waiting for change normal operation mode to configeration mode
+                DELAY(2, message);   //waiting for change normal operation mode to configeration mode
             }
 
             #endregion
@@ -135,7 +135,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(139, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -161,7 +161,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(139, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -187,7 +187,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(139, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -213,7 +213,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(139, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -232,7 +232,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                         else
                         {
                             Get_dictionary_string("MC_length_out_of_range", out message);
-                            DELAY((delay_time_int)2, message);
+                            DELAY(2, message);
                         }
 
 

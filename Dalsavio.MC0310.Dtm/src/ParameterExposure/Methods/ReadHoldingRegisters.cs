@@ -64,7 +64,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             {
                 Display_response_status(136, statues_response);
                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                DELAY((delay_time_int)2, message);   //Abort! Error!
+                DELAY(2, message);   //Abort! Error!
                 Abort();
             }
 
@@ -83,7 +83,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 {
                     Display_response_status(137, statues_response);
                     Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                    DELAY((delay_time_int)2, message);   //Abort! Error!
+                    DELAY(2, message);   //Abort! Error!
                     Abort();
                 }
 
@@ -94,7 +94,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 AddAbortMethod("ReturnToNormal");
                 Get_dictionary_string("MC_waiting_change_normal_operation_mode_to_configeration_mode", out message);   //waiting for change normal operation mode to configeration mode
                 // Waits two seconds for the mode change before reading.
-                DELAY((delay_time_int)2, message);   //waiting for change normal operation mode to configeration mode
+                DELAY(2, message);   //waiting for change normal operation mode to configeration mode
             }
 
             #endregion
@@ -139,7 +139,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(143, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -168,7 +168,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(143, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -194,7 +194,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(143, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -220,7 +220,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(143, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -246,7 +246,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(143, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -272,7 +272,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(143, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -298,7 +298,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(141, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -324,7 +324,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(141, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
@@ -350,7 +350,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             {
                                 Display_response_status(141, statues_response);
                                 Get_dictionary_string("abort_last_error", out message);   //Abort! Error!
-                                DELAY((delay_time_int)2, message);   //Abort! Error!
+                                DELAY(2, message);   //Abort! Error!
                                 Abort();
                             }
                             else
