@@ -126,14 +126,14 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                     }
                     else
                     {
-                        // Reads the value back from the parameter to show it. Despite the name,
-                        // this is whichever level was chosen, not always 20 mA.
-                        float Fix_complete_20mA = variable.GetProperty<float>((ushort)17);
+                        // Reads the value back from the parameter to show it: whichever level was
+                        // chosen.
+                        float fixedCurrent = variable.GetProperty<float>((ushort)17);
 
                         Get_dictionary_string("fld_dev_otpt_fixed", out message);
                         // "%0" in the dictionary text is replaced with the current value,
                         // formatted with the thread's culture.
-                        message = message.Replace("%0", Fix_complete_20mA.ToString());
+                        message = message.Replace("%0", fixedCurrent.ToString());
                         ACKNOWLEDGE(message);
                     }
                 } while (SelctVal < 3);
