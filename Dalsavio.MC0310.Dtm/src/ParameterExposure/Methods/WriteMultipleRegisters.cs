@@ -97,9 +97,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 			{
 				this.Get_dictionary_string("set_the", out value);
 				string selectionEntries = this.GetSelectionEntries();
-				int num = this.SELECT_FROM_LIST(value, selectionEntries, 0);
-				int num1 = num;
-				first1 = num1;
+				first1 = this.SELECT_FROM_LIST(value, selectionEntries, 0);
 				if (first1 != 0)
 				{
 					this.Abort();

@@ -81,9 +81,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 			{
 				this.Get_dictionary_string("set_the", out value);
 				string selectionEntries = this.GetSelectionEntries();
-				int num = this.SELECT_FROM_LIST(value, selectionEntries, 0);
-				int num1 = num;
-				first = num1;
+				first = this.SELECT_FROM_LIST(value, selectionEntries, 0);
 				// Returns right after Abort, so the loop ends here on exit.
 				if (first != 0)
 				{
