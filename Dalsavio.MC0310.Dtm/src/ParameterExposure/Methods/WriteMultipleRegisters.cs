@@ -41,7 +41,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 			// Registered before any command is sent, so it is already in place for every Abort
 			// call below.
 			base.AddAbortMethod("ReturnToNormal");
-            int first1;
+            int selection;
             HartStatus hartStatu = base.SendCommand(136, 26);
 			// operation_mode is read after command 136 has been sent. Its cached value decides
 			// whether the mode change at the next branch runs.
@@ -97,8 +97,8 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 			{
 				this.Get_dictionary_string("set_the", out value);
 				string selectionEntries = this.GetSelectionEntries();
-				first1 = this.SELECT_FROM_LIST(value, selectionEntries, 0);
-				if (first1 != 0)
+				selection = this.SELECT_FROM_LIST(value, selectionEntries, 0);
+				if (selection != 0)
 				{
 					this.Abort();
 				}

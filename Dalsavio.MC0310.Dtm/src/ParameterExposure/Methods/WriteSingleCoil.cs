@@ -33,7 +33,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 			this.Get_dictionary_string("remove_loop_from_auto", out value);
 			this.ACKNOWLEDGE(value);
 			base.AddAbortMethod("ReturnToNormal");
-            int first;
+            int selection;
 
             HartStatus hartStatu = base.SendCommand(136, 26);
 			IParameter parameter = base.MethodWorkingCopy.ParameterAccess.GetParameter("operation_mode");
@@ -81,9 +81,9 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 			{
 				this.Get_dictionary_string("set_the", out value);
 				string selectionEntries = this.GetSelectionEntries();
-				first = this.SELECT_FROM_LIST(value, selectionEntries, 0);
+				selection = this.SELECT_FROM_LIST(value, selectionEntries, 0);
 				// Returns right after Abort, so the loop ends here on exit.
-				if (first != 0)
+				if (selection != 0)
 				{
 					this.Abort();
 					return;
