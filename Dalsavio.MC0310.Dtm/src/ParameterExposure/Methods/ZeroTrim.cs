@@ -21,8 +21,8 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 		public override void DoExecute()
 		{
 			string value;
-			string array;
-			int num = 0;
+			string text;
+			int tryAgain = 0;
 			this.Get_dictionary_string("remove_loop_from_auto", out value);
 			this.ACKNOWLEDGE(value);
 			base.AddAbortMethod("ReturnToNormal");
@@ -48,15 +48,15 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 					// Every other nonzero status passes through the abort path first.
 					if (item != 9 && item != 10)
 					{
-						this.Get_dictionary_string("abort_last_error", out array);
-						this.DELAY(2, array);
+						this.Get_dictionary_string("abort_last_error", out text);
+						this.DELAY(2, text);
 						this.Abort();
 					}
 					this.Get_dictionary_string("zero_the_input_and_try_again", out value);
-					this.Get_dictionary_string("yes_no", out array);
-					// num stays 0 unless this prompt runs. Index 0 (yes) repeats the zero attempt and
+					this.Get_dictionary_string("yes_no", out text);
+					// tryAgain stays 0 unless this prompt runs. Index 0 (yes) repeats the zero attempt and
 					// any other index ends the loop.
-					num = this.SELECT_FROM_LIST(value, array, 0) == 0 ? 1 : 0;
+					tryAgain = this.SELECT_FROM_LIST(value, text, 0) == 0 ? 1 : 0;
 				}
 				else
 				{
@@ -65,7 +65,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 					this.Abort();
 				}
 			}
-			while (num != 0);
+			while (tryAgain != 0);
 			this.Abort();
 		}
 	}
