@@ -143,14 +143,14 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter3 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_char_value");
-							byte num2 = parameter3.GetProperty<byte>(17);
+							byte readBackValue = parameter3.GetProperty<byte>(17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty = string.Empty;
-							this.Get_dictionary_string("MC_char_value_colon", out empty);
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_char_value_colon", out valueCaption);
 							// "%{1}" is replaced with the read-back value and the result is
 							// appended straight after the success text with no separator. For
 							// example, "Value %{1}" with 200 gives "Value 200".
-							value = value + empty.Replace("%{1}", num2.ToString());
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -176,11 +176,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter4 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_char_value");
-							byte num3 = parameter4.GetProperty<byte>( 17);
+							byte readBackValue = parameter4.GetProperty<byte>( 17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty1 = string.Empty;
-							this.Get_dictionary_string("MC_char_value_colon", out empty1);
-							value = value + empty1.Replace("%{1}", num3.ToString());
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_char_value_colon", out valueCaption);
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -206,11 +206,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter5 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_unsigned_char_value");
-							byte num4 = parameter5.GetProperty<byte>( 17);
+							byte readBackValue = parameter5.GetProperty<byte>( 17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty2 = string.Empty;
-							this.Get_dictionary_string("MC_char_value_colon", out empty2);
-							value = value + empty2.Replace("%{1}", num4.ToString());
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_char_value_colon", out valueCaption);
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -236,11 +236,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter6 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_unsigned_char_value");
-							byte num5 = parameter6.GetProperty<byte>( 17);
+							byte readBackValue = parameter6.GetProperty<byte>( 17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty3 = string.Empty;
-							this.Get_dictionary_string("MC_char_value_colon", out empty3);
-							value = value + empty3.Replace("%{1}", num5.ToString());
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_char_value_colon", out valueCaption);
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -267,11 +267,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter7 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_short_value");
-							short num6 = parameter7.GetProperty<short>( 17);
+							short readBackValue = parameter7.GetProperty<short>( 17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty4 = string.Empty;
-							this.Get_dictionary_string("MC_short_value_colon", out empty4);
-							value = value + empty4.Replace("%{1}", num6.ToString());
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_short_value_colon", out valueCaption);
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -297,11 +297,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter8 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_unsigned_short_value");
-							ushort num7 = parameter8.GetProperty<ushort>( 17);
+							ushort readBackValue = parameter8.GetProperty<ushort>( 17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty5 = string.Empty;
-							this.Get_dictionary_string("MC_short_value_colon", out empty5);
-							value = value + empty5.Replace("%{1}", num7.ToString());
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_short_value_colon", out valueCaption);
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -327,11 +327,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter9 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_long_value");
-							long num8 = parameter9.GetProperty<long>(17);
+							long readBackValue = parameter9.GetProperty<long>(17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty6 = string.Empty;
-							this.Get_dictionary_string("MC_long_value_colon", out empty6);
-							value = value + empty6.Replace("%{1}", num8.ToString());
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_long_value_colon", out valueCaption);
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -357,11 +357,11 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter10 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_unsigned_long_value");
-							ulong num9 = parameter10.GetProperty<ulong>( 17);
+							ulong readBackValue = parameter10.GetProperty<ulong>( 17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty7 = string.Empty;
-							this.Get_dictionary_string("MC_long_value_colon", out empty7);
-							value = value + empty7.Replace("%{1}", num9.ToString());
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_long_value_colon", out valueCaption);
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
@@ -387,14 +387,14 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 						else
 						{
 							parameter11 = base.MethodWorkingCopy.ParameterAccess.GetParameter("registers_float_value");
-							float single = parameter11.GetProperty<float>(17);
+							float readBackValue = parameter11.GetProperty<float>(17);
 							this.Get_dictionary_string("MC_write_holding_registers_success", out value);
-							string empty8 = string.Empty;
-							this.Get_dictionary_string("MC_float_value_colon", out empty8);
+							string valueCaption = string.Empty;
+							this.Get_dictionary_string("MC_float_value_colon", out valueCaption);
 							// float.ToString() follows the current thread culture. The decimal
 							// separator may therefore differ between machines, for example 1.5 may
 							// show as "1,5".
-							value = value + empty8.Replace("%{1}", single.ToString());
+							value = value + valueCaption.Replace("%{1}", readBackValue.ToString());
 							this.Display(value);
 						}
 					}
