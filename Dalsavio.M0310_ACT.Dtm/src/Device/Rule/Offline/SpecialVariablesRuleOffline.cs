@@ -257,11 +257,11 @@ namespace Dalsavio.M0310_ACT.Dtm.Device.Rule.Offline
                                 ushort targetPropertyId,
                                 object state)
         {
-            IParameter mode_param = referencingParameters
+            IParameter command_param = referencingParameters
                                 .Single(parameter => parameter.Id == "Command");
-            byte mode = mode_param.GetProperty<byte>(UIP.Value);
+            byte command = command_param.GetProperty<byte>(UIP.Value);
 
-            UpdateTargetParamWriteProperty(mode == 5, targetParameter);
+            UpdateTargetParamWriteProperty(command == 5, targetParameter);
         }
 
         /// <summary>
