@@ -31,10 +31,9 @@ namespace Dalsavio.G0310.Dtm.Shared.Method.Utilities
             var userInputDataElement = userInputDoc.CreateElement(UserInputXmlConstants.UserInputData);
             userInputElement.AppendChild(userInputDataElement);
 
-            // The variable is reused here but now holds the UserInputAction element. Both elements
-            // are siblings under UserInput, not nested.
-            userInputDataElement = userInputDoc.CreateElement(UserInputXmlConstants.UserInputAction);
-            userInputElement.AppendChild(userInputDataElement);
+            // Both elements are siblings under UserInput, not nested.
+            var userInputActionElement = userInputDoc.CreateElement(UserInputXmlConstants.UserInputAction);
+            userInputElement.AppendChild(userInputActionElement);
             return userInputDoc;
         }
 
