@@ -1,4 +1,4 @@
 using System.Runtime.CompilerServices;
 
-// The MC0310 GUI (004) builds its page trees on this GUI's page view models, method page and texts.
+// The MC0310 GUI builds its page trees on this GUI's page view models, method page and texts.
 [assembly: InternalsVisibleTo("Dalsavio.MC0310.Dtm.Gui")]
