@@ -72,7 +72,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 // If the response has no command status, it counts as 0 and is reported as
                 // success.
                 var response = SendCommand(188, 0);
-                int cmdStatus = response.CommandStatus.HasValue ? (int)(byte)response.CommandStatus.Value : (int)0;
+                int cmdStatus = response.CommandStatus.HasValue ? (int)(byte)response.CommandStatus.Value : 0;
                 // Gives the device a second to apply the restore before the result is shown.
                 Thread.Sleep(1000);
                 if (cmdStatus == 0)

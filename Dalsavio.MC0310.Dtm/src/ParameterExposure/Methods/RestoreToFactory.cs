@@ -68,7 +68,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
                 // A response with no status counts as success.
                 var response = SendCommand(188, 0);
-                int cmdStatus = response.CommandStatus.HasValue ? (int)(byte)response.CommandStatus.Value : (int)0;
+                int cmdStatus = response.CommandStatus.HasValue ? (int)(byte)response.CommandStatus.Value : 0;
                 // Waits one second so the device can finish the restore before the operator is
                 // told the result.
                 Thread.Sleep(1000);

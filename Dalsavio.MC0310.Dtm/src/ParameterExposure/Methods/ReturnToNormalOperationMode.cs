@@ -55,7 +55,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
             // The second argument here is 26, where every other command in these methods passes 0.
             HartStatus ConcentratorActiveModeStatus = SendCommand(137, 26);
             // A missing status counts as 0, so the wait message is shown in that case too.
-            int responseCode = ConcentratorActiveModeStatus.CommandStatus.HasValue ? (int)(byte)ConcentratorActiveModeStatus.CommandStatus.Value : (int)0;
+            int responseCode = ConcentratorActiveModeStatus.CommandStatus.HasValue ? (int)(byte)ConcentratorActiveModeStatus.CommandStatus.Value : 0;
             // On a non-zero code nothing is shown and the method just ends.
             if (responseCode == 0)
             {

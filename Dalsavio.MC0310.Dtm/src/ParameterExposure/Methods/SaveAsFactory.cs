@@ -70,7 +70,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
                 // A missing command status counts as 0 and is taken as success.
                 var response = SendCommand(188, 0);
-                int cmdStatus = response.CommandStatus.HasValue ? (int)(byte)response.CommandStatus.Value : (int)0;
+                int cmdStatus = response.CommandStatus.HasValue ? (int)(byte)response.CommandStatus.Value : 0;
                 // Waits one second so the device can finish storing before the outcome is shown.
                 Thread.Sleep(1000);
                 if (cmdStatus == 0)

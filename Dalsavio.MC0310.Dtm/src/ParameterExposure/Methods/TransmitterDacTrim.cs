@@ -86,7 +86,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 // Command 40 fixes the loop output at the value held in the loop-current
                 // parameter.
                 HartStatus FixedCurrentModeStatus = SendCommand(40, 0); //Enter_4_20_mA_loop
-                int cmdStatus = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : (int)0;
+                int cmdStatus = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : 0;
                 if (cmdStatus != 0)
                 {
                     Get_dictionary_string("abort_last_error", out message);
@@ -114,7 +114,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                             (float)4
                         );
 
-                        int responseCode = SetLoopCurrentTo4ResponseStatus.CommandStatus.HasValue ? (int)(byte)SetLoopCurrentTo4ResponseStatus.CommandStatus.Value : (int)0;
+                        int responseCode = SetLoopCurrentTo4ResponseStatus.CommandStatus.HasValue ? (int)(byte)SetLoopCurrentTo4ResponseStatus.CommandStatus.Value : 0;
                         // Codes 3 and 4 are treated as a rejected reading and the operator is
                         // asked again, not aborted. Example: entering 40 in place of 4.0 repeats
                         // the prompt.
@@ -163,7 +163,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                     // Command 40 is sent again so the output is fixed at 20 mA before the upper
                     // trim.
                     FixedCurrentModeStatus = SendCommand(40, 0); //Enter_4_20_mA_loop
-                    cmdStatus = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : (int)0;
+                    cmdStatus = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : 0;
                     if (cmdStatus != 0)
                     {
                         Display_response_status(40, cmdStatus);
@@ -189,7 +189,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                                 (float)20
                             );
 
-                            int responseCode = SetLoopCurrentTo20ResponseStatus.CommandStatus.HasValue ? (int)(byte)SetLoopCurrentTo20ResponseStatus.CommandStatus.Value : (int)0;
+                            int responseCode = SetLoopCurrentTo20ResponseStatus.CommandStatus.HasValue ? (int)(byte)SetLoopCurrentTo20ResponseStatus.CommandStatus.Value : 0;
                             // Codes 3 and 4 let the operator enter the 20 mA reading again; other
                             // non-zero codes abort.
                             if (responseCode == 3 || responseCode == 4)
@@ -235,7 +235,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                 // If this command fails too, its code and the abort message are shown as well;
                 // the exception is not passed on.
                 HartStatus FixedCurrentModeStatus = SendCommand(40, 0); //Enter_4_20_mA_loop
-                int cmdStatus = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : (int)0;
+                int cmdStatus = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : 0;
                 // The method's own end (Abort) and the user's cancel come here too; only a
                 // failure is shown.
                 if (!(ex is AbortMethodException) && !(ex is MethodExecutionCancelledException))

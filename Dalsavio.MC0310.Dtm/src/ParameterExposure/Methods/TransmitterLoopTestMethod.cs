@@ -111,7 +111,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
 
                     // Fixes the output at whatever value the parameter now holds.
                     HartStatus FixedCurrentModeStatus = SendCommand(40, 0); //Enter_4_20_mA_loop
-                    int responseCode = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : (int)0;
+                    int responseCode = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : 0;
                     if (responseCode != 0)
                     {
                         Display_response_status(40, responseCode);
@@ -152,7 +152,7 @@ namespace Dalsavio.MC0310.Dtm.ParameterExposure.Methods
                     (float)0
                 );
                 HartStatus FixedCurrentModeStatus = SendCommand(40, 0); //Enter_4_20_mA_loop
-                int responseCode = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : (int)0;
+                int responseCode = FixedCurrentModeStatus.CommandStatus.HasValue ? (int)(byte)FixedCurrentModeStatus.CommandStatus.Value : 0;
                 // The method's own end (Abort) and the user's cancel come here too; only a
                 // failure is shown.
                 if (!(ex is AbortMethodException) && !(ex is MethodExecutionCancelledException))
