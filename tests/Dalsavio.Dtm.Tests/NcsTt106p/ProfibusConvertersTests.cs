@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Dalsavio.Dtm.Tests.NcsTt106p
 {
-    /// <summary>The PROFIBUS bus mapping's converters (030): values travel big-endian, fields sit at bit positions, strings are padded.</summary>
+    /// <summary>The PROFIBUS bus mapping's converters (SydaRio.DtmManager.Communication.Profibus): values travel big-endian, fields sit at bit positions, strings are padded.</summary>
     public class ProfibusConvertersTests
     {
         [Fact]
