@@ -17,12 +17,6 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Offline
     {
         #region Fields
         /// <summary>
-        /// Call counter maintained by UpdateByUnitChange1; it is static, so every instance of this
-        /// rule shares it.
-        /// </summary>
-        private static int ispans = 0;
-
-        /// <summary>
         /// One id set per device variable 0 to 5; the loops below and GetDeviceVariableCode all
         /// assume exactly six.
         /// </summary>
@@ -176,9 +170,6 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Offline
         /// </summary>
         private void UpdateByUnitChange1(PropertyChangedInfo propertyChangedInfo, IEnumerable<IParameter> referencingParameters, IParameter targetParameter, ushort targetPropertyId, object state)
         {
-            // Shared static counter across every instance and all six device variables; it is
-            // incremented on each call and reset to zero only when a clamp happens.
-            ispans++;
             ResourceToken originalUnitResourceToken = ((IPropertyAccessor)targetParameter).GetProperty<ResourceToken>((ushort)ParameterPropertyId.SelectedEnumerationCaption);
             int dvIndex = GetDeviceVariableCode(propertyChangedInfo.Parameter.Id);
             var unitParam = referencingParameters.Single(p => p.Id.Equals(DvID[dvIndex]._Unit));
@@ -208,19 +199,16 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Offline
                 if (propertyChangedInfo.PropertyId == (ushort)ParameterPropertyId.ValueMin && destValue < minSpan) 
                 { 
                     destValue = minSpan;
-                    ispans = 0;
                 }
                 else if (propertyChangedInfo.PropertyId == (ushort)ParameterPropertyId.ValueMax && destValue > maxSpan)
                 {
                     destValue = maxSpan; 
-                    ispans = 0;
                 }
                 else if ((destValue < minSpan || destValue > maxSpan) 
                     && propertyChangedInfo.PropertyId!= (ushort)ParameterPropertyId.ValueMax
                     && propertyChangedInfo.PropertyId != (ushort)ParameterPropertyId.ValueMin)
                 {
                     destValue = minSpan;
-                    ispans = 0;
                 }
             }
             ((IPropertyAccessor)targetParameter).SetProperty<float>(17, destValue);

@@ -17,8 +17,6 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
 {
     public class DeviceVariablesRuleOnline : RuleBaseOnline
     {
-        private static int ispans = 0;
-
         /// <summary>
         /// Six device variables, indexed 0 to 5. The loops below and GetDeviceVariableCode use the
         /// same count.
@@ -244,10 +242,6 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
         /// <param name="state"></param>
         private void UpdateByUnitChange1(PropertyChangedInfo propertyChangedInfo, IEnumerable<IParameter> referencingParameters, IParameter targetParameter, ushort targetPropertyId, object state)
         {
-            // This counter is static, so every instance and all six device variables share it. It
-            // rises on every call, including calls that return early, and only a clamp below
-            // resets it.
-            ispans++;
             ResourceToken originalUnitResourceToken = targetParameter.GetProperty<ResourceToken>(0x3);
 
             // The index comes from whichever parameter fired the rule. That may be the span
@@ -301,21 +295,18 @@ namespace Dalsavio.MC0310.Dtm.Device.Rule.Online
                 float lowerLimitValue = targetParameter.GetProperty<float>((ushort)0x13);
                 float upperLimitValue = targetParameter.GetProperty<float>((ushort)0x12);
                 // The lower-bound and upper-bound clamps apply whenever the span passes the bound
-                // that changed, and each clamp resets the shared counter to 0.
+                // that changed.
                 if(propertyChangedInfo.PropertyId==0x13 && newValue< lowerLimitValue)
                 {
                     newValue = lowerLimitValue;
-                    ispans = 0;
                 }
                 else if (propertyChangedInfo.PropertyId == 0x12 && newValue > upperLimitValue)
                 {
                     newValue = upperLimitValue;
-                    ispans = 0;
                 }
                 else if ((newValue < lowerLimitValue || newValue > upperLimitValue) && propertyChangedInfo.PropertyId!=0x12 && (propertyChangedInfo.PropertyId != 0x13))
                 {
                     newValue = lowerLimitValue;
-                    ispans = 0;
                 }
             }
 
