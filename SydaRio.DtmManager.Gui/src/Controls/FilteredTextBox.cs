@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Globalization;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -591,7 +592,11 @@ namespace SydaRio.DtmManager.Gui.Controls
 
                 case TextBoxType.Date: {
                     DateTime date;
-                    accept = DateTime.TryParse(text, CurrentCulture, DateTimeStyles.AssumeLocal, out date);
+                    // A date is typed a character at a time: digits and date separators pass until
+                    // the whole text parses.
+                    string dateSeparator = DateTimeFormatInfo.GetInstance(CurrentCulture).DateSeparator;
+                    accept = DateTime.TryParse(text, CurrentCulture, DateTimeStyles.AssumeLocal, out date)
+                        || text.Replace(dateSeparator, string.Empty).All(char.IsDigit);
                 }
                     break;
             }
