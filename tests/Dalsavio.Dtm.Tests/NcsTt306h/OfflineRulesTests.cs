@@ -50,6 +50,17 @@ namespace Dalsavio.Dtm.Tests.NcsTt306h
         }
 
         [Fact]
+        public void TheRangeFollowsTheSensorThePrimaryVariableIsMappedTo()
+        {
+            string output = FrameRunner.Run("create NCS_TT306H", "set sensor_2_type 17", "set primary_variable_code 1",
+                "set PrimaryVariableUpperRangeValue 1000", "set primary_variable_code 0");
+
+            Assert.Contains("also changed: PrimaryVariableUpperRangeValue = 1,372.000 degreesC (was 850.000)", output);
+            Assert.Contains("PrimaryVariableUpperRangeValue = 1,000.000 degreesC", output);
+            Assert.Contains("also changed: PrimaryVariableUpperRangeValue = 850.000 degreesC (was 1,000.000)", output);
+        }
+
+        [Fact]
         public void WithoutSensor2TheDynamicVariablesCanNotMapIt()
         {
             string output = FrameRunner.Run("create NCS_TT306H", "info primary_variable_code", "set sensor_2_type 0", "info primary_variable_code",

@@ -70,6 +70,17 @@ namespace Dalsavio.Dtm.Tests.NcsTt306h
         }
 
         [Fact]
+        public void MappingThePrimaryVariableToASensorWritesThatSensorsRange()
+        {
+            string output = Run(Online, "set online sensor_2_type 17", "trace on", "set online primary_variable_code 1",
+                "set online primary_variable_code 0");
+
+            Assert.Contains("HART  35 > 20 44 AB 80 00 C3 48 00 00", output);
+            Assert.Contains("HART  35 > 20 44 54 80 00 C3 48 00 00", output);
+            Assert.Contains("primary_variable_code = Sensor 1 Temperature (in the device)", output);
+        }
+
+        [Fact]
         public void DynamicVariablesComeFromTheDeviceWithTheirUnits()
         {
             string output = Run(Online, "dynvars");

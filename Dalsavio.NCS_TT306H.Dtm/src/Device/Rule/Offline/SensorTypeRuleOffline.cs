@@ -68,7 +68,7 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
 
             
             // The range rules for a sensor are registered under the primary variable and range
-            // unit as well, but the method only proceeds when the sensor type itself changed.
+            // unit as well, so a change to any of the three recomputes the range.
             _offlineDataset.AddReferenceRule("sensor_1_type", 17, pvID._upperRange_value, 0, new ReferenceAction(Sensor1TypeReferenceUpperRange), "Sensor1TypeReferenceUpperRange");
             _offlineDataset.AddReferenceRule("primary_variable_code", 17, pvID._upperRange_value, 0, new ReferenceAction(Sensor1TypeReferenceUpperRange), "Sensor1TypeReferenceUpperRange");
             _offlineDataset.AddReferenceRule(pvID._RangeUnit, 17, pvID._upperRange_value, 0, new ReferenceAction(Sensor1TypeReferenceUpperRange), "Sensor1TypeReferenceUpperRange");
@@ -690,9 +690,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
             IEnumerationProperties changeParam = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (changeParam != null)
             {
-                // Only a change of sensor_1_type proceeds. The registrations under
-                // primary_variable_code and the range unit reach this method and return here.
-                if ("sensor_1_type" != propertyChangedInfo.Parameter.Id) return;
                 int primary = -1;
                 int range = -1;
                 int sensor1Type = -1;
@@ -746,9 +743,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
             IEnumerationProperties changeParam = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (changeParam != null)
             {
-                // The same trigger filter as the upper-range method. Only a sensor type change
-                // recomputes the limits.
-                if ("sensor_1_type" != propertyChangedInfo.Parameter.Id) return;
                 int primary = -1;
                 int range = -1;
                 int sensor1Type = -1;
@@ -798,9 +792,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
             IEnumerationProperties changeParam = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (changeParam != null)
             {
-                // Only a change of sensor_2_type proceeds. The other registered sources return
-                // here.
-                if ("sensor_2_type" != propertyChangedInfo.Parameter.Id) return;
                 int primary = -1;
                 int range = -1;
                 int sensor2Type = -1;
@@ -847,8 +838,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Offline
             IEnumerationProperties changeParam = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (changeParam != null)
             {
-                // The same trigger filter as the sensor 2 upper-range method.
-                if ("sensor_2_type" != propertyChangedInfo.Parameter.Id) return;
                 int primary = -1;
                 int range = -1;
                 int sensor2Type = -1;

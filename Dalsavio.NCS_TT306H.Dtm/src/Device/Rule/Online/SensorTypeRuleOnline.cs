@@ -627,8 +627,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Online
             var enumProperties = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (enumProperties != null)
             {
-                // Only a change to sensor_1_type passes this check.
-                if ("sensor_1_type" != propertyChangedInfo.Parameter.Id) return;
                 if (propertyChangedInfo.Parameter.Id != "sensor_1_type" && propertyChangedInfo.Parameter.Id != "primary_variable_code" && propertyChangedInfo.Parameter.Id != pv._RangeUnit)
                     return;
 
@@ -676,7 +674,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Online
             var enumProperties = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (enumProperties != null)
             {
-                if ("sensor_1_type" != propertyChangedInfo.Parameter.Id) return;
                 if (propertyChangedInfo.Parameter.Id != "sensor_1_type" && propertyChangedInfo.Parameter.Id != "primary_variable_code" && propertyChangedInfo.Parameter.Id != pv._RangeUnit)
                     return;
 
@@ -719,7 +716,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Online
             var enumProperties = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (enumProperties != null)
             {
-                if ("sensor_2_type" != propertyChangedInfo.Parameter.Id) return;
                 if (propertyChangedInfo.Parameter.Id != "sensor_2_type" && propertyChangedInfo.Parameter.Id != "primary_variable_code" && propertyChangedInfo.Parameter.Id != pv._RangeUnit)
                     return;
 
@@ -762,7 +758,6 @@ namespace Dalsavio.NCS_TT306H.Dtm.Device.Rule.Online
             var enumProperties = propertyChangedInfo.Parameter as IEnumerationProperties;
             if (enumProperties != null)
             {
-                if ("sensor_2_type" != propertyChangedInfo.Parameter.Id) return;
                 if (propertyChangedInfo.Parameter.Id != "sensor_2_type" && propertyChangedInfo.Parameter.Id != "primary_variable_code" && propertyChangedInfo.Parameter.Id != pv._RangeUnit)
                     return;
 
