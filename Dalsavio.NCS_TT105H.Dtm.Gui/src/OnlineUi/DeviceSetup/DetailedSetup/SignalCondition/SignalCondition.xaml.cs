@@ -50,7 +50,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
             {
                 // The predicate limits the cyclic read to parameter controls whose Refreshing flag
                 // is set.
-                RefreshControlData(DataSource.Cache,
+                RefreshControlData(DataSource.Device,
                                        SydaRio.DtmManager.DtmUiMessages.CancellableUiRequest.Cancellable,
                                        model => model is ParameterControlViewModel && (model as ParameterControlViewModel).Refreshing,
                                        CyclicReadMessageHandler);
@@ -115,7 +115,7 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
         {
             base.PageControlLoaded(); // Mandatory first line
 
-            RefreshControlData(DataSource.Cache);
+            RefreshControlData(DataSource.Device);
 
             // Start cyclic data read polling if page is fully loaded
             lock (_cyclicReadTimer)
@@ -202,8 +202,8 @@ namespace Dalsavio.NCS_TT105H.Dtm.Gui.OnlineUi.DeviceSetup.DetailedSetup.SignalC
         }
 
         /// <summary>
-        /// Live values are re-read on an offline data update; the timer keeps refreshing from the
-        /// cache in between.
+        /// Live values are re-read on an offline data update; the timer keeps re-reading them from
+        /// the device in between.
         /// </summary>
         protected override void HandleDtmSpecificEvent(FdtList<Fdt.Dtm.DtmEventMessage> eventMessages)
         {
